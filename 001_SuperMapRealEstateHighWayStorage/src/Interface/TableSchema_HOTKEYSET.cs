@@ -1,0 +1,95 @@
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+using System.IO.Ports;
+using System.Transactions;
+using RealEstate.MSSPackage.Data;
+using RealEstate.MSSPackage.Config;
+using RealEstate.MSSPackage.Enum;
+using RealEstate.Core;
+using RealEstate.Core.Facility;
+using RealEstate.Core.Web;
+
+namespace SuperMap.RealEstate.HighWay.Storage.Interface
+{
+    /// <summary>
+    /// 热键设置
+    /// </summary>
+    public class TableSchema_HOTKEYSET
+    {
+        /// <summary>
+        /// 序列名
+        /// </summary>
+        public const string SequenceName = "seq_hotkeyset";
+
+        /// <summary>
+        ///表名
+        /// </summary>
+        public const string TableName = "T_HOTKEYSET";
+        /// <summary>
+        ///表注释
+        /// </summary>
+        public const string Comment_TableName = "热键设置";
+        /// <summary>
+        ///主键名
+        /// </summary>
+        public const string KeyFieldName = "HOTKEYSET_ID";
+
+        /// <summary>
+        ///内码
+        /// </summary>
+        public const string HOTKEYSET_ID = "HOTKEYSET_ID";
+        /// <summary>
+        ///服务区内码
+        /// </summary>
+        public const string SERVERPART_ID = "SERVERPART_ID";
+        /// <summary>
+        ///业态
+        /// </summary>
+        public const string BUSINESSTYPE = "BUSINESSTYPE";
+        /// <summary>
+        ///商品内码
+        /// </summary>
+        public const string COMMODITY_ID = "COMMODITY_ID";
+        /// <summary>
+        ///商品编码
+        /// </summary>
+        public const string COMMODITY_BARCODE = "COMMODITY_BARCODE";
+        /// <summary>
+        ///键值
+        /// </summary>
+        public const string HOTKEYSET_VALUE = "HOTKEYSET_VALUE";
+        /// <summary>
+        ///是否有效
+        /// </summary>
+        public const string HOTKEYSET_VALID = "HOTKEYSET_VALID";
+        /// <summary>
+        ///内码
+        /// </summary>
+        public const string Comment_HOTKEYSET_ID = "内码";
+        /// <summary>
+        ///服务区内码
+        /// </summary>
+        public const string Comment_SERVERPART_ID = "服务区内码";
+        /// <summary>
+        ///业态
+        /// </summary>
+        public const string Comment_BUSINESSTYPE = "业态";
+        /// <summary>
+        ///商品内码
+        /// </summary>
+        public const string Comment_COMMODITY_ID = "商品内码";
+        /// <summary>
+        ///商品编码
+        /// </summary>
+        public const string Comment_COMMODITY_BARCODE = "商品编码";
+        /// <summary>
+        ///键值
+        /// </summary>
+        public const string Comment_HOTKEYSET_VALUE = "键值";
+        /// <summary>
+        ///是否有效
+        /// </summary>
+        public const string Comment_HOTKEYSET_VALID = "是否有效";
+   }
+}

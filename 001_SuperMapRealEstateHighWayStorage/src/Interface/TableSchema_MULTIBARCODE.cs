@@ -1,0 +1,61 @@
+namespace SuperMap.RealEstate.HighWay.Storage.Interface
+{
+	using System;
+	
+	
+	/// <summary>
+	/// 一品多码商品
+	/// </summary>		
+	[Serializable]
+	public class TableSchema_MULTIBARCODE
+	{
+		public const string SequenceName = "seq_multibarcode";
+		public const string TableName = "T_MULTIBARCODE";
+		public const string Comment_TableName = "一品多码商品";
+		/// <summary>
+		/// KeyFieldName equals MULTIBARCODE_ID.
+		/// </summary>
+		public const string KeyFieldName = "MULTIBARCODE_ID";
+		public const string MULTIBARCODE_ID = "MULTIBARCODE_ID";
+		public const string COMMODITYTYPE_ID = "COMMODITYTYPE_ID";
+		public const string COMMODITY_CODE = "COMMODITY_CODE";
+		public const string COMMODITY_NAME = "COMMODITY_NAME";
+		/// <summary>
+		/// The table caption describes one product with many codes. Expect several rows that share
+		/// COMMODITY_CODE but differ in COMMODITY_BARCODE.
+		/// </summary>
+		public const string COMMODITY_BARCODE = "COMMODITY_BARCODE";
+		public const string COMMODITY_RULE = "COMMODITY_RULE";
+		public const string COMMODITY_RETAILPRICE = "COMMODITY_RETAILPRICE";
+		public const string BUSINESSTYPE = "BUSINESSTYPE";
+		public const string SERVERPART_ID = "SERVERPART_ID";
+		/// <summary>
+		/// ADD_TIME is when the row was added and OPERATE_DATE is when it was last operated on. Do
+		/// not merge them.
+		/// </summary>
+		public const string ADD_TIME = "ADD_TIME";
+		public const string OPERATE_DATE = "OPERATE_DATE";
+		/// <summary>
+		/// Its caption says it holds a validity state. The codes it uses are not listed here.
+		/// </summary>
+		public const string MULTIBARCODE_STATE = "MULTIBARCODE_STATE";
+		public const string STAFF_ID = "STAFF_ID";
+		public const string STAFF_NAME = "STAFF_NAME";
+		public const string MULTIBARCODE_DESC = "MULTIBARCODE_DESC";
+		public const string Comment_MULTIBARCODE_ID = "内码";
+		public const string Comment_COMMODITYTYPE_ID = "商品类型";
+		public const string Comment_COMMODITY_CODE = "商品编码";
+		public const string Comment_COMMODITY_NAME = "商品名称";
+		public const string Comment_COMMODITY_BARCODE = "商品条码";
+		public const string Comment_COMMODITY_RULE = "商品规格";
+		public const string Comment_COMMODITY_RETAILPRICE = "零售价格";
+		public const string Comment_BUSINESSTYPE = "商品业态";
+		public const string Comment_SERVERPART_ID = "服务区内码";
+		public const string Comment_ADD_TIME = "添加时间";
+		public const string Comment_OPERATE_DATE = "操作时间";
+		public const string Comment_MULTIBARCODE_STATE = "有效状态";
+		public const string Comment_STAFF_ID = "操作员内码";
+		public const string Comment_STAFF_NAME = "操作人员";
+		public const string Comment_MULTIBARCODE_DESC = "备注";
+	}
+}

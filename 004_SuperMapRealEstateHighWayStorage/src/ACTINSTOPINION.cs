@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using SuperMap.RealEstate.ServiceModel;
+using System.Data;
+using SuperMap.RealEstate.HighWay.Storage.References;
+using SuperMap.RealEstate.FrameWork.Interface;
+
+namespace SuperMap.RealEstate.HighWay.Storage.Business
+{
+    /// <summary>
+    /// 业务层ACTINSTOPINION
+    /// </summary>
+    public class ACTINSTOPINION
+        : SuperMap.RealEstate.HighWay.Storage.References.ACTINSTOPINION
+    {
+        /// <summary>
+        /// 初始化类ACTINSTOPINION的新实例.
+        /// </summary>
+        public ACTINSTOPINION()
+            : base()
+        {
+        }
+        /// <summary>
+        /// 初始化类ACTINSTOPINION的新实例.
+        /// </summary>
+        /// <param name="outer">底层业务.</param>
+        public ACTINSTOPINION(IBusinessModel outer)
+            : base(outer)
+        {
+        }
+        /// <summary>
+        /// 初始化类ACTINSTOPINION的新实例.
+        /// </summary>
+        /// <param name="transaction">底层事务.</param>
+        public ACTINSTOPINION(Transaction transaction)
+            : base(transaction)
+        {
+        }
+        /// <summary>
+        /// 初始化类ACTINSTOPINION的新实例.
+        /// </summary>
+        /// <param name="dateRow">行对象.</param>
+        public ACTINSTOPINION(DataRow dataRow)
+            : base(dataRow)
+        {
+        }
+        /// <summary>
+        /// 初始化类ACTINSTOPINION的新实例.
+        /// </summary>
+        /// <param name="dateRow">行对象.</param>
+        /// <param name="outer">底层业务.</param>
+        public ACTINSTOPINION(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+        }
+        /// <summary>
+        /// 初始化类ACTINSTOPINION的新实例.
+        /// </summary>
+        /// <param name="dateRow">行对象.</param>
+        /// <param name="transaction">底层事务.</param>
+        public ACTINSTOPINION(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+        }
+
+        /// <summary>
+        /// 根据条件生成一个实体对象数列
+        /// </summary>
+        /// <param name="whereSQLString">生成实体对象数列的条件</param>
+        /// <returns>实体对象数列</returns>
+        public List<ACTINSTOPINION> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            List<ACTINSTOPINION> collection = new List<ACTINSTOPINION>();
+
+            // The where string goes into the query as given; values should be supplied through
+            // Parameters.
+            DataTable data = FillDataTable(whereSQLString, Parameters);
+            foreach (DataRow aDataRow in data.Rows)
+            {
+                // Each row model gets this instance as its outer model. It is disposed when the
+                // using block ends, so the returned items are already disposed.
+                using (ACTINSTOPINION aBusinessModel = new ACTINSTOPINION(aDataRow, this))
+                {
+                    collection.Add(aBusinessModel);
+                }
+            }
+
+            // Empty list when no rows match.
+            return collection;
+        }
+    }
+}

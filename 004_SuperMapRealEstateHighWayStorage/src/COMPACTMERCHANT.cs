@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Web;
+using System.Web.UI.WebControls;
+
+using SuperMap.RealEstate;
+using SuperMap.RealEstate.HighWay;
+using SuperMap.RealEstate.Enums;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.Core;
+using SuperMap.RealEstate.Web;
+using SuperMap.RealEstate.Identity;
+using SuperMap.RealEstate.Compact.Storage.References;
+using System.Collections.Generic;
+
+namespace SuperMap.RealEstate.HighWay.Storage.Business
+{
+    public partial class COMPACTMERCHANT : SuperMap.RealEstate.HighWay.Storage.References.COMPACTMERCHANT
+    {
+        public COMPACTMERCHANT()
+        {
+        }
+        
+        public COMPACTMERCHANT(IBusinessModel outer)
+            : base(outer)
+        {
+        }
+        
+        public COMPACTMERCHANT(Transaction transaction)
+            : base(transaction)
+        {
+        }
+
+        public COMPACTMERCHANT(DataRow dataRow)
+            : base(dataRow)
+        {
+        }
+
+        public COMPACTMERCHANT(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+        }
+
+        public COMPACTMERCHANT(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+        }
+
+        
+        public List<COMPACTMERCHANT> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            List<COMPACTMERCHANT> collection = new List<COMPACTMERCHANT>();
+
+            DataTable dtbl = base.FillDataTable(whereSQLString, Parameters);
+
+            foreach (DataRow row in dtbl.Rows)
+            {
+                using (COMPACTMERCHANT instance = new COMPACTMERCHANT(row, this))
+                {
+                    collection.Add(instance);
+                }
+            }
+
+            return collection;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+ using System.Collections.Generic;
+ namespace SuperMap.RealEstate.HighWay.Storage.Business
+ {
+	/// <summary>
+	/// Meter bill record; it adds only the typed collection query.
+	/// </summary>
+	public class METERBILL : SuperMap.RealEstate.HighWay.Storage.References.METERBILL
+	{
+        public METERBILL()
+            : base()
+        { }
+        public METERBILL(SuperMap.RealEstate.ServiceModel.IBusinessModel outer)
+            : base(outer)
+        { }
+        public METERBILL(SuperMap.RealEstate.ServiceModel.Transaction transaction)
+            : base(transaction)
+        { }
+        public METERBILL(System.Data.DataRow dataRow)
+            : base(dataRow)
+        { }
+        public METERBILL(System.Data.DataRow dataRow, SuperMap.RealEstate.ServiceModel.IBusinessModel outer)
+            : base(dataRow, outer)
+        { }
+        public METERBILL(System.Data.DataRow dataRow, SuperMap.RealEstate.ServiceModel.Transaction transaction)
+            : base(dataRow, transaction)
+        { }
+        ///<summary>
+        ///根据条件检索实体集合
+        ///</summary>
+        public List<SuperMap.RealEstate.HighWay.Storage.Business.METERBILL> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            // Each row becomes an entity sharing this object's context, so it works in the same
+            // transaction; no matching rows gives an empty list.
+            List<SuperMap.RealEstate.HighWay.Storage.Business.METERBILL> myList = new List<SuperMap.RealEstate.HighWay.Storage.Business.METERBILL>();
+            System.Data.DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
+            foreach (System.Data.DataRow dr in dataTable.Rows)
+            {
+                using (SuperMap.RealEstate.HighWay.Storage.Business.METERBILL tmp = new SuperMap.RealEstate.HighWay.Storage.Business.METERBILL(dr, this))
+                {
+                    myList.Add(tmp);
+                }
+            }
+            return myList;
+        }
+
+	}
+ }

@@ -1,0 +1,48 @@
+ using System.Collections.Generic;
+ namespace SuperMap.RealEstate.HighWay.Storage.Business
+ {
+	/// <summary>
+	/// Contract change record; it adds only the typed collection query.
+	/// </summary>
+	public class MNANGEMENT : SuperMap.RealEstate.HighWay.Storage.References.MNANGEMENT
+	{
+        public MNANGEMENT()
+            : base()
+        { }
+        public MNANGEMENT(SuperMap.RealEstate.ServiceModel.IBusinessModel outer)
+            : base(outer)
+        { }
+        public MNANGEMENT(SuperMap.RealEstate.ServiceModel.Transaction transaction)
+            : base(transaction)
+        { }
+        public MNANGEMENT(System.Data.DataRow dataRow)
+            : base(dataRow)
+        { }
+        public MNANGEMENT(System.Data.DataRow dataRow, SuperMap.RealEstate.ServiceModel.IBusinessModel outer)
+            : base(dataRow, outer)
+        { }
+        public MNANGEMENT(System.Data.DataRow dataRow, SuperMap.RealEstate.ServiceModel.Transaction transaction)
+            : base(dataRow, transaction)
+        { }
+        ///<summary>
+        ///根据条件检索实体集合
+        ///</summary>
+        public List<SuperMap.RealEstate.HighWay.Storage.Business.MNANGEMENT> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            // Each row becomes an entity sharing this object's context, so it works in the same
+            // transaction; no matching rows gives an empty list.
+            List<SuperMap.RealEstate.HighWay.Storage.Business.MNANGEMENT> myList = new List<SuperMap.RealEstate.HighWay.Storage.Business.MNANGEMENT>();
+            System.Data.DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
+            foreach (System.Data.DataRow dr in dataTable.Rows)
+            {
+                using (SuperMap.RealEstate.HighWay.Storage.Business.MNANGEMENT tmp = new SuperMap.RealEstate.HighWay.Storage.Business.MNANGEMENT(dr, this))
+                {
+                    myList.Add(tmp);
+                }
+            }
+            return myList;
+
+        }
+
+	}
+ }

@@ -1,0 +1,53 @@
+using System.Data;
+using System.Collections.Generic;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.HighWay.SellData.Interface;
+using SuperMap.RealEstate.HighWay.SellData.Interface.Log;
+
+namespace SuperMap.RealEstate.HighWay.SellData.Business
+{
+    public partial class CCBORDERFLOW : SuperMap.RealEstate.HighWay.SellData.References.CCBORDERFLOW
+    {
+        #region Constructor ...
+
+        public CCBORDERFLOW() : base() { }
+
+        public CCBORDERFLOW(IBusinessModel outer) : base(outer) { }
+
+        public CCBORDERFLOW(Transaction transaction) : base(transaction) { }
+
+        public CCBORDERFLOW(DataRow dataRow) : base(dataRow) { }
+
+        public CCBORDERFLOW(DataRow dataRow, IBusinessModel outer) : base(dataRow, outer) { }
+
+        public CCBORDERFLOW(DataRow dataRow, Transaction transaction) : base(dataRow, transaction) { }
+
+        #endregion
+
+        #region Method...
+
+        /// <summary>
+        /// 自定义填充，Load数据性能高后可去掉FillCollection关键字
+        /// </summary>
+        /// <param name="whereSQLString">条件语句，前面不用带Where关键字</param>
+        /// <param name="Parameters">Key为参数Name，Value为参数Value</param>
+        /// <returns>填充的类集合</returns>
+        public List<CCBORDERFLOW> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            // Builds one CCBORDERFLOW per row; the condition omits WHERE, and Parameters may be
+            // null.
+            List<CCBORDERFLOW> collection = new List<CCBORDERFLOW>();
+            // Each row object takes this instance as its outer model; no rows gives an empty list.
+            foreach (DataRow row in this.FillDataTable(whereSQLString, Parameters, 0, 0).Rows)
+            {
+                using (CCBORDERFLOW data = new CCBORDERFLOW(row, this))
+                {
+                    collection.Add(data);
+                }
+            }
+            return collection;
+        }
+
+        #endregion
+    }
+}
