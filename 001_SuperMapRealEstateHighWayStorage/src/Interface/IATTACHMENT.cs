@@ -1,5 +1,4 @@
 using System;
-using RealEstate.Storage.Common;
 
 
 namespace SuperMap.RealEstate.HighWay.Storage.Interface

@@ -1,4 +1,3 @@
-using SuperMap.RealEstate.RealEstate.Core;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Interface
 {

@@ -46,6 +46,8 @@ namespace SuperMap.RealEstate.HighWay.Storage.Interface
         bool Modify_TENDER_DESC{get;set;}
         bool Modify_SUPERVISOR_APPROVEINFO{get;set;}
         bool Modify_RTTENDER_ID{get;set;}
+        bool Modify_PROJECT_NAME{get;set;}
+        bool Modify_UNIT_NAME{get;set;}
 
     }
 }

@@ -223,5 +223,17 @@ namespace SuperMap.RealEstate.HighWay.Storage.Interface
         System.Nullable<int> RTTENDER_ID { get; set; }
         	
                 
+        /// <summary>
+        /// 工程名称
+        /// </summary>
+        string PROJECT_NAME { get; set; }
+        	
+                
+        /// <summary>
+        /// 单位名称
+        /// </summary>
+        string UNIT_NAME { get; set; }
+        	
+                
     }
 }

@@ -1,6 +1,5 @@
 namespace SuperMap.RealEstate.HighWay.Storage.Interface
 {
-	using System;
 	
 	/// <summary>
 	///业务对象

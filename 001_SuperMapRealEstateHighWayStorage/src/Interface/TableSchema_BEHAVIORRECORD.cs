@@ -1,4 +1,3 @@
-using System.RealEstate.Data;
 namespace SuperMap.RealEstate.HighWay.Storage.Interface 
 { 
     /// <summary>

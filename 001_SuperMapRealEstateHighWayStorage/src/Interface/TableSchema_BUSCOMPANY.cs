@@ -1,4 +1,3 @@
-using System.Data.Common;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Interface
 {

@@ -1,5 +1,3 @@
-using SuperMap.RealEstate.Core.Attribute;
-using SuperMap.RealEstate.Core.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Interface
 {

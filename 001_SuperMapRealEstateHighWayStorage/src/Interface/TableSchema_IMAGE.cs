@@ -1,14 +1,3 @@
-using System.Runtime;
-using System.Runtime.CompilerServices;
-using System.Xml.Serialization;
-using System.IO.Ports;
-using System.Transactions;
-using RealEstate.MSSPackage.Data;
-using RealEstate.MSSPackage.Config;
-using RealEstate.MSSPackage.Enum;
-using RealEstate.Core;
-using RealEstate.Core.Facility;
-using RealEstate.Core.Web;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Interface
 {

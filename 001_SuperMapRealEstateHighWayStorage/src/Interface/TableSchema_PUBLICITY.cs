@@ -1,5 +1,3 @@
-using RealEstate.Core.Utility;
-using RealEstate.Core.Database;
 namespace SuperMap.RealEstate.HighWay.Storage.Interface
 {
 	/// <summary>

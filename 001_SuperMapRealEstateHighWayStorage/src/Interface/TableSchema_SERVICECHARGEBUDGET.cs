@@ -1,5 +1,3 @@
-using System.Data.SqlClient;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Interface
 {

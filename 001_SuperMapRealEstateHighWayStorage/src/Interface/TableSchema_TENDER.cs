@@ -127,6 +127,12 @@ namespace SuperMap.RealEstate.HighWay.Storage.Interface
         /// Points to a related bid-award approval record.
         /// </summary>
         public const string Comment_RTTENDER_ID = "关联决标审批ID";
+        //工程名称
+        public const string PROJECT_NAME = "PROJECT_NAME";
+        public const string Comment_PROJECT_NAME = "工程名称";
+        //单位名称
+        public const string UNIT_NAME = "UNIT_NAME";
+        public const string Comment_UNIT_NAME = "单位名称";
    
     }
 }

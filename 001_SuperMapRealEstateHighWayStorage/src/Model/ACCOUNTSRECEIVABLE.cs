@@ -1,6 +1,4 @@
 using System;
-using System.RealEstate.Core;
-using System.RealEstate.Core.EntityDataManager.Caching;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 

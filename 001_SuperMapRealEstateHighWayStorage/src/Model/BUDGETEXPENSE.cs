@@ -1,7 +1,6 @@
 using System;
 
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 

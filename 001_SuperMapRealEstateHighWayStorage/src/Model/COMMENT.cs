@@ -1,6 +1,5 @@
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System;
-using System.RealEstate_Extend;
 using System.Runtime.Serialization;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Model

@@ -1,6 +1,4 @@
 using System;
-using RealEstate.Core;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Runtime.Serialization;
 

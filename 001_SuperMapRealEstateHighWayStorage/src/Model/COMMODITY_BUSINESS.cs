@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Model

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using System.RealEstate;
 namespace SuperMap.RealEstate.HighWay.Storage.Model
 {
     /// <summary>

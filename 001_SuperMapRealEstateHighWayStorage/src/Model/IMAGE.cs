@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate_Extend;
 using System.Runtime.Serialization;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Model

@@ -1,3 +1,4 @@
+using System;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Runtime.Serialization;
 

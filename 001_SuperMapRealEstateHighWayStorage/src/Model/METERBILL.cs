@@ -1,7 +1,6 @@
 using System;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Runtime.Serialization;
-using System.RealEstate_Extend;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Model
 {

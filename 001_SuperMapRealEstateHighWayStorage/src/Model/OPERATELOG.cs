@@ -1,6 +1,5 @@
 using System;
 
-using System.Runtime.Serialization;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Model

@@ -1,4 +1,4 @@
-using SuperMap.RealEstate.HighWay.Storage.Interface;using System;using System.Collections.Generic;using System.Linq;using System.Reflection;using System.Runtime.Serialization;using System.Text;
+using SuperMap.RealEstate.HighWay.Storage.Interface;using System;using System.Runtime.Serialization;
 namespace SuperMap.RealEstate.HighWay.Storage.Model
 {
 	[DataContract]

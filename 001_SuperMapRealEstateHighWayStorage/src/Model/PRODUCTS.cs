@@ -1,7 +1,6 @@
 using System;
 
 using System.Runtime.Serialization;
-using SuperMap.RealEstate.HighWay.Storage;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 

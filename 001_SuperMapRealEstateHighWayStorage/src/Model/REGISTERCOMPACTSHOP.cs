@@ -1,9 +1,6 @@
 using System;
 
-using System.RealEstate_Extend;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Runtime.Serialization;
-using System.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Model
 {

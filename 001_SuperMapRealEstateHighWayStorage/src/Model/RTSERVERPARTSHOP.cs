@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Model
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate_Extend;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Model

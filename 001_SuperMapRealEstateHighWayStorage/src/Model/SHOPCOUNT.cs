@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 

@@ -11,6 +11,10 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 	[System.Runtime.Serialization.DataContract]
 	public class TENDER : SuperMap.RealEstate.HighWay.Storage.Interface.ITENDER, SuperMap.RealEstate.HighWay.Storage.Interface.IModifyTENDER
 	{
+		private string _PROJECT_NAME;
+		private bool _Modify_PROJECT_NAME;
+		private string _UNIT_NAME;
+		private bool _Modify_UNIT_NAME;
 		private string _INVITATION_METHOD;
 		private bool _Modify_INVITATION_METHOD;
 		private string _QUALIFICATION_RQSTD;
@@ -1246,6 +1250,66 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			set
 			{
 				this._Modify_RTTENDER_ID = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public string PROJECT_NAME
+		{
+			get
+			{
+				return this._PROJECT_NAME;
+			}
+			set
+			{
+				if (this._PROJECT_NAME != value)
+				{
+					this._PROJECT_NAME = value;
+					this._Modify_PROJECT_NAME = true;
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public bool Modify_PROJECT_NAME
+		{
+			get
+			{
+				return this._Modify_PROJECT_NAME;
+			}
+			set
+			{
+				this._Modify_PROJECT_NAME = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public string UNIT_NAME
+		{
+			get
+			{
+				return this._UNIT_NAME;
+			}
+			set
+			{
+				if (this._UNIT_NAME != value)
+				{
+					this._UNIT_NAME = value;
+					this._Modify_UNIT_NAME = true;
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public bool Modify_UNIT_NAME
+		{
+			get
+			{
+				return this._Modify_UNIT_NAME;
+			}
+			set
+			{
+				this._Modify_UNIT_NAME = value;
 			}
 		}
 	}
