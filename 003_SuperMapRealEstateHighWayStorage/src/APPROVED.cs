@@ -1,13 +1,8 @@
-using System;
 using System.Data;
-using System.ServiceModel;
-using SuperMap.RealEstate.Resources;
-using SuperMap.RealEstate.Storage;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using Model = SuperMap.RealEstate.HighWay.Storage.Model;
-using ServiceClient = SuperMap.RealEstate.HighWay.Storage.ServiceProxy.Data.HighWayChannelClient;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

@@ -1,15 +1,8 @@
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.NetworkDeployed;
 using System;
 using System.Data;
-using System.Linq;
-using System.ServiceModel;
-using System.Security.Cryptography;
-using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage;
-using GeoInfomation;
 
 
 namespace SuperMap.RealEstate.HighWay.Storage.References

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References

@@ -1,7 +1,4 @@
 using System.Text.RegularExpressions;
-using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using SuperMap.RealEstate.NetworkDeployed;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References

@@ -2,10 +2,6 @@ using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.Interface;
-using SuperMap.RealEstate.FrameWork.CommonDataAccess;
-using SuperMap.RealEstate.FrameWork.CommonService.Utility;
 using SuperMap.RealEstate.NetworkDeployed;
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

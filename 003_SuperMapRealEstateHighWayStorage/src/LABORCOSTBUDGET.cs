@@ -1,10 +1,7 @@
 using System.Data;
-using System.ServiceModel.Configuration;
-using System.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

@@ -1,14 +1,9 @@
 using System.Data;
 using System;
-using System.Net.Security;
-using System.ServiceModel;
-using System.Security.Cryptography.X509Certificates;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Security.SecurityControl;
 
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

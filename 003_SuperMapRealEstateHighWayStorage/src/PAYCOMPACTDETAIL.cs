@@ -3,7 +3,6 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
 	using System;
 	using System.Data;
 	using SuperMap.RealEstate.ServiceModel;
-	using SuperMap.RealEstate.HighWay.Storage.Model;
 	using SuperMap.RealEstate.HighWay.Storage.Interface;
 	using SuperMap.RealEstate.NetworkDeployed;
 	

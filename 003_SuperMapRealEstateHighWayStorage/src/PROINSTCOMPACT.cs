@@ -1,6 +1,5 @@
 using System;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
@@ -12,7 +11,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
     /// <para>功能：封装数据模型对象及其逻辑处理行为。</para>
     /// <para>日期：2014/6/3 10:09:50</para>
     /// </remarks>
-    public abstract partial class PROINSTCOMPACT : BusinessModelLogging<HighWay.Storage.Model.PROINSTCOMPACT, HighWay.Storage.Interface.ServiceClient, TableSchema_PROINSTCOMPACT>, IPROINSTCOMPACT
+    public abstract partial class PROINSTCOMPACT : BusinessModelLogging<HighWay.Storage.Model.PROINSTCOMPACT, HighWay.Storage.References.ServiceClient, TableSchema_PROINSTCOMPACT>, IPROINSTCOMPACT
     {
         #region Properties
                 

@@ -1,6 +1,5 @@
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
@@ -12,7 +11,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
     /// <para>功能：对业务含义的操作。</para> 
     /// <para>日期：2014/6/3 10:09:50</para> 
     /// </remarks>
-    public abstract partial class PROINSTCOMPACT : BusinessModelLogging<HighWay.Storage.Model.PROINSTCOMPACT, HighWay.Storage.Interface.ServiceClient, TableSchema_PROINSTCOMPACT>, IPROINSTCOMPACT
+    public abstract partial class PROINSTCOMPACT : BusinessModelLogging<HighWay.Storage.Model.PROINSTCOMPACT, HighWay.Storage.References.ServiceClient, TableSchema_PROINSTCOMPACT>, IPROINSTCOMPACT
     {
         #region Constructors
                   
@@ -72,9 +71,9 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
         /// Builds a fresh service client for each call rather than caching one, so the certificate
         /// and endpoint are read from the deployment settings every time.
         /// </summary>
-        protected override HighWay.Storage.Interface.ServiceClient CreateServerClientWithCertficate()
+        protected override HighWay.Storage.References.ServiceClient CreateServerClientWithCertficate()
         {
-            HighWay.Storage.Interface.ServiceClient client = new HighWay.Storage.Interface.ServiceClient();
+            HighWay.Storage.References.ServiceClient client = new HighWay.Storage.References.ServiceClient();
             // The client certificate must be set before the first call on the channel; WCF freezes
             // credentials once the channel opens, so moving this after any service call would have
             // no effect.

@@ -1,11 +1,5 @@
-using System;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using System.Data;
-using Microsoft.SqlServer.Server;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Model;
-using SuperMap.RealEstate.Methodology;
-using SuperMap.RealEstate;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References

@@ -1,10 +1,5 @@
-using System;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using System.Data;
-using Microsoft.SqlServer.Server;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Model;
-using SuperMap.RealEstate.Methodology;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
@@ -1116,6 +1111,90 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
             }
         }
         #endregion
+
+        public int? BUSINESS_TRADE
+        {
+            get
+            {
+                return this.PropertyObject.BUSINESS_TRADE;
+            }
+            set
+            {
+                this.PropertyObject.BUSINESS_TRADE = value;
+            }
+        }
+
+        public int? COMPACT_CHILDTYPE
+        {
+            get
+            {
+                return this.PropertyObject.COMPACT_CHILDTYPE;
+            }
+            set
+            {
+                this.PropertyObject.COMPACT_CHILDTYPE = value;
+            }
+        }
+
+        public double? EQUIPMENT_DEPOSIT
+        {
+            get
+            {
+                return this.PropertyObject.EQUIPMENT_DEPOSIT;
+            }
+            set
+            {
+                this.PropertyObject.EQUIPMENT_DEPOSIT = value;
+            }
+        }
+
+        public double? PROPERTY_FEE
+        {
+            get
+            {
+                return this.PropertyObject.PROPERTY_FEE;
+            }
+            set
+            {
+                this.PropertyObject.PROPERTY_FEE = value;
+            }
+        }
+
+        public int? REPAIR_TIME
+        {
+            get
+            {
+                return this.PropertyObject.REPAIR_TIME;
+            }
+            set
+            {
+                this.PropertyObject.REPAIR_TIME = value;
+            }
+        }
+
+        public int? SERVERPART_TYPE
+        {
+            get
+            {
+                return this.PropertyObject.SERVERPART_TYPE;
+            }
+            set
+            {
+                this.PropertyObject.SERVERPART_TYPE = value;
+            }
+        }
+
+        public int? SETTLEMENT_CYCLE
+        {
+            get
+            {
+                return this.PropertyObject.SETTLEMENT_CYCLE;
+            }
+            set
+            {
+                this.PropertyObject.SETTLEMENT_CYCLE = value;
+            }
+        }
 
         /// <summary>
         /// Dereferences REGISTERCOMPACT_ID.Value, so it throws when the key is null rather than

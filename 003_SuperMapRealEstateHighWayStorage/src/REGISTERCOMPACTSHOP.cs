@@ -1,9 +1,5 @@
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using System.Data;
-using Microsoft.SqlServer.Server;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Model;
-using SuperMap.RealEstate.Methodology;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References

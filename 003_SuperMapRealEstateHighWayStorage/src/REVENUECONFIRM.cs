@@ -1,18 +1,7 @@
-using System;
-using System.ServiceModel;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.OverallSituation;
-using SuperMap.RealEstate;
-using SuperMap.RealEstate.ModelSearch;
-using SuperMap.RealEstate.Contract.ServiceEnd;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.Data.Permissions;
-using System.Security.Cryptography.X509Certificates;
-using SuperMap.RealEstate.FrameWork;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.Contract.Enums;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

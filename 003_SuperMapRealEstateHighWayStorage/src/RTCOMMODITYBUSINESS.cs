@@ -4,8 +4,6 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
     using System;
     using System.Data;
     using SuperMap.RealEstate.NetworkDeployed;
-    using System.ServiceModel;
-    using System.ServiceModel.Channels;
 
     /// <summary>
     /// 通用的对应业务模型RTCOMMODITYBUSINESS，参考实体类（引用外部World Wide Web Service。）

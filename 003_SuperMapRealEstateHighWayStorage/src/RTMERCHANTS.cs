@@ -3,9 +3,6 @@ using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System;
 using System.Data;
-using System.Data.Common;
-using System.Linq;
-using System.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

@@ -3,9 +3,6 @@ using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System;
 using System.Data;
-using System.Data.Common;
-using System.Linq;
-using System.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
@@ -78,11 +75,8 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
         public string SERVERPART_ADDRESS { get { return PropertyObject.SERVERPART_ADDRESS; } set { PropertyObject.SERVERPART_ADDRESS = value;} }
         public string EXPRESSWAY_NAME { get { return PropertyObject.EXPRESSWAY_NAME; } set { PropertyObject.EXPRESSWAY_NAME = value;} }
         public int? SELLERCOUNT { get { return PropertyObject.SELLERCOUNT; } set { PropertyObject.SELLERCOUNT = value;} }
-        /// <summary>
-        /// Whole-number coordinates. Fractions cannot be stored through these properties.
-        /// </summary>
-        public int? SERVERPART_X { get { return PropertyObject.SERVERPART_X; } set { PropertyObject.SERVERPART_X = value;} }
-        public int? SERVERPART_Y { get { return PropertyObject.SERVERPART_Y; } set { PropertyObject.SERVERPART_Y = value;} }
+        public double? SERVERPART_X { get { return PropertyObject.SERVERPART_X; } set { PropertyObject.SERVERPART_X = value;} }
+        public double? SERVERPART_Y { get { return PropertyObject.SERVERPART_Y; } set { PropertyObject.SERVERPART_Y = value;} }
         public string SERVERPART_TEL { get { return PropertyObject.SERVERPART_TEL; } set { PropertyObject.SERVERPART_TEL = value;} }
         public DateTime? STARTDATE { get { return PropertyObject.STARTDATE; } set { PropertyObject.STARTDATE = value;} }
         public double? SERVERPART_AREA { get { return PropertyObject.SERVERPART_AREA; } set { PropertyObject.SERVERPART_AREA = value;} }
@@ -92,6 +86,11 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
         public int? TOTALPARKING { get { return PropertyObject.TOTALPARKING; } set { PropertyObject.TOTALPARKING = value;} }
         public string OWNEDCOMPANY { get { return PropertyObject.OWNEDCOMPANY; } set { PropertyObject.OWNEDCOMPANY = value;} }
         public string MANAGERCOMPANY { get { return PropertyObject.MANAGERCOMPANY; } set { PropertyObject.MANAGERCOMPANY = value;} }
+        public short? BUSINESS_REGION { get { return PropertyObject.BUSINESS_REGION; } set { PropertyObject.BUSINESS_REGION = value;} }
+        public string CENTERSTAKE_NUM { get { return PropertyObject.CENTERSTAKE_NUM; } set { PropertyObject.CENTERSTAKE_NUM = value;} }
+        public short? SEWAGEDISPOSAL_TYPE { get { return PropertyObject.SEWAGEDISPOSAL_TYPE; } set { PropertyObject.SEWAGEDISPOSAL_TYPE = value;} }
+        public string TAXPAYER_IDENTIFYCODE { get { return PropertyObject.TAXPAYER_IDENTIFYCODE; } set { PropertyObject.TAXPAYER_IDENTIFYCODE = value;} }
+        public short? WATERINTAKE_TYPE { get { return PropertyObject.WATERINTAKE_TYPE; } set { PropertyObject.WATERINTAKE_TYPE = value;} }
 
         /// <summary>
         /// 根据主键检测一条记录是否存在

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using SuperMap.RealEstate.NetworkDeployed;
 

@@ -1,10 +1,7 @@
-using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Collection.Generic;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
@@ -596,6 +593,30 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
             set
             {
 				this.PropertyObject.STATISTICS_TYPE = value;
+            }
+        }
+
+        public int? OWNERUNIT_ID
+        {
+            get
+            {
+                return this.PropertyObject.OWNERUNIT_ID;
+            }
+            set
+            {
+                this.PropertyObject.OWNERUNIT_ID = value;
+            }
+        }
+
+        public string OWNERUNIT_NAME
+        {
+            get
+            {
+                return this.PropertyObject.OWNERUNIT_NAME;
+            }
+            set
+            {
+                this.PropertyObject.OWNERUNIT_NAME = value;
             }
         }
 

@@ -1,10 +1,7 @@
-using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Collection.Generic;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
@@ -389,6 +386,18 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
             set
             {
 				this.PropertyObject.SCENICAREA = value;
+            }
+        }
+
+        public short? SERVERPART_REGION
+        {
+            get
+            {
+                return this.PropertyObject.SERVERPART_REGION;
+            }
+            set
+            {
+                this.PropertyObject.SERVERPART_REGION = value;
             }
         }
 

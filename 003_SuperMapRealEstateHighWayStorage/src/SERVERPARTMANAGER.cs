@@ -1,10 +1,7 @@
-using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Collection.Generic;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

@@ -1,6 +1,4 @@
-using System;
 using System.Data;
-using System.Data.Common;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
@@ -700,6 +698,174 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
             set
             {
                 this.PropertyObject.BUSINESS_ENDDATE = value;
+            }
+        }
+
+        public short? APPROVAL_TYPE
+        {
+            get
+            {
+                return this.PropertyObject.APPROVAL_TYPE;
+            }
+            set
+            {
+                this.PropertyObject.APPROVAL_TYPE = value;
+            }
+        }
+
+        public short? AUDIT_UPLOADSTATE
+        {
+            get
+            {
+                return this.PropertyObject.AUDIT_UPLOADSTATE;
+            }
+            set
+            {
+                this.PropertyObject.AUDIT_UPLOADSTATE = value;
+            }
+        }
+
+        public short? INSALES_TYPE
+        {
+            get
+            {
+                return this.PropertyObject.INSALES_TYPE;
+            }
+            set
+            {
+                this.PropertyObject.INSALES_TYPE = value;
+            }
+        }
+
+        public int? OWNERUNIT_ID
+        {
+            get
+            {
+                return this.PropertyObject.OWNERUNIT_ID;
+            }
+            set
+            {
+                this.PropertyObject.OWNERUNIT_ID = value;
+            }
+        }
+
+        public string OWNERUNIT_NAME
+        {
+            get
+            {
+                return this.PropertyObject.OWNERUNIT_NAME;
+            }
+            set
+            {
+                this.PropertyObject.OWNERUNIT_NAME = value;
+            }
+        }
+
+        public short? RECORD_DISCOUNT
+        {
+            get
+            {
+                return this.PropertyObject.RECORD_DISCOUNT;
+            }
+            set
+            {
+                this.PropertyObject.RECORD_DISCOUNT = value;
+            }
+        }
+
+        public short? REVENUE_INCLUDE
+        {
+            get
+            {
+                return this.PropertyObject.REVENUE_INCLUDE;
+            }
+            set
+            {
+                this.PropertyObject.REVENUE_INCLUDE = value;
+            }
+        }
+
+        public short? REVENUE_UPLOADSTATE
+        {
+            get
+            {
+                return this.PropertyObject.REVENUE_UPLOADSTATE;
+            }
+            set
+            {
+                this.PropertyObject.REVENUE_UPLOADSTATE = value;
+            }
+        }
+
+        public int? SALEAMOUNT_LIMIT
+        {
+            get
+            {
+                return this.PropertyObject.SALEAMOUNT_LIMIT;
+            }
+            set
+            {
+                this.PropertyObject.SALEAMOUNT_LIMIT = value;
+            }
+        }
+
+        public int? SALECOUNT_LIMIT
+        {
+            get
+            {
+                return this.PropertyObject.SALECOUNT_LIMIT;
+            }
+            set
+            {
+                this.PropertyObject.SALECOUNT_LIMIT = value;
+            }
+        }
+
+        public string SERVERPART_CODE
+        {
+            get
+            {
+                return this.PropertyObject.SERVERPART_CODE;
+            }
+            set
+            {
+                this.PropertyObject.SERVERPART_CODE = value;
+            }
+        }
+
+        public short? STOREHOUSE_TYPE
+        {
+            get
+            {
+                return this.PropertyObject.STOREHOUSE_TYPE;
+            }
+            set
+            {
+                this.PropertyObject.STOREHOUSE_TYPE = value;
+            }
+        }
+
+        public short? TRANSFER_TYPE
+        {
+            get
+            {
+                return this.PropertyObject.TRANSFER_TYPE;
+            }
+            set
+            {
+                this.PropertyObject.TRANSFER_TYPE = value;
+            }
+        }
+
+        public short? UNIFORMMANAGE_TYPE
+        {
+            get
+            {
+                return this.PropertyObject.UNIFORMMANAGE_TYPE;
+            }
+            set
+            {
+                this.PropertyObject.UNIFORMMANAGE_TYPE = value;
             }
         }
 

@@ -1,6 +1,4 @@
-using System;
 using System.Data;
-using System.Data.Common;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using System.ServiceModel;
 using SuperMap.RealEstate.ServiceModel;
 
 
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References

@@ -1,14 +1,7 @@
 using System.Data;
-using System.ServiceModel.Channels;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ServiceModel.BusinessProcessing;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.Services.Auxiliary;
-using SuperMap.RealEstate.DataAccess;
-using SuperMap.RealEstate.Util;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.References;
 
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {

@@ -1,9 +1,5 @@
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
-    using System.Data;
-    using System.Diagnostics;
-    using System.ServiceModel;
-    using System.ServiceModel.Channels;
     using System.Collections.Generic;
     
     

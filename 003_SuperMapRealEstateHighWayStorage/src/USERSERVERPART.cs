@@ -1,14 +1,7 @@
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
-	using System;
-	using System.Data;
 	using SuperMap.RealEstate.ServiceModel;
-	using SuperMap.RealEstate.HighWay.Storage.Model;
 	using SuperMap.RealEstate.HighWay.Storage.Interface;
-	using SuperMap.RealEstate.HighWay.Storage.Interface.Service;
-	using SuperMap.RealEstate.HighWay.Storage.Interface.Client;
-	using SuperMap.RealEstate.HighWay.Storage.Interface.Service.ServiceAssembly.ProxyModel;
-	using SuperMap.RealEstate.HighWay.Storage.Interface.Service.TableSchema;
 
 	/// <summary>
 	/// Client[StorageData]
