@@ -1,4 +1,3 @@
-using SuperMap.RealEstate.HighWay.History.Interface;
 using System;
 namespace SuperMap.RealEstate.HighWay.History.Interface
 {

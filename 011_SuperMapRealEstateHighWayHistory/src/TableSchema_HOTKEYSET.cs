@@ -1,4 +1,3 @@
-using SuperMap.RealEstate.HighWay.History.Interface;
 
 namespace  SuperMap.RealEstate.HighWay.History.Interface
 {

@@ -1,0 +1,29 @@
+namespace SuperMap.RealEstate.HighWay.History.Interface
+{
+	/// <summary>
+	///T_EXPENSEDETAIL:修改标志接口
+	/// </summary>
+	public interface IModifyEXPENSEDETAIL
+	{
+		bool Modify_ARRIVE_DATE { get; set; }
+		bool Modify_ARRIVE_PLACE { get; set; }
+		bool Modify_VEHICLE_TYPE { get; set; }
+		bool Modify_BILL_COUNT { get; set; }
+		bool Modify_BILL_AMOUNT { get; set; }
+		bool Modify_SUBSIDY_POPULATION { get; set; }
+		bool Modify_SUBSIDY_DAY { get; set; }
+		bool Modify_SUBSIDY_AMOUNT { get; set; }
+		bool Modify_OTHER_COST { get; set; }
+		bool Modify_OTHERBILL_COUNT { get; set; }
+		bool Modify_OTHERBILL_AMOUNT { get; set; }
+		bool Modify_EXPENSEDETAIL_DATE { get; set; }
+		bool Modify_EXPENSE_DETAIL { get; set; }
+		bool Modify_EXPENSEDETAIL_COUNT { get; set; }
+		bool Modify_EXPENSEDETAIL_AMOUNT { get; set; }
+		bool Modify_EXPENSEDETAIL_DESC { get; set; }
+		bool Modify_START_PLACE { get; set; }
+		bool Modify_EXPENSEBILL_ID { get; set; }
+		bool Modify_START_DATE { get; set; }
+		bool Modify_EXPENSEDETAIL_ID { get; set; }
+	}
+}
