@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 
 namespace SuperMap.RealEstate.HighWay.SellData.Interface

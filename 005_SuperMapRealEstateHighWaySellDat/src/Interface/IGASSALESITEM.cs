@@ -1,5 +1,3 @@
-using System;
-using SuperMap.RealEstate.HighWay.SellData.Interface;
 namespace SuperMap.RealEstate.HighWay.SellData.Interface
 {
     /// <summary>

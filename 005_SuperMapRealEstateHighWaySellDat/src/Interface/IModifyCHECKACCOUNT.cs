@@ -1,4 +1,3 @@
-using SuperMap.RealEstate.HighWay.SellData.Interface;
 namespace SuperMap.RealEstate.HighWay.SellData.Interface
 {
    /// <summary>

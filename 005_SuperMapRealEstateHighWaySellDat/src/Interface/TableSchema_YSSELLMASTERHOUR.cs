@@ -1,4 +1,3 @@
-using SuperMap.RealEstate.Core;
 
 namespace SuperMap.RealEstate.HighWay.SellData.Interface
 {

@@ -1,7 +1,6 @@
 using System; 
 using System.Runtime.Serialization; 
  
-using SuperMap.RealEstate; 
 using SuperMap.RealEstate.HighWay.SellData.Interface; 
  
 namespace SuperMap.RealEstate.HighWay.SellData.Model 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Security.Cryptography;
 using SuperMap.RealEstate.HighWay.SellData.Interface;
  
  

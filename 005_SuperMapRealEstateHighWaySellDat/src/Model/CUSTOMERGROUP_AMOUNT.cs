@@ -1,6 +1,5 @@
 namespace SuperMap.RealEstate.HighWay.SellData.Model
 {
-    using System.ComponentModel;                                       // INotifyPropertyChanged接口类型
     using System.Runtime.Serialization;
     using SuperMap.RealEstate.HighWay.SellData.Interface;           //ICUSTOMERGROUP_AMOUNT和IModifyCUSTOMERGROUP_AMOUNT
     

@@ -3,7 +3,6 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.HighWay.SellData.Interface;
-using RealEstate.Core;
 
    /// <summary>
    /// Data contract for one till closing record. Every data field has a matching Modify_ flag, and

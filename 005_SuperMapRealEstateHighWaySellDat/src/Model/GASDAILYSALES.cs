@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.HighWay.SellData.Interface;
-using System.RealEstate_Extend;
 namespace SuperMap.RealEstate.HighWay.SellData.Model
 {
 	/// <summary>

@@ -1,8 +1,4 @@
-using System;
-using SuperMap.Data;
-using SuperMap.RealEstate.HighWay.HighWayExtension;
 using System.Runtime.Serialization;
-using SuperMap.RealEstate.HighWay.SellData.Interface;
 
 namespace SuperMap.RealEstate.HighWay.SellData.Model
 {

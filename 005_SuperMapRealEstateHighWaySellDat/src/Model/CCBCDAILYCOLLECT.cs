@@ -1,0 +1,325 @@
+using System;
+using System.Runtime.Serialization;
+using SuperMap.RealEstate.HighWay.SellData.Interface;
+
+namespace SuperMap.RealEstate.HighWay.SellData.Model
+{
+	/// <summary>
+	/// 实体类 CCBCDAILYCOLLECT: each setter raises its Modify_ flag only when the value differs.
+	/// </summary>
+	[DataContract]
+	public class CCBCDAILYCOLLECT : ICCBCDAILYCOLLECT, IModifyCCBCDAILYCOLLECT
+	{
+		private string _CCBCDAILYCOLLECT_ID_Encrypt;
+		private Double? _ORDERAMOUNT;
+		private bool _Modify_ORDERAMOUNT;
+		private Double? _TRADEAMOUNT;
+		private bool _Modify_TRADEAMOUNT;
+		private Double? _SERVICECHARGE;
+		private bool _Modify_SERVICECHARGE;
+		private Double? _SETTLEMENTAMOUNT;
+		private bool _Modify_SETTLEMENTAMOUNT;
+		private Int16? _FLAG;
+		private bool _Modify_FLAG;
+		private String _MACHINECODE;
+		private bool _Modify_MACHINECODE;
+		private DateTime? _STATISTICS_DATE;
+		private bool _Modify_STATISTICS_DATE;
+		private String _SERVERPARTCODE;
+		private bool _Modify_SERVERPARTCODE;
+		private String _SHOPCODE;
+		private bool _Modify_SHOPCODE;
+		private Int32? _CCBCDAILYCOLLECT_ID;
+		private bool _Modify_CCBCDAILYCOLLECT_ID;
+
+        /// <summary>
+        /// 内码(加密字符串)
+        /// </summary>
+        [DataMember]
+        public string CCBCDAILYCOLLECT_ID_Encrypt
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(_CCBCDAILYCOLLECT_ID_Encrypt))
+                    _CCBCDAILYCOLLECT_ID_Encrypt = _CCBCDAILYCOLLECT_ID.ToEncrypt();
+                return _CCBCDAILYCOLLECT_ID_Encrypt;
+            }
+            set
+            {
+                _CCBCDAILYCOLLECT_ID_Encrypt = value;
+                _CCBCDAILYCOLLECT_ID = string.IsNullOrEmpty(value) ? (Int32?)null : value.ToDecryptInt32();
+            }
+        }
+
+        /// <summary>
+        /// 订单金额
+        /// </summary>
+        [DataMember]
+        public Double? ORDERAMOUNT
+        {
+            get { return _ORDERAMOUNT; }
+            set
+            {
+                if (_ORDERAMOUNT != value)
+                {
+                    _ORDERAMOUNT = value;
+                    _Modify_ORDERAMOUNT = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 订单金额 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_ORDERAMOUNT
+        {
+            get { return _Modify_ORDERAMOUNT; }
+            set { _Modify_ORDERAMOUNT = value; }
+        }
+
+        /// <summary>
+        /// 交易金额
+        /// </summary>
+        [DataMember]
+        public Double? TRADEAMOUNT
+        {
+            get { return _TRADEAMOUNT; }
+            set
+            {
+                if (_TRADEAMOUNT != value)
+                {
+                    _TRADEAMOUNT = value;
+                    _Modify_TRADEAMOUNT = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 交易金额 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_TRADEAMOUNT
+        {
+            get { return _Modify_TRADEAMOUNT; }
+            set { _Modify_TRADEAMOUNT = value; }
+        }
+
+        /// <summary>
+        /// 手续费
+        /// </summary>
+        [DataMember]
+        public Double? SERVICECHARGE
+        {
+            get { return _SERVICECHARGE; }
+            set
+            {
+                if (_SERVICECHARGE != value)
+                {
+                    _SERVICECHARGE = value;
+                    _Modify_SERVICECHARGE = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 手续费 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_SERVICECHARGE
+        {
+            get { return _Modify_SERVICECHARGE; }
+            set { _Modify_SERVICECHARGE = value; }
+        }
+
+        /// <summary>
+        /// 结算金额
+        /// </summary>
+        [DataMember]
+        public Double? SETTLEMENTAMOUNT
+        {
+            get { return _SETTLEMENTAMOUNT; }
+            set
+            {
+                if (_SETTLEMENTAMOUNT != value)
+                {
+                    _SETTLEMENTAMOUNT = value;
+                    _Modify_SETTLEMENTAMOUNT = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 结算金额 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_SETTLEMENTAMOUNT
+        {
+            get { return _Modify_SETTLEMENTAMOUNT; }
+            set { _Modify_SETTLEMENTAMOUNT = value; }
+        }
+
+        /// <summary>
+        /// 是否上传
+        /// </summary>
+        [DataMember]
+        public Int16? FLAG
+        {
+            get { return _FLAG; }
+            set
+            {
+                if (_FLAG != value)
+                {
+                    _FLAG = value;
+                    _Modify_FLAG = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 是否上传 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_FLAG
+        {
+            get { return _Modify_FLAG; }
+            set { _Modify_FLAG = value; }
+        }
+
+        /// <summary>
+        /// 收银机号
+        /// </summary>
+        [DataMember]
+        public String MACHINECODE
+        {
+            get { return _MACHINECODE; }
+            set
+            {
+                if (_MACHINECODE != value)
+                {
+                    _MACHINECODE = value;
+                    _Modify_MACHINECODE = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 收银机号 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_MACHINECODE
+        {
+            get { return _Modify_MACHINECODE; }
+            set { _Modify_MACHINECODE = value; }
+        }
+
+        /// <summary>
+        /// 结算时间
+        /// </summary>
+        [DataMember]
+        public DateTime? STATISTICS_DATE
+        {
+            get { return _STATISTICS_DATE; }
+            set
+            {
+                if (_STATISTICS_DATE != value)
+                {
+                    _STATISTICS_DATE = value;
+                    _Modify_STATISTICS_DATE = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 结算时间 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_STATISTICS_DATE
+        {
+            get { return _Modify_STATISTICS_DATE; }
+            set { _Modify_STATISTICS_DATE = value; }
+        }
+
+        /// <summary>
+        /// 服务区编号
+        /// </summary>
+        [DataMember]
+        public String SERVERPARTCODE
+        {
+            get { return _SERVERPARTCODE; }
+            set
+            {
+                if (_SERVERPARTCODE != value)
+                {
+                    _SERVERPARTCODE = value;
+                    _Modify_SERVERPARTCODE = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 服务区编号 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_SERVERPARTCODE
+        {
+            get { return _Modify_SERVERPARTCODE; }
+            set { _Modify_SERVERPARTCODE = value; }
+        }
+
+        /// <summary>
+        /// 门店编号
+        /// </summary>
+        [DataMember]
+        public String SHOPCODE
+        {
+            get { return _SHOPCODE; }
+            set
+            {
+                if (_SHOPCODE != value)
+                {
+                    _SHOPCODE = value;
+                    _Modify_SHOPCODE = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 门店编号 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_SHOPCODE
+        {
+            get { return _Modify_SHOPCODE; }
+            set { _Modify_SHOPCODE = value; }
+        }
+
+        /// <summary>
+        /// 内码
+        /// </summary>
+        [DataMember]
+        public Int32? CCBCDAILYCOLLECT_ID
+        {
+            get { return _CCBCDAILYCOLLECT_ID; }
+            set
+            {
+                if (_CCBCDAILYCOLLECT_ID != value)
+                {
+                    _CCBCDAILYCOLLECT_ID = value;
+                    _Modify_CCBCDAILYCOLLECT_ID = true;
+                }
+                _CCBCDAILYCOLLECT_ID_Encrypt = null;
+            }
+        }
+
+        /// <summary>
+        /// 内码 更改指示符
+        /// </summary>
+        [DataMember]
+        public bool Modify_CCBCDAILYCOLLECT_ID
+        {
+            get { return _Modify_CCBCDAILYCOLLECT_ID; }
+            set { _Modify_CCBCDAILYCOLLECT_ID = value; }
+        }
+	}
+}
