@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
@@ -9,7 +8,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 	/// <summary>
 	/// ABNORMALAUDIT
 	/// </summary>
-	public abstract class ABNORMALAUDIT : BusinessModelLogging<Model.ABNORMALAUDIT, Proxy.ServiceClient, Interface.TableSchema_ABNORMALAUDIT>, Interface.IABNORMALAUDIT
+	public abstract class ABNORMALAUDIT : BusinessModelLogging<Model.ABNORMALAUDIT, ServiceClient, Interface.TableSchema_ABNORMALAUDIT>, Interface.IABNORMALAUDIT
 	{
 		/// <summary>
 		/// 创建一个空的业务对象
@@ -46,10 +45,10 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 		/// <summary>
 		/// 创建服务客户端
 		/// </summary>
-		protected override Proxy.ServiceClient CreateServerClientWithCertficate() {
+		protected override ServiceClient CreateServerClientWithCertficate() {
 			// Each call builds a new client and attaches the client certificate, so the secured
 			// service can identify this caller before any request is sent.
-			Proxy.ServiceClient client = new Proxy.ServiceClient();
+			ServiceClient client = new ServiceClient();
 			// The certificate has to be set before the first call opens the channel; WCF does not
 			// take credential changes once the channel is open.
 			client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();	//加入用户端Cert证书

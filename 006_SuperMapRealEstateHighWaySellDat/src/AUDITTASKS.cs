@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
@@ -9,7 +8,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 	/// <summary>
 	/// 稽核任务
 	/// </summary>
-	public abstract class AUDITTASKS : BusinessModelLogging<Model.AUDITTASKS, Proxy.ServiceClient, Interface.TableSchema_AUDITTASKS>, Interface.IAUDITTASKS
+	public abstract class AUDITTASKS : BusinessModelLogging<Model.AUDITTASKS, ServiceClient, Interface.TableSchema_AUDITTASKS>, Interface.IAUDITTASKS
 	{
 		/// <summary>
 		/// 创建一个空的业务对象
@@ -46,10 +45,10 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 		/// <summary>
 		/// 创建服务客户端
 		/// </summary>
-		protected override Proxy.ServiceClient CreateServerClientWithCertficate() {
+		protected override ServiceClient CreateServerClientWithCertficate() {
 			// Each call builds a new client and attaches the client certificate, so the secured
 			// service can identify this caller.
-			Proxy.ServiceClient client = new Proxy.ServiceClient();
+			ServiceClient client = new ServiceClient();
 			client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();	//加入用户端Cert证书
 			// The deployed endpoint address replaces the configured one before the client is
 			// returned.

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
@@ -9,7 +8,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 	/// <summary>
 	/// 盘点业务
 	/// </summary>
-	public abstract class AUDITTASKSDETILS : BusinessModelLogging<Model.AUDITTASKSDETILS, Proxy.ServiceClient, Interface.TableSchema_AUDITTASKSDETILS>, Interface.IAUDITTASKSDETILS
+	public abstract class AUDITTASKSDETILS : BusinessModelLogging<Model.AUDITTASKSDETILS, ServiceClient, Interface.TableSchema_AUDITTASKSDETILS>, Interface.IAUDITTASKSDETILS
 	{
 		/// <summary>
 		/// 创建一个空的业务对象
@@ -46,10 +45,10 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 		/// <summary>
 		/// 创建服务客户端
 		/// </summary>
-		protected override Proxy.ServiceClient CreateServerClientWithCertficate() {
+		protected override ServiceClient CreateServerClientWithCertficate() {
 			// A new certificate-bearing client is created for each call, and the deployed endpoint
 			// address is applied before it is returned.
-			Proxy.ServiceClient client = new Proxy.ServiceClient();
+			ServiceClient client = new ServiceClient();
 			client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();	//加入用户端Cert证书
 			client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
 			return client;
@@ -141,6 +140,14 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 		public short? ISVALID {
 			get { return this.PropertyObject.ISVALID; }
 			set{ this.PropertyObject.ISVALID = value; }
+		}
+
+		/// <summary>
+		/// 智能稽核编码
+		/// </summary>
+		public string CHECKACCOUNT_CODE {
+			get { return this.PropertyObject.CHECKACCOUNT_CODE; }
+			set{ this.PropertyObject.CHECKACCOUNT_CODE = value; }
 		}
 
 		/// <summary>

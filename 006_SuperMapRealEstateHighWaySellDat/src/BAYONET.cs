@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
@@ -8,7 +7,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 	/// <summary>
 	/// 卡口稽查记录表
 	/// </summary>
-	public abstract class BAYONET : BusinessModelLogging<Model.BAYONET, Proxy.ServiceClient, Interface.TableSchema_BAYONET>, Interface.IBAYONET
+	public abstract class BAYONET : BusinessModelLogging<Model.BAYONET, ServiceClient, Interface.TableSchema_BAYONET>, Interface.IBAYONET
 	{
 		/// <summary>
 		/// 创建一个空的业务对象
@@ -45,10 +44,10 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 		/// <summary>
 		/// 创建服务客户端
 		/// </summary>
-		protected override Proxy.ServiceClient CreateServerClientWithCertficate() {
+		protected override ServiceClient CreateServerClientWithCertficate() {
 			// A new certificate-bearing client is created for each call, and the deployed endpoint
 			// address is applied before it is returned.
-			Proxy.ServiceClient client = new Proxy.ServiceClient();
+			ServiceClient client = new ServiceClient();
 			client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();	//加入用户端Cert证书
 			client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
 			return client;

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
@@ -9,7 +8,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 	/// <summary>
 	/// 银行每日汇在集表
 	/// </summary>
-	public abstract class CCBCDAILYCOLLECT : BusinessModelLogging<Model.CCBCDAILYCOLLECT, Proxy.ServiceClient, Interface.TableSchema_CCBCDAILYCOLLECT>, Interface.ICCBCDAILYCOLLECT
+	public abstract class CCBCDAILYCOLLECT : BusinessModelLogging<Model.CCBCDAILYCOLLECT, ServiceClient, Interface.TableSchema_CCBCDAILYCOLLECT>, Interface.ICCBCDAILYCOLLECT
 	{
 		/// <summary>
 		/// 创建一个空的业务对象
@@ -46,10 +45,10 @@ namespace SuperMap.RealEstate.HighWay.SellData.References
 		/// <summary>
 		/// 创建服务客户端
 		/// </summary>
-		protected override Proxy.ServiceClient CreateServerClientWithCertficate() {
+		protected override ServiceClient CreateServerClientWithCertficate() {
 			// A new certificate-bearing client is created for each call, and the deployed endpoint
 			// address is applied before it is returned.
-			Proxy.ServiceClient client = new Proxy.ServiceClient();
+			ServiceClient client = new ServiceClient();
 			client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();	//加入用户端Cert证书
 			client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
 			return client;

@@ -1,12 +1,6 @@
-using System;
 using System.Data;
-using System.ServiceModel;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.SellData.Model;
 using SuperMap.RealEstate.HighWay.SellData.Interface;
-using SuperMap.RealEstate.Server.EntLib;
-using SuperMap.RealEstate.Server.Entity;
-using SuperMap.RealEstate.Server.Common;
 
 namespace SuperMap.RealEstate.HighWay.SellData.References
 {

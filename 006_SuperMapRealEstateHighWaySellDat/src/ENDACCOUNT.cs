@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.ServiceModel;
-using System.ServiceModel.Description;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
 using Server = SuperMap.RealEstate.HighWay.SellData;

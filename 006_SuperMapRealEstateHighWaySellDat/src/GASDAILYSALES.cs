@@ -7,14 +7,8 @@
 #region 引用
 using System;
 using System.Data;
-using System.Linq;
-using System.ServiceModel;
-using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.SellData.Model;
-using SuperMap.RealEstate.HighWay.SellData.UI;
 using SuperMap.RealEstate.HighWay.SellData.Interface;
-using SuperMap.RealEstate.ServiceReferenceUtility;
 using SuperMap.RealEstate.NetworkDeployed;
 #endregion
 namespace SuperMap.RealEstate.HighWay.SellData.References

@@ -1,6 +1,4 @@
 namespace SuperMap.RealEstate.HighWay.SellData.References {
-    using System.Data;
-    using System;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,9 +1,5 @@
 using System;
-using System.Data;
-using System.Data.Common;
-using System.ServiceModel;
 
-using SuperMap.RealEstate.HighWay.SellData.Model;
 using SuperMap.RealEstate.HighWay.SellData.Interface;
 
 namespace SuperMap.RealEstate.HighWay.SellData.References

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.ServiceModel;
 using SuperMap.RealEstate.HighWay.SellData.Interface;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.ServiceModel;

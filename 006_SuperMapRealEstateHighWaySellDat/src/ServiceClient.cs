@@ -1,11 +1,5 @@
-using SuperMap.RealEstate.Data;
-using System.Collections.Generic;
-using System.Data;
 using SuperMap.RealEstate.ServiceModel.Logging;
 using SuperMap.RealEstate.ServiceModel;
-using System.ServiceModel;
-using System.Data.Common;
-using SuperMap.RealEstate.HighWay.SellData.Model;
 
 namespace SuperMap.RealEstate.HighWay.SellData.References
 {

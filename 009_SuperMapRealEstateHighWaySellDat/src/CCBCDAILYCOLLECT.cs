@@ -1,8 +1,6 @@
 using System.Data;
 using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.SellData.Interface;
-using SuperMap.RealEstate.HighWay.SellData.Interface.Log;
 
 namespace SuperMap.RealEstate.HighWay.SellData.Business
 {

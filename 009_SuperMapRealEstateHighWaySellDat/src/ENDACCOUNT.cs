@@ -3,12 +3,8 @@ using System.Data;
 using System.Globalization;
 using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.SellData.Interface;
-using SuperMap.RealEstate.HighWay.SellData.Interface.Log;
-using SuperMap.RealEstate.HighWay.SellData.Model;
 using SuperMap.RealEstate.Utility;
 using SuperMap.RealEstate.FrameWork.Business;
-using GARNETO.Common;
 
 namespace SuperMap.RealEstate.HighWay.SellData.Business
 {
