@@ -1,4 +1,3 @@
-using SuperMap.RealEstate.BaseDefine;
 namespace SuperMap.RealEstate.HighWay.Running.Interface
 {
     /// <summary>

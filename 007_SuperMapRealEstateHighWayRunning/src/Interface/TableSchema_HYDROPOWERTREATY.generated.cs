@@ -1,4 +1,3 @@
-using System;
 namespace SuperMap.RealEstate.HighWay.Running.Interface
 {
 	/// <summary>

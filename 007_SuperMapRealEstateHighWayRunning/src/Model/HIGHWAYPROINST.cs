@@ -1,6 +1,4 @@
 using System;
-using System.RealEstate_Extend;
-using SuperMap.RealEstate.Common.Model;
 using SuperMap.RealEstate.HighWay.Running.Interface;
 using System.Runtime.Serialization;
 

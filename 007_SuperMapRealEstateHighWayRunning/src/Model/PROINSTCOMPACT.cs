@@ -1,11 +1,6 @@
 namespace SuperMap.RealEstate.HighWay.Running.Model {
-    using System.Collections.Generic;
-    using SuperMap.RealEstate.HighWay.Running.Model;
     using SuperMap.RealEstate.HighWay.Running.Interface;
-    using SuperMap.RealEstate.HighWay.Running.Logic;
-    using SuperMap.RealEstate.HighWay.Running.OracleDAL.Unity;
     using System.Runtime.Serialization;
-    using System.ServiceModel;
     using System;
     
     /// <summary>

@@ -1,0 +1,14 @@
+namespace SuperMap.RealEstate.HighWay.Running.Interface
+{
+    public interface IModifyATTACHMENT
+    {
+        bool Modify_ATTACHMENT_ID { get; set; }
+        bool Modify_ATTACHMENT_CONTENT { get; set; }
+        bool Modify_ATTACHMENT_NAME { get; set; }
+        bool Modify_ATTACHMENT_DESC { get; set; }
+        bool Modify_CREATEDATE { get; set; }
+        bool Modify_PROINST_ID { get; set; }
+        bool Modify_PRESONNAME { get; set; }
+        bool Modify_OTHER_NAME { get; set; }
+    }
+}
