@@ -1,8 +1,4 @@
 namespace SuperMap.RealEstate.HighWay.Running.References {
-    using System.Data;
-    using SuperMap.RealEstate.HighWay.Running.Model;
-    using SuperMap.RealEstate.ServiceModel;
-    using SuperMap.RealEstate.ServiceModel.Logging;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -317,5 +313,41 @@ namespace SuperMap.RealEstate.HighWay.Running.References {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/TENDER_Insert", ReplyAction="http://tempuri.org/IService/TENDER_InsertResponse")]
         SuperMap.RealEstate.HighWay.Running.Model.TENDER TENDER_Insert(SuperMap.RealEstate.HighWay.Running.Model.TENDER tENDER, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/HYDROPOWERTREATY_Insert", ReplyAction="http://tempuri.org/IService/HYDROPOWERTREATY_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Running.Model.HYDROPOWERTREATY HYDROPOWERTREATY_Insert(SuperMap.RealEstate.HighWay.Running.Model.HYDROPOWERTREATY hYDROPOWERTREATY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/HYDROPOWERTREATY_Update", ReplyAction="http://tempuri.org/IService/HYDROPOWERTREATY_UpdateResponse")]
+        bool HYDROPOWERTREATY_Update(SuperMap.RealEstate.HighWay.Running.Model.HYDROPOWERTREATY hYDROPOWERTREATY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/HYDROPOWERTREATY_Delete", ReplyAction="http://tempuri.org/IService/HYDROPOWERTREATY_DeleteResponse")]
+        void HYDROPOWERTREATY_Delete(int hYDROPOWERTREATY_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/HYDROPOWERTREATY_Search", ReplyAction="http://tempuri.org/IService/HYDROPOWERTREATY_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Running.Model.HYDROPOWERTREATY HYDROPOWERTREATY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Insert", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Running.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Insert(SuperMap.RealEstate.HighWay.Running.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Update", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_UpdateResponse")]
+        bool RTCOMMODITYBUSINESS_Update(SuperMap.RealEstate.HighWay.Running.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Delete", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_DeleteResponse")]
+        void RTCOMMODITYBUSINESS_Delete(int rTCOMMODITYBUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Search", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Running.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SERVERPARTSHOP_Insert", ReplyAction="http://tempuri.org/IService/SERVERPARTSHOP_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Running.Model.SERVERPARTSHOP SERVERPARTSHOP_Insert(SuperMap.RealEstate.HighWay.Running.Model.SERVERPARTSHOP sERVERPARTSHOP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SERVERPARTSHOP_Update", ReplyAction="http://tempuri.org/IService/SERVERPARTSHOP_UpdateResponse")]
+        bool SERVERPARTSHOP_Update(SuperMap.RealEstate.HighWay.Running.Model.SERVERPARTSHOP sERVERPARTSHOP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SERVERPARTSHOP_Delete", ReplyAction="http://tempuri.org/IService/SERVERPARTSHOP_DeleteResponse")]
+        void SERVERPARTSHOP_Delete(int sERVERPARTSHOP_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SERVERPARTSHOP_Search", ReplyAction="http://tempuri.org/IService/SERVERPARTSHOP_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Running.Model.SERVERPARTSHOP SERVERPARTSHOP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
     }
 }

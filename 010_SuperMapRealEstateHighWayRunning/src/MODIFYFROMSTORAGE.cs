@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
-using System.ServiceModel;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
 	/// <summary>

@@ -1,15 +1,7 @@
 using System;
 using System.Data;
-using SuperMap.RealEstate.Security;
-using System.Linq;
-using SuperMap.RealEstate.Interface;
-using System.ServiceModel;
-using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ServiceModel.ServerHost;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.HighWay.Running.Model;
 using SuperMap.RealEstate.HighWay.Running.Interface;
-using SuperMap.RealEstate.ServiceModel.Entity;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
 	    /// <summary>

@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="aCTINSTOPINION">aCTINSTOPINION实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>aCTINSTOPINION实体</returns>
-        public ACTINSTOPINION ACTINSTOPINION_Insert(ACTINSTOPINION aCTINSTOPINION, ServiceLoggingInfo loggingInfo)
+        public Model.ACTINSTOPINION ACTINSTOPINION_Insert(Model.ACTINSTOPINION aCTINSTOPINION, ServiceLoggingInfo loggingInfo)
         {
             // The entity is serialized and sent over this client's WCF channel. The object
             // returned is a new copy built from the reply, so keys or fields set by the service
@@ -29,7 +24,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="aCTINSTOPINION">aCTINSTOPINION实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool ACTINSTOPINION_Update(ACTINSTOPINION aCTINSTOPINION, ServiceLoggingInfo loggingInfo)
+        public bool ACTINSTOPINION_Update(Model.ACTINSTOPINION aCTINSTOPINION, ServiceLoggingInfo loggingInfo)
         {
             // Success is reported through the returned bool, not an exception. Callers must test
             // for false, while transport or service faults still throw.
@@ -52,7 +47,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>ACTINSTOPINION实体</returns>
-        public ACTINSTOPINION ACTINSTOPINION_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.ACTINSTOPINION ACTINSTOPINION_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Yields a single entity rather than a list. The parameter array is sent as given, so
             // a null or empty array reaches the service unchanged.

@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="aPPROVED">aPPROVED实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>aPPROVED实体</returns>
-        public APPROVED APPROVED_Insert(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        public Model.APPROVED APPROVED_Insert(Model.APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
         {
             // Use the returned instance afterwards. The one passed in is serialized out and is not
             // updated by the reply.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="aPPROVED">aPPROVED实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool APPROVED_Update(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        public bool APPROVED_Update(Model.APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
         {
             // A false result does not throw. Check the bool before treating the approval as saved.
             return base.Channel.APPROVED_Update(aPPROVED,loggingInfo);
@@ -50,7 +45,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>APPROVED实体</returns>
-        public APPROVED APPROVED_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.APPROVED APPROVED_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns one entity built from the reply. How the parameters combine is decided by
             // the service.

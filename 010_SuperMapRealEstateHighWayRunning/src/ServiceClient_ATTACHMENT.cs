@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="aTTACHMENT">aTTACHMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>aTTACHMENT实体</returns>
-        public ATTACHMENT ATTACHMENT_Insert(ATTACHMENT aTTACHMENT, ServiceLoggingInfo loggingInfo)
+        public Model.ATTACHMENT ATTACHMENT_Insert(Model.ATTACHMENT aTTACHMENT, ServiceLoggingInfo loggingInfo)
         {
             // The attachment sent is serialized, so large payloads are bounded by the binding's
             // message size limits. The reply is a fresh object.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="aTTACHMENT">aTTACHMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool ATTACHMENT_Update(ATTACHMENT aTTACHMENT, ServiceLoggingInfo loggingInfo)
+        public bool ATTACHMENT_Update(Model.ATTACHMENT aTTACHMENT, ServiceLoggingInfo loggingInfo)
         {
             // The service reports the outcome as a bool. False is not raised as an exception.
             return base.Channel.ATTACHMENT_Update(aTTACHMENT,loggingInfo);
@@ -49,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>ATTACHMENT实体</returns>
-        public ATTACHMENT ATTACHMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.ATTACHMENT ATTACHMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // A single match is returned, not a collection. The array is passed through untouched.
             return base.Channel.ATTACHMENT_Search(parameters, loggingInfo);

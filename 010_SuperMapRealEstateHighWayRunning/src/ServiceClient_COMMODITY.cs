@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="cOMMODITY">cOMMODITY实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>cOMMODITY实体</returns>
-        public COMMODITY COMMODITY_Insert(COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
+        public Model.COMMODITY COMMODITY_Insert(Model.COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             // The return value is a new deserialized object. Any generated values must be read
             // from it, not from the argument.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="cOMMODITY">cOMMODITY实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool COMMODITY_Update(COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool COMMODITY_Update(Model.COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             // Callers must inspect the returned bool, because a failed update does not throw here.
             return base.Channel.COMMODITY_Update(cOMMODITY,loggingInfo);
@@ -49,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>COMMODITY实体</returns>
-        public COMMODITY COMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.COMMODITY COMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Forwards the search parameters unchanged and returns one entity from the reply.
             return base.Channel.COMMODITY_Search(parameters, loggingInfo);

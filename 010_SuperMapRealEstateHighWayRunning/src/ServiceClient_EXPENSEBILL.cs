@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="eXPENSEBILL">eXPENSEBILL实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>eXPENSEBILL实体</returns>
-        public EXPENSEBILL EXPENSEBILL_Insert(EXPENSEBILL eXPENSEBILL, ServiceLoggingInfo loggingInfo)
+        public Model.EXPENSEBILL EXPENSEBILL_Insert(Model.EXPENSEBILL eXPENSEBILL, ServiceLoggingInfo loggingInfo)
         {
             // The bill is sent by value over the channel. Read results from the returned copy,
             // since the argument is not refreshed.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="eXPENSEBILL">eXPENSEBILL实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool EXPENSEBILL_Update(EXPENSEBILL eXPENSEBILL, ServiceLoggingInfo loggingInfo)
+        public bool EXPENSEBILL_Update(Model.EXPENSEBILL eXPENSEBILL, ServiceLoggingInfo loggingInfo)
         {
             // False means the service declined the update. It is returned, not thrown, so it must
             // be checked.
@@ -50,7 +45,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>EXPENSEBILL实体</returns>
-        public EXPENSEBILL EXPENSEBILL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.EXPENSEBILL EXPENSEBILL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Only one bill is returned, whatever the parameters match. The array is forwarded as
             // is.

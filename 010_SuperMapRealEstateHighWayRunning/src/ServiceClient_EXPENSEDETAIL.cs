@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="eXPENSEDETAIL">eXPENSEDETAIL实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>eXPENSEDETAIL实体</returns>
-        public EXPENSEDETAIL EXPENSEDETAIL_Insert(EXPENSEDETAIL eXPENSEDETAIL, ServiceLoggingInfo loggingInfo)
+        public Model.EXPENSEDETAIL EXPENSEDETAIL_Insert(Model.EXPENSEDETAIL eXPENSEDETAIL, ServiceLoggingInfo loggingInfo)
         {
             // The detail is serialized and a separate object comes back. Keep using the returned
             // instance after insert.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="eXPENSEDETAIL">eXPENSEDETAIL实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool EXPENSEDETAIL_Update(EXPENSEDETAIL eXPENSEDETAIL, ServiceLoggingInfo loggingInfo)
+        public bool EXPENSEDETAIL_Update(Model.EXPENSEDETAIL eXPENSEDETAIL, ServiceLoggingInfo loggingInfo)
         {
             // The bool carries the service's verdict. A false value passes silently unless the
             // caller checks it.
@@ -51,7 +46,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>EXPENSEDETAIL实体</returns>
-        public EXPENSEDETAIL EXPENSEDETAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.EXPENSEDETAIL EXPENSEDETAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns a single detail entity. Empty or null parameters are sent as given, and
             // their meaning rests with the service.

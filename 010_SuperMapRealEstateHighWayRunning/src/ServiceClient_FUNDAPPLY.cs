@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="fUNDAPPLY">fUNDAPPLY实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>fUNDAPPLY实体</returns>
-        public FUNDAPPLY FUNDAPPLY_Insert(FUNDAPPLY fUNDAPPLY, ServiceLoggingInfo loggingInfo)
+        public Model.FUNDAPPLY FUNDAPPLY_Insert(Model.FUNDAPPLY fUNDAPPLY, ServiceLoggingInfo loggingInfo)
         {
             // Insert returns a new object deserialized from the reply. The fund request passed in
             // keeps its pre-call values.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="fUNDAPPLY">fUNDAPPLY实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool FUNDAPPLY_Update(FUNDAPPLY fUNDAPPLY, ServiceLoggingInfo loggingInfo)
+        public bool FUNDAPPLY_Update(Model.FUNDAPPLY fUNDAPPLY, ServiceLoggingInfo loggingInfo)
         {
             // A false result is the service's refusal and is not raised as an error.
             return base.Channel.FUNDAPPLY_Update(fUNDAPPLY,loggingInfo);
@@ -49,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>FUNDAPPLY实体</returns>
-        public FUNDAPPLY FUNDAPPLY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.FUNDAPPLY FUNDAPPLY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // One entity comes back, not a list. The parameters are forwarded without checks.
             return base.Channel.FUNDAPPLY_Search(parameters, loggingInfo);

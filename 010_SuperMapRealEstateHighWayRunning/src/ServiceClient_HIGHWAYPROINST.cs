@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="hIGHWAYPROINST">hIGHWAYPROINST实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>hIGHWAYPROINST实体</returns>
-        public HIGHWAYPROINST HIGHWAYPROINST_Insert(HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
+        public Model.HIGHWAYPROINST HIGHWAYPROINST_Insert(Model.HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
         {
             // The returned instance is distinct from the argument. Values assigned by the service
             // exist only on the returned copy.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="hIGHWAYPROINST">hIGHWAYPROINST实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool HIGHWAYPROINST_Update(HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
+        public bool HIGHWAYPROINST_Update(Model.HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
         {
             // Update outcome is the bool. Callers that ignore it cannot tell a rejected update
             // from a saved one.
@@ -50,7 +45,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>HIGHWAYPROINST实体</returns>
-        public HIGHWAYPROINST HIGHWAYPROINST_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.HIGHWAYPROINST HIGHWAYPROINST_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns a single instance. The search array passes straight to the service.
             return base.Channel.HIGHWAYPROINST_Search(parameters, loggingInfo);

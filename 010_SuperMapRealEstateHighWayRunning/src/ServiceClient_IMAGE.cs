@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="iMAGE">iMAGE实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>iMAGE实体</returns>
-        public IMAGE IMAGE_Insert(IMAGE iMAGE, ServiceLoggingInfo loggingInfo)
+        public Model.IMAGE IMAGE_Insert(Model.IMAGE iMAGE, ServiceLoggingInfo loggingInfo)
         {
             // Image data travels in the message, so its size is capped by the binding's quotas.
             // The result is a new object.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="iMAGE">iMAGE实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool IMAGE_Update(IMAGE iMAGE, ServiceLoggingInfo loggingInfo)
+        public bool IMAGE_Update(Model.IMAGE iMAGE, ServiceLoggingInfo loggingInfo)
         {
             // False is returned, not thrown. Check it after each update.
             return base.Channel.IMAGE_Update(iMAGE,loggingInfo);
@@ -49,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>IMAGE实体</returns>
-        public IMAGE IMAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.IMAGE IMAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns one image entity built from the reply.
             return base.Channel.IMAGE_Search(parameters, loggingInfo);

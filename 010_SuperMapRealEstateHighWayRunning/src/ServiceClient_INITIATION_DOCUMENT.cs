@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="iNITIATION_DOCUMENT">iNITIATION_DOCUMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>iNITIATION_DOCUMENT实体</returns>
-        public INITIATION_DOCUMENT INITIATION_DOCUMENT_Insert(INITIATION_DOCUMENT iNITIATION_DOCUMENT, ServiceLoggingInfo loggingInfo)
+        public Model.INITIATION_DOCUMENT INITIATION_DOCUMENT_Insert(Model.INITIATION_DOCUMENT iNITIATION_DOCUMENT, ServiceLoggingInfo loggingInfo)
         {
             // The document is sent by value. Fields set by the service are present only on the
             // returned object, not on the argument.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="iNITIATION_DOCUMENT">iNITIATION_DOCUMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool INITIATION_DOCUMENT_Update(INITIATION_DOCUMENT iNITIATION_DOCUMENT, ServiceLoggingInfo loggingInfo)
+        public bool INITIATION_DOCUMENT_Update(Model.INITIATION_DOCUMENT iNITIATION_DOCUMENT, ServiceLoggingInfo loggingInfo)
         {
             // A rejected update arrives as false rather than as an exception, so the caller must
             // branch on the result.
@@ -51,7 +46,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>INITIATION_DOCUMENT实体</returns>
-        public INITIATION_DOCUMENT INITIATION_DOCUMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.INITIATION_DOCUMENT INITIATION_DOCUMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Yields a single document, not a set. Parameters are forwarded unchanged, including a
             // null array.

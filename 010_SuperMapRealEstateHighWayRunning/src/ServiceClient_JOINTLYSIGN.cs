@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="jOINTLYSIGN">jOINTLYSIGN实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>jOINTLYSIGN实体</returns>
-        public JOINTLYSIGN JOINTLYSIGN_Insert(JOINTLYSIGN jOINTLYSIGN, ServiceLoggingInfo loggingInfo)
+        public Model.JOINTLYSIGN JOINTLYSIGN_Insert(Model.JOINTLYSIGN jOINTLYSIGN, ServiceLoggingInfo loggingInfo)
         {
             // The reply is deserialized into a new instance. Read any service-assigned data from
             // it.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="jOINTLYSIGN">jOINTLYSIGN实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool JOINTLYSIGN_Update(JOINTLYSIGN jOINTLYSIGN, ServiceLoggingInfo loggingInfo)
+        public bool JOINTLYSIGN_Update(Model.JOINTLYSIGN jOINTLYSIGN, ServiceLoggingInfo loggingInfo)
         {
             // The update result is a bool from the service. False does not throw and must be
             // handled.
@@ -50,7 +45,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>JOINTLYSIGN实体</returns>
-        public JOINTLYSIGN JOINTLYSIGN_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.JOINTLYSIGN JOINTLYSIGN_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns one record. The parameter array is sent without validation.
             return base.Channel.JOINTLYSIGN_Search(parameters, loggingInfo);

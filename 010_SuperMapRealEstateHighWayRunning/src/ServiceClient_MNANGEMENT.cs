@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="mNANGEMENT">mNANGEMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>mNANGEMENT实体</returns>
-        public MNANGEMENT MNANGEMENT_Insert(MNANGEMENT mNANGEMENT, ServiceLoggingInfo loggingInfo)
+        public Model.MNANGEMENT MNANGEMENT_Insert(Model.MNANGEMENT mNANGEMENT, ServiceLoggingInfo loggingInfo)
         {
             // The entity is serialized out and a new copy is returned. The argument is not changed
             // by the call.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="mNANGEMENT">mNANGEMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool MNANGEMENT_Update(MNANGEMENT mNANGEMENT, ServiceLoggingInfo loggingInfo)
+        public bool MNANGEMENT_Update(Model.MNANGEMENT mNANGEMENT, ServiceLoggingInfo loggingInfo)
         {
             // Check the returned bool, because a refused update is reported as false, not raised.
             return base.Channel.MNANGEMENT_Update(mNANGEMENT,loggingInfo);
@@ -49,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>MNANGEMENT实体</returns>
-        public MNANGEMENT MNANGEMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.MNANGEMENT MNANGEMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // A single entity comes back. The search array reaches the service exactly as passed.
             return base.Channel.MNANGEMENT_Search(parameters, loggingInfo);

@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="mODIFYFROMSTORAGE">mODIFYFROMSTORAGE实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>mODIFYFROMSTORAGE实体</returns>
-        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        public Model.MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(Model.MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
         {
             // The returned object is separate from the argument, so later edits must target the
             // return value to include service-set fields.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="mODIFYFROMSTORAGE">mODIFYFROMSTORAGE实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool MODIFYFROMSTORAGE_Update(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        public bool MODIFYFROMSTORAGE_Update(Model.MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
         {
             // False signals the service did not apply the update. It is returned rather than
             // thrown.
@@ -51,7 +46,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>MODIFYFROMSTORAGE实体</returns>
-        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns one entity, not a collection. Null or empty parameters are passed through
             // unchanged.

@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="mULTIBARCODE">mULTIBARCODE实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>mULTIBARCODE实体</returns>
-        public MULTIBARCODE MULTIBARCODE_Insert(MULTIBARCODE mULTIBARCODE, ServiceLoggingInfo loggingInfo)
+        public Model.MULTIBARCODE MULTIBARCODE_Insert(Model.MULTIBARCODE mULTIBARCODE, ServiceLoggingInfo loggingInfo)
         {
             // Sent by value over the channel. The returned instance, not the argument, reflects
             // what the service stored.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="mULTIBARCODE">mULTIBARCODE实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool MULTIBARCODE_Update(MULTIBARCODE mULTIBARCODE, ServiceLoggingInfo loggingInfo)
+        public bool MULTIBARCODE_Update(Model.MULTIBARCODE mULTIBARCODE, ServiceLoggingInfo loggingInfo)
         {
             // The bool is the only success signal for the update. A false result does not raise an
             // error.
@@ -51,7 +46,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>MULTIBARCODE实体</returns>
-        public MULTIBARCODE MULTIBARCODE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.MULTIBARCODE MULTIBARCODE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // A single entity is returned. Parameters are forwarded as given.
             return base.Channel.MULTIBARCODE_Search(parameters, loggingInfo);

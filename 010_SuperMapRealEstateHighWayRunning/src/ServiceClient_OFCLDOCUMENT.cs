@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="oFCLDOCUMENT">oFCLDOCUMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>oFCLDOCUMENT实体</returns>
-        public OFCLDOCUMENT OFCLDOCUMENT_Insert(OFCLDOCUMENT oFCLDOCUMENT, ServiceLoggingInfo loggingInfo)
+        public Model.OFCLDOCUMENT OFCLDOCUMENT_Insert(Model.OFCLDOCUMENT oFCLDOCUMENT, ServiceLoggingInfo loggingInfo)
         {
             // Insert returns a fresh deserialized object. Continue with that instance to see
             // service-assigned values.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="oFCLDOCUMENT">oFCLDOCUMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool OFCLDOCUMENT_Update(OFCLDOCUMENT oFCLDOCUMENT, ServiceLoggingInfo loggingInfo)
+        public bool OFCLDOCUMENT_Update(Model.OFCLDOCUMENT oFCLDOCUMENT, ServiceLoggingInfo loggingInfo)
         {
             // A failed update comes back as false. Callers must check it, since no exception is
             // thrown for it.
@@ -50,7 +45,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>OFCLDOCUMENT实体</returns>
-        public OFCLDOCUMENT OFCLDOCUMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.OFCLDOCUMENT OFCLDOCUMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns one document, whatever the parameters match.
             return base.Channel.OFCLDOCUMENT_Search(parameters, loggingInfo);

@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="pROINSTCOMPACT">pROINSTCOMPACT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>pROINSTCOMPACT实体</returns>
-        public PROINSTCOMPACT PROINSTCOMPACT_Insert(PROINSTCOMPACT pROINSTCOMPACT, ServiceLoggingInfo loggingInfo)
+        public Model.PROINSTCOMPACT PROINSTCOMPACT_Insert(Model.PROINSTCOMPACT pROINSTCOMPACT, ServiceLoggingInfo loggingInfo)
         {
             // The argument is copied into the message, and the reply becomes a new object. Use the
             // returned one.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="pROINSTCOMPACT">pROINSTCOMPACT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool PROINSTCOMPACT_Update(PROINSTCOMPACT pROINSTCOMPACT, ServiceLoggingInfo loggingInfo)
+        public bool PROINSTCOMPACT_Update(Model.PROINSTCOMPACT pROINSTCOMPACT, ServiceLoggingInfo loggingInfo)
         {
             // False means not updated. This is returned silently rather than thrown.
             return base.Channel.PROINSTCOMPACT_Update(pROINSTCOMPACT,loggingInfo);
@@ -49,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>PROINSTCOMPACT实体</returns>
-        public PROINSTCOMPACT PROINSTCOMPACT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.PROINSTCOMPACT PROINSTCOMPACT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns a single entity. The array is sent to the service without checks here.
             return base.Channel.PROINSTCOMPACT_Search(parameters, loggingInfo);

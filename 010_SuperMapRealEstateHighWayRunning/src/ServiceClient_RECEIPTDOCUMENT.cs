@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="rECEIPTDOCUMENT">rECEIPTDOCUMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>rECEIPTDOCUMENT实体</returns>
-        public RECEIPTDOCUMENT RECEIPTDOCUMENT_Insert(RECEIPTDOCUMENT rECEIPTDOCUMENT, ServiceLoggingInfo loggingInfo)
+        public Model.RECEIPTDOCUMENT RECEIPTDOCUMENT_Insert(Model.RECEIPTDOCUMENT rECEIPTDOCUMENT, ServiceLoggingInfo loggingInfo)
         {
             // The receipt document is sent by value. Service-set fields exist only on the returned
             // copy.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="rECEIPTDOCUMENT">rECEIPTDOCUMENT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool RECEIPTDOCUMENT_Update(RECEIPTDOCUMENT rECEIPTDOCUMENT, ServiceLoggingInfo loggingInfo)
+        public bool RECEIPTDOCUMENT_Update(Model.RECEIPTDOCUMENT rECEIPTDOCUMENT, ServiceLoggingInfo loggingInfo)
         {
             // The update's result is the bool. Ignoring a false value loses a rejected update
             // without any error.
@@ -50,7 +45,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>RECEIPTDOCUMENT实体</returns>
-        public RECEIPTDOCUMENT RECEIPTDOCUMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.RECEIPTDOCUMENT RECEIPTDOCUMENT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // One entity is returned. Null or empty parameters are forwarded as is.
             return base.Channel.RECEIPTDOCUMENT_Search(parameters, loggingInfo);

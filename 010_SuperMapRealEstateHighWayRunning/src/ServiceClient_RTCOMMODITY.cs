@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="rTCOMMODITY">rTCOMMODITY实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>rTCOMMODITY实体</returns>
-        public RTCOMMODITY RTCOMMODITY_Insert(RTCOMMODITY rTCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public Model.RTCOMMODITY RTCOMMODITY_Insert(Model.RTCOMMODITY rTCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             // The reply is deserialized into a new object, separate from the one passed in.
             return base.Channel.RTCOMMODITY_Insert(rTCOMMODITY,loggingInfo);
@@ -27,7 +22,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="rTCOMMODITY">rTCOMMODITY实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool RTCOMMODITY_Update(RTCOMMODITY rTCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool RTCOMMODITY_Update(Model.RTCOMMODITY rTCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             // Check the result: false is how the service reports an unapplied update.
             return base.Channel.RTCOMMODITY_Update(rTCOMMODITY,loggingInfo);
@@ -48,7 +43,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>RTCOMMODITY实体</returns>
-        public RTCOMMODITY RTCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.RTCOMMODITY RTCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns a single record, not a list. Parameters pass through unchanged.
             return base.Channel.RTCOMMODITY_Search(parameters, loggingInfo);

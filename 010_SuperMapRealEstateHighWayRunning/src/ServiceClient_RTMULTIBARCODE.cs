@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="rTMULTIBARCODE">rTMULTIBARCODE实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>rTMULTIBARCODE实体</returns>
-        public RTMULTIBARCODE RTMULTIBARCODE_Insert(RTMULTIBARCODE rTMULTIBARCODE, ServiceLoggingInfo loggingInfo)
+        public Model.RTMULTIBARCODE RTMULTIBARCODE_Insert(Model.RTMULTIBARCODE rTMULTIBARCODE, ServiceLoggingInfo loggingInfo)
         {
             // The returned instance carries any values the service set. The argument is left as it
             // was.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="rTMULTIBARCODE">rTMULTIBARCODE实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool RTMULTIBARCODE_Update(RTMULTIBARCODE rTMULTIBARCODE, ServiceLoggingInfo loggingInfo)
+        public bool RTMULTIBARCODE_Update(Model.RTMULTIBARCODE rTMULTIBARCODE, ServiceLoggingInfo loggingInfo)
         {
             // A false return is not an exception. Branch on it to catch rejected updates.
             return base.Channel.RTMULTIBARCODE_Update(rTMULTIBARCODE,loggingInfo);
@@ -49,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>RTMULTIBARCODE实体</returns>
-        public RTMULTIBARCODE RTMULTIBARCODE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.RTMULTIBARCODE RTMULTIBARCODE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Yields one entity from the reply. The search array is forwarded without validation.
             return base.Channel.RTMULTIBARCODE_Search(parameters, loggingInfo);

@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="rTSUPPLIER">rTSUPPLIER实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>rTSUPPLIER实体</returns>
-        public RTSUPPLIER RTSUPPLIER_Insert(RTSUPPLIER rTSUPPLIER, ServiceLoggingInfo loggingInfo)
+        public Model.RTSUPPLIER RTSUPPLIER_Insert(Model.RTSUPPLIER rTSUPPLIER, ServiceLoggingInfo loggingInfo)
         {
             // The supplier is serialized out, and the reply becomes a fresh object. Read generated
             // values from that.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="rTSUPPLIER">rTSUPPLIER实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool RTSUPPLIER_Update(RTSUPPLIER rTSUPPLIER, ServiceLoggingInfo loggingInfo)
+        public bool RTSUPPLIER_Update(Model.RTSUPPLIER rTSUPPLIER, ServiceLoggingInfo loggingInfo)
         {
             // The bool reports the update's outcome. False is returned quietly, not thrown.
             return base.Channel.RTSUPPLIER_Update(rTSUPPLIER,loggingInfo);
@@ -49,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>RTSUPPLIER实体</returns>
-        public RTSUPPLIER RTSUPPLIER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.RTSUPPLIER RTSUPPLIER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // A single supplier entity is returned for the given parameters.
             return base.Channel.RTSUPPLIER_Search(parameters, loggingInfo);

@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="sUPPLYACCOUNT">sUPPLYACCOUNT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>sUPPLYACCOUNT实体</returns>
-        public SUPPLYACCOUNT SUPPLYACCOUNT_Insert(SUPPLYACCOUNT sUPPLYACCOUNT, ServiceLoggingInfo loggingInfo)
+        public Model.SUPPLYACCOUNT SUPPLYACCOUNT_Insert(Model.SUPPLYACCOUNT sUPPLYACCOUNT, ServiceLoggingInfo loggingInfo)
         {
             // The account is sent by value. The returned copy, not the argument, reflects the
             // stored state.
@@ -28,7 +23,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="sUPPLYACCOUNT">sUPPLYACCOUNT实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool SUPPLYACCOUNT_Update(SUPPLYACCOUNT sUPPLYACCOUNT, ServiceLoggingInfo loggingInfo)
+        public bool SUPPLYACCOUNT_Update(Model.SUPPLYACCOUNT sUPPLYACCOUNT, ServiceLoggingInfo loggingInfo)
         {
             // A rejected update comes back as false and must be checked, since it raises no
             // exception.
@@ -50,7 +45,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>SUPPLYACCOUNT实体</returns>
-        public SUPPLYACCOUNT SUPPLYACCOUNT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.SUPPLYACCOUNT SUPPLYACCOUNT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns one account, not a list. The array is passed through as given.
             return base.Channel.SUPPLYACCOUNT_Search(parameters, loggingInfo);

@@ -1,10 +1,5 @@
-using System.ServiceModel;
-using SuperMap.RealEstate.Data;
-
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
@@ -15,7 +10,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="tENDER">tENDER实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>tENDER实体</returns>
-        public TENDER TENDER_Insert(TENDER tENDER, ServiceLoggingInfo loggingInfo)
+        public Model.TENDER TENDER_Insert(Model.TENDER tENDER, ServiceLoggingInfo loggingInfo)
         {
             // Insert returns a new deserialized tender. Use it instead of the argument afterwards.
             return base.Channel.TENDER_Insert(tENDER,loggingInfo);
@@ -27,7 +22,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="tENDER">tENDER实体</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>修改成功返回真否则返回假</returns>
-        public bool TENDER_Update(TENDER tENDER, ServiceLoggingInfo loggingInfo)
+        public bool TENDER_Update(Model.TENDER tENDER, ServiceLoggingInfo loggingInfo)
         {
             // False means the update was not applied. It is not raised as an error.
             return base.Channel.TENDER_Update(tENDER,loggingInfo);
@@ -48,7 +43,7 @@ namespace SuperMap.RealEstate.HighWay.Running.References
         /// <param name="parameters">SearchParameter数组</param>
         /// <param name="loggingInfo">ServiceLoggingInfo实体</param>
         /// <returns>TENDER实体</returns>
-        public TENDER TENDER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public Model.TENDER TENDER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             // Returns a single tender. Parameters are forwarded unchanged.
             return base.Channel.TENDER_Search(parameters, loggingInfo);

@@ -1,12 +1,7 @@
-using System.ServiceModel;
 using System.Data;
 using System.Collections.Generic;
 using SuperMap.RealEstate.Data;
 
-using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ServiceModel.Logging;
-using SuperMap.RealEstate.HighWay.Running.Model;
-using SuperMap.RealEstate.HighWay.Running.References;
 namespace SuperMap.RealEstate.HighWay.Running.References
 {
     public partial class ServiceClient
