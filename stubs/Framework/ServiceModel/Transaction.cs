@@ -24,6 +24,12 @@ namespace SuperMap.RealEstate.ServiceModel
             return client;
         }
 
+        /// <summary>True while work has begun on some contract and was neither committed nor rolled back.</summary>
+        public bool IsOpen
+        {
+            get { return _clients.Count > 0; }
+        }
+
         public void Commit()
         {
             End("CommitTransaction");
