@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.References;
 
 namespace SuperMap.RealEstate.HighWay.Running.Business
 {

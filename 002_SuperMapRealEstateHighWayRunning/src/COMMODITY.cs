@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
-using System.Linq;
-using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.References;
 
 namespace SuperMap.RealEstate.HighWay.Running.Business

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.References;
 
 namespace SuperMap.RealEstate.HighWay.Running.Business
 {
@@ -53,6 +51,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Business
             _EXPENSEBILL.AddSearchParameter("HIGHWAYPROINST_ID", base.HIGHWAYPROINST_ID);
             if (_EXPENSEBILL.Search())
             {
+                base.EXPENSEBILL_ID = _EXPENSEBILL.EXPENSEBILL_ID;
                 base.Update();
             }
             else

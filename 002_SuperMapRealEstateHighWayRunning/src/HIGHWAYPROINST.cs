@@ -7,9 +7,7 @@ using System.Xml;
 using System.Reflection;
 using System.Net;
 using System.Security;
-using System.Security.Permissions;
 using System.Xml.Xsl;
-using SuperMap.RealEstate.HighWay.Storage.Business;
 using SuperMap.RealEstate.SendRec.Storage.Business;
 using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
 using SuperMap.RealEstate.FrameWork.Business;
@@ -318,10 +316,10 @@ namespace SuperMap.RealEstate.HighWay.Running.Business
                     if (_COMMODITY.Select(ProvinceCode))
                     {
                         /*更新操作*/
-                        _COMMODITY.Delete();
+                        _COMMODITY.Delete(ProvinceCode);
                         _COMMODITY.ResetProperty();
                         _COMMODITY.CopyFrom(commodity, true);
-                        _COMMODITY.Insert();
+                        _COMMODITY.Insert(ProvinceCode);
                         //商品分类
                         Storage.Business.COMMODITYTYPE _COMMODITYTYPE = new Storage.Business.COMMODITYTYPE(base.Transaction);
                         _COMMODITYTYPE.AddSearchParameter("COMMODITYTYPE_ID", _COMMODITY.COMMODITY_TYPE);
@@ -728,7 +726,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Business
             // Forwards with no staff id or name.
             return PushFinanceMessage(_HIGHWAYPROINST_ID, PROVINCE_CODE, WorkType, _WECHATPUBLICSIGN_ID, SendUrl, null, null);
         }
-        public bool PushFinanceMessage(int _HIGHWAYPROINST_ID, string PROVINCE_CODE, int WorkType, int _WECHATPUBLICSIGN_ID = 1, string SendUrl = "http://cloud.approval.example:8000/GoodsApproval/Business_zj/index.html", string staffId = null, string staffName = null)
+        public bool PushFinanceMessage(int _HIGHWAYPROINST_ID, string PROVINCE_CODE, int WorkType, int _WECHATPUBLICSIGN_ID, string SendUrl, string staffId, string staffName)
         {
             bool blnResult = true;
             bool WechatPush = false;

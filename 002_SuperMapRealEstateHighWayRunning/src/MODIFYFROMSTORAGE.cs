@@ -80,7 +80,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Business
                     List<COMMODITY> COMMODITYCollection = new List<COMMODITY>();
                     // The id is written straight into the SQL text, so HIGHWAYPROINST_ID must be
                     // set before reading.
-                    COMMODITYCollection = new COMMODITY(Transaction).FillCollection("COMMODITY_ID IN(SELECT FIELD_VALUE FROM T_MODIFYFROMSTORAGE WHERE HIGHWAYPROINST_ID = "+this.HIGHWAYPROINST_ID+")");
+                    COMMODITYCollection = new COMMODITY(Transaction).FillCollection("WHERE COMMODITY_ID IN(SELECT FIELD_VALUE FROM T_MODIFYFROMSTORAGE WHERE HIGHWAYPROINST_ID = "+this.HIGHWAYPROINST_ID+")");
                     return COMMODITYCollection;
                 }
             }

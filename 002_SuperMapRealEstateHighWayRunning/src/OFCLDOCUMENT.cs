@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SuperMap.RealEstate.HighWay.Running.Model;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 
