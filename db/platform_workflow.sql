@@ -1,0 +1,86 @@
+-- Tables of schema PLATFORM_WORKFLOW (the workflow engine's cases, steps and step definitions) that the workflow
+-- stand-ins in stubs/Framework/WorkFlow read and write.
+CREATE SCHEMA IF NOT EXISTS PLATFORM_WORKFLOW;
+
+CREATE TABLE PLATFORM_WORKFLOW.T_PROINST (
+  PROINST_ID numeric(19) PRIMARY KEY,
+  PROINST_NAME varchar(4000),
+  PROINST_CODE varchar(4000),
+  PROINST_STARTDATE timestamp,
+  PROINST_ENDDATE timestamp,
+  PROINST_TYPE numeric(10),
+  PROINST_STATE numeric(10),
+  PRODEF_ID numeric(19),
+  PRODEF_NAME varchar(4000),
+  DIVISION_CODE varchar(4000),
+  ENABLED_DIVISION varchar(4000),
+  PROINST_KEYVALUE varchar(4000),
+  OPERATION_TYPE numeric(10)
+);
+CREATE SEQUENCE PLATFORM_WORKFLOW.SEQ_PROINST;
+
+CREATE TABLE PLATFORM_WORKFLOW.T_ACTINST (
+  ACTINST_ID numeric(19) PRIMARY KEY,
+  PROINST_ID numeric(19),
+  ACTDEF_ID numeric(19),
+  ACTINST_NAME varchar(4000),
+  ACTINST_STATE numeric(10),
+  ACTINST_TYPE numeric(10),
+  ACTINST_STARTDATE timestamp,
+  ACTINST_ENDDATE timestamp,
+  ACTINST_WORKDATE timestamp,
+  ACTINST_FINISHDATE timestamp,
+  ACTINST_DESC varchar(4000),
+  REGISTRATION_TYPE numeric(10),
+  DATA_PUTINSTORAGE numeric(10),
+  USER_ID numeric(10),
+  USER_NAME varchar(4000)
+);
+CREATE SEQUENCE PLATFORM_WORKFLOW.SEQ_ACTINST;
+
+CREATE TABLE PLATFORM_WORKFLOW.T_NOWACTINST (
+  NOWACTINST_ID numeric(19) PRIMARY KEY,
+  ACTINST_ID numeric(19),
+  PROINST_ID numeric(19),
+  ACTDEF_ID numeric(19),
+  ACTINST_NAME varchar(4000),
+  ACTINST_STATE numeric(10),
+  ACTINST_TYPE numeric(10),
+  ACTINST_STARTDATE timestamp,
+  ACTINST_ENDDATE timestamp,
+  ACTINST_WORKDATE timestamp,
+  REGISTRATION_TYPE numeric(10),
+  DATA_PUTINSTORAGE numeric(10),
+  USER_ID numeric(10),
+  USER_NAME varchar(4000),
+  ROLE_ID numeric(19),
+  PROINST_CODE varchar(4000),
+  PROINST_NAME varchar(4000),
+  PROINST_STARTDATE timestamp,
+  PROINST_ENDDATE timestamp,
+  PROINST_TYPE numeric(10),
+  PROINST_STATE numeric(10),
+  PRODEF_ID numeric(19),
+  PRODEF_NAME varchar(4000),
+  FROMACTINST_ID numeric(19),
+  FROMUSER_ID numeric(10),
+  FROMUSER_NAME varchar(4000),
+  NOWACTINST_LOCKED numeric(10),
+  OPERATION_TYPE numeric(10),
+  DIVISION_CODE varchar(4000),
+  ENABLED_DIVISION varchar(4000),
+  PROINST_KEYVALUE varchar(4000)
+);
+CREATE SEQUENCE PLATFORM_WORKFLOW.SEQ_NOWACTINST;
+
+CREATE TABLE PLATFORM_WORKFLOW.T_ACTDEF (
+  ACTDEF_ID numeric(19) PRIMARY KEY,
+  ACTDEF_NAME varchar(4000),
+  ACTDEF_TYPE numeric(10)
+);
+
+CREATE TABLE PLATFORM_WORKFLOW.T_ROLE (
+  ROLE_ID numeric(19) PRIMARY KEY,
+  ACTDEF_ID numeric(19),
+  ROLE_NAME varchar(4000)
+);
