@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
 using System.Data;
 using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.FrameWork.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

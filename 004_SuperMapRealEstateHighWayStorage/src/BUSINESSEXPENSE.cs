@@ -2,12 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.CoreFrameWork.Org.Model;
-using SuperMap.RealEstate.CoreFrameWork.Org.Interface;
-using SuperMap.RealEstate.CoreFrameWork.Org.References;
-using SuperMap.RealEstate.WorkFlow.Interface;
-using SuperMap.RealEstate.WorkFlow.Model;
-using SuperMap.RealEstate.WorkFlow.References;
 using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.References;
 using SuperMap.RealEstate.HighWay.Storage.Interface;

@@ -3,13 +3,10 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.CoreFrameWork.Enums.HistoryFlag;
-using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
 using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.CoreFrameWork;
-using SuperMap.RealEstate.SaleStore.Storage.Business;
 using System.Web;
-using SuperMap.RealEstate.CoreFrameWork.Org.Model;
+using SuperMap.RealEstate.CoreFrameWork;
+using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

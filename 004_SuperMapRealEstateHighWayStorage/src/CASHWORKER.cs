@@ -1,18 +1,10 @@
 using System;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.CoreFrameWork.Org.Model;
-using SuperMap.RealEstate.CoreFrameWork.Org.Interface;
-using SuperMap.RealEstate.CoreFrameWork.Org.References;
-using SuperMap.RealEstate.WorkFlow.Interface;
-using SuperMap.RealEstate.WorkFlow.Model;
-using SuperMap.RealEstate.WorkFlow.References;
 using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.References;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Data;
 using System.Collections.Generic;
-using SuperMap.RealEstate.HighWay.History.Business;
-using SuperMap.RealEstate.SaleStore.Storage.Business;
 
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -7,12 +7,7 @@ using System.Web.UI.WebControls;
 
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.HighWay;
-using SuperMap.RealEstate.Compact.Storage.References;
-using SuperMap.RealEstate.Enums;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Core;
-using SuperMap.RealEstate.Web;
-using SuperMap.RealEstate.Identity;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

@@ -7,12 +7,8 @@ using System.Web.UI.WebControls;
 
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.HighWay;
-using SuperMap.RealEstate.Enums;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Core;
-using SuperMap.RealEstate.Web;
 using SuperMap.RealEstate.Identity;
-using SuperMap.RealEstate.Compact.Storage.References;
 using System.Collections.Generic;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

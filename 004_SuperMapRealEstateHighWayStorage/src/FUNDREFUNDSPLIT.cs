@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.Common;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.API;
-using GARNETO.Common;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
@@ -233,8 +231,11 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                             }
                             else
                             {
+                                _FUNDREFUNDCONFIRM.ACTUAL_REVENUE
+                                    = RealEstate_Extend.Round(dtRevenu.Rows[0]["CASHPAY"].TryParseToDouble(0), 2);
                                 _FUNDREFUNDCONFIRM.CIGARETTE_REVENUE = 0;
                                 _FUNDREFUNDCONFIRM.CIGARETTE_ACCOUNTS = 0;
+                                _FUNDREFUNDCONFIRM.STANDARD_REVENUE = _FUNDREFUNDCONFIRM.ACTUAL_REVENUE;
                             }
                         }
                         else
@@ -242,6 +243,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                             _FUNDREFUNDCONFIRM.ACTUAL_REVENUE = 0;
                             _FUNDREFUNDCONFIRM.CIGARETTE_REVENUE = 0;
                             _FUNDREFUNDCONFIRM.CIGARETTE_ACCOUNTS = 0;
+                            _FUNDREFUNDCONFIRM.STANDARD_REVENUE = 0;
                         }
 
                         double totalStandRevenue = 0;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.API;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

@@ -1,6 +1,5 @@
  using System;
  using System.Collections.Generic;
- using SuperMap.RealEstate.HighWay.History.Business;
  using SuperMap.RealEstate.SaleStore.Storage.Business;
 
 

@@ -5,7 +5,6 @@ using SuperMap.RealEstate.HighWay.Storage.Model;
 
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Enums;
 
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

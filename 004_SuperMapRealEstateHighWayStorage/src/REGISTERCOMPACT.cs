@@ -6,17 +6,14 @@ using SuperMap.RealEstate.HighWay.Storage.Model;
 
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Enums;
 using SuperMap.RealEstate.HighWay.Storage.Business;
-using SuperMap.RealEstate.HighWay.History.Business;
 using System.Web;
+using SuperMap.RealEstate;
+using Newtonsoft.Json;
+using SuperMap.RealEstate.HighWay.Storage.Enums;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.CoreFrameWork;
 using SuperMap.RealEstate.Identity;
-using GARNETO.Common.Common;
-using GARNETO.Common;
-using SuperMap.RealEstate;
-using Newtonsoft.Json;
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
     /// <summary>
@@ -121,12 +118,12 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             #region 判断是否已经有欠费信息
             // Receivables are checked against the host contract as well as this contract. Any
             // receivable on either one blocks the delete.
-            if (this.REGISTERCOMPACT_HOSTID.HasValue && ((BusinessModelLogging<BUSINESSPROJECT, ServiceClient, TableSchema_BUSINESSPROJECT>)new BUSINESSPROJECT(this.Transaction)).GetCount("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_HOSTID.ToString()) > 0)
+            if (this.REGISTERCOMPACT_HOSTID.HasValue && ((BusinessModelLogging<Storage.Model.BUSINESSPROJECT, ServiceClient, TableSchema_BUSINESSPROJECT>)new BUSINESSPROJECT(this.Transaction)).GetCount("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_HOSTID.ToString()) > 0)
             {
                 throw new Exception("已关联应收账款信息，无法删除！");
             }
 
-            if (((BusinessModelLogging<BUSINESSPROJECT, ServiceClient, TableSchema_BUSINESSPROJECT>)new BUSINESSPROJECT(this.Transaction)).GetCount("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_ID.ToString()) > 0)
+            if (((BusinessModelLogging<Storage.Model.BUSINESSPROJECT, ServiceClient, TableSchema_BUSINESSPROJECT>)new BUSINESSPROJECT(this.Transaction)).GetCount("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_ID.ToString()) > 0)
             {
                 throw new Exception("已关联应收账款信息，无法删除！");
             }
@@ -137,11 +134,11 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             if (this.PROINSTCOMPACT_ID.HasValue)
             {
                 COMPACTMERCHANT compactMerchant = new COMPACTMERCHANT(this.Transaction);
-                ((BusinessModelLogging<COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).AddSearchParameter("PROINSTCOMPACT_ID", this.PROINSTCOMPACT_ID);
-                if (((BusinessModelLogging<COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).Search())
+                ((BusinessModelLogging<Storage.Model.COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).AddSearchParameter("PROINSTCOMPACT_ID", this.PROINSTCOMPACT_ID);
+                if (((BusinessModelLogging<Storage.Model.COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).Search())
                 {
                     compactMerchant.SWITCH_DATE = null;
-                    ((BusinessModelLogging<COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).Update();
+                    ((BusinessModelLogging<Storage.Model.COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).Update();
                 }
             }
 
@@ -163,7 +160,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             PERCENTAGEOFCOMMISSION percent = new PERCENTAGEOFCOMMISSION(this.Transaction);
             foreach (PERCENTAGEOFCOMMISSION val in percent.FillCollection("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_ID.ToString()))
             {
-                ((BusinessModelLogging<PERCENTAGEOFCOMMISSION, ServiceClient, TableSchema_PERCENTAGEOFCOMMISSION>)val).Delete();
+                ((BusinessModelLogging<Storage.Model.PERCENTAGEOFCOMMISSION, ServiceClient, TableSchema_PERCENTAGEOFCOMMISSION>)val).Delete();
             }
             
             // The contract row itself is removed last, after its dependents are gone.
@@ -324,7 +321,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                             BUSINESS_STARTDATE,BUSINESS_ENDDATE,BUSINESS_DAYS,GUARANTEE_RATE,
                             GUARANTEE_PRICE,OVERGUARANTEE_RATE,CIGARETTE_RATE,
                             STAFF_ID,STAFF_NAME,OPERATE_DATE,FUNDREFUNDSPLIT_DESC)
-                        SELECT HIGHWAY_STORAGE.SEQ_REVENUESPLIT.NEXTVAL,
+                        SELECT HIGHWAY_STORAGE.SEQ_FUNDREFUNDSPLIT.NEXTVAL,
                             BUSINESSPROJECT_ID,BUSINESS_YEAR,BUSINESS_MONTH,
                             BUSINESS_STARTDATE,BUSINESS_ENDDATE,BUSINESS_DAYS,GUARANTEE_RATE,
                             GUARANTEE_PRICE,OVERGUARANTEE_RATE,CIGARETTE_RATE,
@@ -359,7 +356,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                             BUSINESS_STARTDATE,BUSINESS_ENDDATE,BUSINESS_DAYS,GUARANTEE_RATE,
                             GUARANTEE_PRICE,OVERGUARANTEE_RATE,CIGARETTE_RATE,
                             STAFF_ID,STAFF_NAME,OPERATE_DATE,REVENUESPLIT_DESC)
-                        SELECT HIGHWAY_STORAGE.SEQ_FUNDREFUNDSPLIT.NEXTVAL,
+                        SELECT HIGHWAY_STORAGE.SEQ_REVENUESPLIT.NEXTVAL,
                             BUSINESSPROJECT_ID,BUSINESS_YEAR,BUSINESS_MONTH,
                             BUSINESS_STARTDATE,BUSINESS_ENDDATE,BUSINESS_DAYS,GUARANTEE_RATE,
                             GUARANTEE_PRICE,OVERGUARANTEE_RATE,CIGARETTE_RATE,

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using HZQR.Common;
 using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.Storage.References;
 

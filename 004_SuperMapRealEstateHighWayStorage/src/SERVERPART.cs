@@ -5,13 +5,11 @@ using System.Web;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.ServiceModel;
 using StorageModel = SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
-using SuperMap.RealEstate.CoreFrameWork.Dictionary.Models;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Linq;
-using SuperMap.RealEstate.Web.Utility;
 using SuperMap.RealEstate;
-using SuperMap.RealEstate.Web.UI.WebControls;
+using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
+using SuperMap.RealEstate.Web.Utility;
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
     /// <summary>
@@ -669,7 +667,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                         TreeNode ChildNode = new TreeNode();
                         if (!string.IsNullOrEmpty(_NavigateUrl))
                         {
-                            ChildNode.NavigateUrl = _NavigateUrl + (_NavigateUrl.Contains("?") ? "&" : "?") + "FIELDENUM_ID=" + BMER["FieldEnum_ID"].ToEncrypt() + OtherRequest + (OtherRequest.Contains("&SERVERPART_ID=") ? "" : "&SERVERPART_ID=" + ServerPartID.ToEncrypt()) + (OtherRequest.Contains("&SERVERPARTSHOP_ID=") ? "" : "&SERVERPARTSHOP_ID=" + row["SHOPCODE"].ToEncrypt());
+                            ChildNode.NavigateUrl = _NavigateUrl + (_NavigateUrl.Contains("?") ? "&" : "?") + "FIELDENUM_ID=" + BMER["FieldEnum_ID"].ToEncrypt() + OtherRequest + (OtherRequest.Contains("&SERVERPART_ID=") ? "" : "&SERVERPART_ID=" + ServerPartID.ToEncrypt()) + (OtherRequest.Contains("&SERVERPARTSHOP_ID=") ? "" : "&SERVERPARTSHOP_ID=" + row["SERVERPARTSHOP_ID"].ToEncrypt());
                         }
                         else
                         {

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Data;
-using SuperMap.RealEstate.HighWay.Storage.Definition;
 using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.Impl;
-using SuperMap.RealEstate.Exceptions;
 using SuperMap.RealEstate.Data;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

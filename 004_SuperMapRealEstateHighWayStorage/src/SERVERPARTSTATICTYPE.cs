@@ -3,14 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Web.Security;
 using System.Web.UI;
-using SuperMap.RealEstate.Enums;
-using SuperMap.RealEstate.ExchangeCenter.Common;
-using SuperMap.RealEstate.FrameWork.AspNet;
-using SuperMap.RealEstate.FrameWork.DataAccessLayer;
-using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.HighWay.Storage.Model;
 using System.Web.UI.WebControls;
-using UniformSend.Storage.Model;
+using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.Utility;
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
@@ -236,7 +231,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 
             foreach (DataRow _row in _SourceDataTable.Select(_obscureName))
             {
-                _DataTable.Rows.Add(_row);
+                _DataTable.ImportRow(_row);
             }
 
             return _DataTable;

@@ -4,15 +4,10 @@ using System.Data;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using SuperMap.RealEstate.Enums;
-using SuperMap.RealEstate.ExchangeCenter.Common;
-using SuperMap.RealEstate.FrameWork.AspNet;
-using SuperMap.RealEstate.FrameWork.DataAccessLayer;
-using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.Web.Utility;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using UniformSend.Storage.Model;
+using SuperMap.RealEstate.Web.UI.WebControls;
+using SuperMap.RealEstate.Web.Utility;
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
 	/// <summary>
@@ -313,7 +308,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             _obscureName += string.IsNullOrWhiteSpace(_ProvinceCode) ? "" : (" AND PROVINCE_CODE = " + _ProvinceCode + "");
             foreach (DataRow _row in _SourceDataTable.Select(_obscureName))
             {
-                _DataTable.Rows.Add(_row);
+                _DataTable.ImportRow(_row);
             }
 
             return _DataTable;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.SellData.Business;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
