@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
 using System.Data;
-using SuperMap.RealEstate.HighWay.Storage.References;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

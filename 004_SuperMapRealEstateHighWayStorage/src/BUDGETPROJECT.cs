@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Data;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

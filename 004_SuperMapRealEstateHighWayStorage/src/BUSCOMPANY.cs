@@ -1,6 +1,5 @@
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
-	using SuperMap.RealEstate.HighWay.Storage.References;
 
     /// <summary>
     /// 运输企业	BUSCOMPANY表实体类

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

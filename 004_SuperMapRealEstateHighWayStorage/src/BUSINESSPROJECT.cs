@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Data;
 
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using SuperMap.RealEstate.Web.UI.WebControls;
 
 

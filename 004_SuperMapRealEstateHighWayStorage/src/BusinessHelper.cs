@@ -1,10 +1,6 @@
 using System;
-using System.Linq;
 using System.Text;
 using System.Data;
-using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using System.Web;
 using SuperMap.RealEstate.CoreFrameWork;
 using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
 

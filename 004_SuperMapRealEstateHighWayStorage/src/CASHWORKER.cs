@@ -1,8 +1,4 @@
-using System;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Data;
 using System.Collections.Generic;
 

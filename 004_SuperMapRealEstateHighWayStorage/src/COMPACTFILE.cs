@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
-using System.Web;
-using System.Web.UI.WebControls;
 
-using SuperMap.RealEstate;
-using SuperMap.RealEstate.HighWay;
 using SuperMap.RealEstate.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

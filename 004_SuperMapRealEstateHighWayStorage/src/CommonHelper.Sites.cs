@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

@@ -1,15 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
-using System.Web;
 using System.Web.UI.WebControls;
 
-using SuperMap.RealEstate;
-using SuperMap.RealEstate.HighWay;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Identity;
-using System.Collections.Generic;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

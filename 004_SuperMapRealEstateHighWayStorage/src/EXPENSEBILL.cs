@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
-using System.Data.Common;
 using SuperMap.RealEstate.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
-using System.Data.Common;
 using SuperMap.RealEstate.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

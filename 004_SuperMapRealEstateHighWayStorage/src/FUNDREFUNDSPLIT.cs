@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using System.Data.Common;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
-    using HighWay.Storage.References;
     /// <returns>返退比分配明细</returns>
     public class FUNDREFUNDSPLIT : SuperMap.RealEstate.HighWay.Storage.References.FUNDREFUNDSPLIT
     {

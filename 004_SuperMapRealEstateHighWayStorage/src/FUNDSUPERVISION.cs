@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
-    using HighWay.Storage.References;
     /// <returns>资金监管</returns>
     public class FUNDSUPERVISION : SuperMap.RealEstate.HighWay.Storage.References.FUNDSUPERVISION
     {

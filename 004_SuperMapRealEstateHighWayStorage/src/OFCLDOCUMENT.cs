@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
-using System.Web;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.References;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Web;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.HighWay.History.Model;
-using SuperMap.RealEstate.HighWay.History.Interface;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

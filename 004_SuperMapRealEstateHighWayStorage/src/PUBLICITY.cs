@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
-using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
-using SuperMap.RealEstate.HighWay.Storage.Business;
-using System.Web;
-using SuperMap.RealEstate;
-using Newtonsoft.Json;
 using SuperMap.RealEstate.HighWay.Storage.Enums;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.CoreFrameWork;

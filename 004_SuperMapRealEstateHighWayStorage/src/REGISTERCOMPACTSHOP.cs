@@ -1,6 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

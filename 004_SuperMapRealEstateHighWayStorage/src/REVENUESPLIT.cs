@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Text;
-using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using SuperMap.RealEstate.HighWay.SellData.Model;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -1,7 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.References;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Data;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -4,10 +4,6 @@ using System.Data;
 using System.Web;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.ServiceModel;
-using StorageModel = SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
-using System.Linq;
-using SuperMap.RealEstate;
 using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
 using SuperMap.RealEstate.Web.Utility;
 namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Data;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.Data;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

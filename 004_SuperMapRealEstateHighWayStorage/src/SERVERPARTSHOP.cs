@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Data;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.Data;
-using System.Web;
 using SuperMap.RealEstate.Identity;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Web.Security;
-using System.Web.UI;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.Utility;

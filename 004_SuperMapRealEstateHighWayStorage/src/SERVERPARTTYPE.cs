@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Web.Security;
-using System.Web.UI;
 using System.Web.UI.WebControls;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.Utility;
 namespace SuperMap.RealEstate.HighWay.Storage.Business

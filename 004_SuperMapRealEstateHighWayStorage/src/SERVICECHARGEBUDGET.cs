@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using System.Web.Security;
-using System.Web.UI;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using System.Web.UI.WebControls;
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
 	/// <summary>
