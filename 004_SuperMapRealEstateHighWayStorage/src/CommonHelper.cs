@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
+using SuperMap.RealEstate.ServiceModel;
+
+namespace SuperMap.RealEstate.HighWay.Storage.Business
+{
+    /// <summary>
+    /// 仓储业务公共方法：操作日志、省份代码、配置值、字典与服务区查询
+    /// </summary>
+    public static partial class CommonHelper
+    {
+        /// <summary>
+        /// 商户对象（商户分类树用）
+        /// </summary>
+        public class MerchantsObject
+        {
+            public int? AutoType_ID { get; set; }
+            public int? Merchants_ID { get; set; }
+            public string Merchants_Name { get; set; }
+        }
+
+        /// <summary>
+        /// 写操作日志(T_OPERATELOG)，与变更在同一事务中
+        /// </summary>
+        public static void WriteLog(string TableName, int TableID, string OperateDesc, int ChangeType, Transaction _Transaction)
+        {
+            OPERATELOG _OPERATELOG = new OPERATELOG(_Transaction);
+            _OPERATELOG.CHANGE_TYPE = ChangeType;
+            _OPERATELOG.TABLE_ID = TableID;
+            _OPERATELOG.TABLE_NAME = TableName;
+            _OPERATELOG.OPERATE_DESC = OperateDesc;
+            _OPERATELOG.OPERATEDATE = DateTime.Now;
+            _OPERATELOG.Insert();
+        }
+
+        /// <summary>
+        /// 读取配置项(appSettings)
+        /// </summary>
+        public static string GetConfigValue(string Key)
+        {
+            return ConfigurationManager.AppSettings[Key];
+        }
+
+        /// <summary>
+        /// 根据省份(行政区划字典)ID获取商品表后缀：本省为空，其他省为"_省份代码"
+        /// </summary>
+        public static string GetProvinceCode(int? ProvinceID, Transaction _Transaction)
+        {
+            FieldEnum _FieldEnum = GetFieldEnumByID(_Transaction, ProvinceID);
+            if (!_FieldEnum.FieldEnum_ID.HasValue || _FieldEnum.FieldEnum_Value == GetConfigValue("PROVINCE_CODE"))
+            {
+                return "";
+            }
+            return "_" + _FieldEnum.FieldEnum_Value;
+        }
+
+        /// <summary>
+        /// 根据操作员单位权限(服务区编码)获取所属省份代码，无权限时取本省
+        /// </summary>
+        public static string GetProvinceCode(string CityAuthority, Transaction _Transaction)
+        {
+            if (!string.IsNullOrWhiteSpace(CityAuthority))
+            {
+                Dictionary<string, object> Parameters = new Dictionary<string, object>();
+                foreach (string code in CityAuthority.Split(','))
+                {
+                    Parameters.Add("code" + Parameters.Count, code.Trim());
+                }
+                DataTable dt = new SERVERPART(_Transaction).ExecuteDataTable(
+                    "SELECT B.FIELDENUM_VALUE FROM HIGHWAY_STORAGE.T_SERVERPART A, T_FIELDENUM B WHERE A.PROVINCE_CODE = B.FIELDENUM_ID AND A.SERVERPART_CODE IN (:"
+                    + string.Join(",:", Parameters.Keys) + ") ORDER BY A.SERVERPART_ID", Parameters);
+                if (dt.Rows.Count > 0)
+                {
+                    return dt.Rows[0][0].ToString();
+                }
+            }
+            return GetConfigValue("PROVINCE_CODE");
+        }
+
+        /// <summary>
+        /// 根据ID获取字典枚举(如省份)
+        /// </summary>
+        public static FieldEnum GetFieldEnumByID(Transaction _Transaction, int? FieldEnum_ID)
+        {
+            FieldEnum _FieldEnum = new FieldEnum(_Transaction);
+            if (FieldEnum_ID.HasValue)
+            {
+                _FieldEnum.Select(FieldEnum_ID.Value);
+            }
+            return _FieldEnum;
+        }
+
+        /// <summary>
+        /// 根据ID获取服务区
+        /// </summary>
+        public static SERVERPART GetServerpartByID(Transaction _Transaction, int? Serverpart_ID)
+        {
+            SERVERPART _SERVERPART = new SERVERPART(_Transaction);
+            if (Serverpart_ID.HasValue)
+            {
+                _SERVERPART.Select(Serverpart_ID.Value);
+            }
+            return _SERVERPART;
+        }
+    }
+}
