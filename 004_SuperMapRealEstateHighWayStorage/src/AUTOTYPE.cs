@@ -7,7 +7,7 @@ using SuperMap.RealEstate.Web.UI.WebControls;
 using System.Web.UI.WebControls;
 using System.Linq;
 using System.Web.UI;
-using CommonHelper;
+using static SuperMap.RealEstate.HighWay.Storage.Business.CommonHelper;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

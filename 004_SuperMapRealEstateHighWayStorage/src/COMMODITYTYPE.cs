@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Core;
 
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Configuration;
-using System.Data;
 using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
 using SuperMap.RealEstate.ServiceModel;
 
@@ -12,16 +10,6 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
     /// </summary>
     public static partial class CommonHelper
     {
-        /// <summary>
-        /// 商户对象（商户分类树用）
-        /// </summary>
-        public class MerchantsObject
-        {
-            public int? AutoType_ID { get; set; }
-            public int? Merchants_ID { get; set; }
-            public string Merchants_Name { get; set; }
-        }
-
         /// <summary>
         /// 写操作日志(T_OPERATELOG)，与变更在同一事务中
         /// </summary>
@@ -55,29 +43,6 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                 return "";
             }
             return "_" + _FieldEnum.FieldEnum_Value;
-        }
-
-        /// <summary>
-        /// 根据操作员单位权限(服务区编码)获取所属省份代码，无权限时取本省
-        /// </summary>
-        public static string GetProvinceCode(string CityAuthority, Transaction _Transaction)
-        {
-            if (!string.IsNullOrWhiteSpace(CityAuthority))
-            {
-                Dictionary<string, object> Parameters = new Dictionary<string, object>();
-                foreach (string code in CityAuthority.Split(','))
-                {
-                    Parameters.Add("code" + Parameters.Count, code.Trim());
-                }
-                DataTable dt = new SERVERPART(_Transaction).ExecuteDataTable(
-                    "SELECT B.FIELDENUM_VALUE FROM HIGHWAY_STORAGE.T_SERVERPART A, T_FIELDENUM B WHERE A.PROVINCE_CODE = B.FIELDENUM_ID AND A.SERVERPART_CODE IN (:"
-                    + string.Join(",:", Parameters.Keys) + ") ORDER BY A.SERVERPART_ID", Parameters);
-                if (dt.Rows.Count > 0)
-                {
-                    return dt.Rows[0][0].ToString();
-                }
-            }
-            return GetConfigValue("PROVINCE_CODE");
         }
 
         /// <summary>

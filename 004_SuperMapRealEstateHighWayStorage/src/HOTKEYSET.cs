@@ -1,9 +1,6 @@
  using System;
  using System.Collections.Generic;
  using SuperMap.RealEstate;
- using SuperMap.RealEstate.CoreFrameWork;
- using SuperMap.RealEstate.HighWay.History.Business;
- using SuperMap.RealEstate.HighWay.Storage.References;
 
 
  namespace SuperMap.RealEstate.HighWay.Storage.Business

@@ -1,14 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
-using System.Web;
-using SuperMap.RealEstate.WorkFlow;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Web;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.References;
-using SuperMap.RealEstate.Core;
-using SuperMap.RealEstate.FrameWork;
-using SuperMap.RealEstate.Enums;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using SuperMap.RealEstate.Enums ;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

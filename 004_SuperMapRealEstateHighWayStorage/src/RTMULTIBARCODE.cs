@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using SuperMap.RealEstate.Core;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

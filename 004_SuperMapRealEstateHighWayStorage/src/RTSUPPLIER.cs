@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using System.ServiceModel;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using SuperMap.RealEstate.Core;
 using SuperMap.RealEstate.Enums;
 using SuperMap.RealEstate.ServiceModel;
 

@@ -1,15 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using System.Web.Security;
-using System.Web.UI;
-using SuperMap.RealEstate.Enums;
-using SuperMap.RealEstate.ExchangeCenter.Common;
-using SuperMap.RealEstate.FrameWork.AspNet;
-using SuperMap.RealEstate.FrameWork.DataAccessLayer;
-using SuperMap.RealEstate.Web.UI.WebControls;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using System.Web.UI.WebControls;
-using UniformSend.Storage.Model;
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
 	/// <summary>

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using System.ServiceModel;
 using SuperMap.RealEstate.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
