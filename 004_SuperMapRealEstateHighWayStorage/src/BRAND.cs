@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             {
                 throw new Exception("已关联子类别，无法进行删除！");
             }
-            if (new COMMODITY(Transaction).GetCount("WHERE BRAND_ID = " + base.BRAND_ID.ToString()) > 0)
+            if (new COMMODITY(Transaction).GetCount("WHERE COMMODITY_BRAND = '" + base.BRAND_ID.ToString() + "'") > 0)
             {
                 throw new Exception("已关联商品信息，无法进行删除！");
             }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             {
                 throw new Exception("已关联子类别，无法进行删除！");
             }
-            if (new COMMODITY(Transaction).GetCount("WHERE BRAND_ID = " + keyValue) > 0)
+            if (new COMMODITY(Transaction).GetCount("WHERE COMMODITY_BRAND = '" + keyValue + "'") > 0)
             {
                 throw new Exception("已关联商品信息，无法进行删除！");
             }
