@@ -9,7 +9,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
+    public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
         public ServiceClient() {
         }
