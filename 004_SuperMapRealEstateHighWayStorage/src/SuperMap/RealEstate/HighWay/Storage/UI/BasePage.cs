@@ -1,15 +1,11 @@
 using System;
-using System.Linq;
 using SuperMap.RealEstate.Web.UI;
 using SuperMap.RealEstate.CoreFrameWork;
 using SuperMap.RealEstate.CoreFrameWork.Dictionary.References;
-using System.Web.UI;
 using GARNETO.Common;
 using System.Configuration;
 using System.Data;
-using SuperMap.RealEstate.HighWay.Storage.References;
 using SuperMap.RealEstate.HighWay.Storage.Business;
-using SuperMap.RealEstate.FrameWork.References;
 
 namespace SuperMap.RealEstate.HighWay.Storage.UI
 {
