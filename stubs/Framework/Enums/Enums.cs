@@ -4,9 +4,13 @@ using System;
 
 namespace SuperMap.RealEstate.Enums
 {
-    /// <summary>操作类型 (dictionary Operation_Type).</summary>
+    /// <summary>操作类型 (dictionary Operation_Type): the stock operations 100-600 that the Storage TENDER documents, and
+    /// the bidding modes 1 挂牌, 2 拍卖, 3 招投标 that the History TENDER documents.</summary>
     public enum Operation_Type
     {
+        挂牌 = 1,
+        拍卖 = 2,
+        招投标 = 3,
         进货 = 100,
         销退 = 200,
         调进 = 300,
@@ -25,12 +29,10 @@ namespace SuperMap.RealEstate.Enums
 
     public static class EnumHelper
     {
-        /// <summary>The member with this name or number; throws ArgumentException when there is none.</summary>
-        public static T Parse<T>(string value) where T : struct
+        /// <summary>The member with this name, or the value of this number as text.</summary>
+        public static T Parse<T>(string value)
         {
-            T result = (T)Enum.Parse(typeof(T), value);
-            if (!Enum.IsDefined(typeof(T), result)) throw new ArgumentException("No " + typeof(T).Name + " " + value);
-            return result;
+            return (T)Enum.Parse(typeof(T), value, true);
         }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the maker's sign-in ticket (S.R.Identity.PassportInfo): the members the business code reads and writes.
+// Stand-in for the maker's sign-in ticket (S.R.Identity.PassportInfo): the members the business code, BasePage and the Running
+// part read and write.
 // Sign-in is not rebuilt: the ticket holds whatever the host or a caller puts in it.
 namespace SuperMap.RealEstate.Identity
 {
