@@ -208,7 +208,7 @@ namespace SuperMap.RealEstate.WorkFlow.Instance.Business
             foreach (System.Reflection.PropertyInfo property in typeof(Record).GetProperties())
             {
                 set += (set == "" ? "" : ",") + property.Name + " = :" + property.Name;
-                parameters[property.Name] = property.GetValue(PropertyObject, null) ?? DBNull.Value;
+                parameters[property.Name] = property.GetValue(PropertyObject, null);
             }
             return ExecuteNonQuery("UPDATE " + TableName + " SET " + set + " WHERE " + KeyFieldName + " = :" + KeyFieldName, parameters) > 0;
         }

@@ -1,23 +1,25 @@
--- Tables of schema PLATFORM_WORKFLOW (the workflow engine's cases, steps and step definitions) that the workflow
--- stand-ins in stubs/Framework/WorkFlow read and write.
+-- Schema PLATFORM_WORKFLOW (the workflow engine's cases, steps and step definitions) as the workflow stand-ins in
+-- stubs/Framework/WorkFlow read and write it. db/storage_sites.sql (which sorts before this file) creates the schema
+-- and T_PROINST with its key and name; the case columns the Running part reads are added here.
 CREATE SCHEMA IF NOT EXISTS PLATFORM_WORKFLOW;
 
-CREATE TABLE PLATFORM_WORKFLOW.T_PROINST (
+CREATE TABLE IF NOT EXISTS PLATFORM_WORKFLOW.T_PROINST (
   PROINST_ID numeric(19) PRIMARY KEY,
-  PROINST_NAME varchar(4000),
-  PROINST_CODE varchar(4000),
-  PROINST_STARTDATE timestamp,
-  PROINST_ENDDATE timestamp,
-  PROINST_TYPE numeric(10),
-  PROINST_STATE numeric(10),
-  PRODEF_ID numeric(19),
-  PRODEF_NAME varchar(4000),
-  DIVISION_CODE varchar(4000),
-  ENABLED_DIVISION varchar(4000),
-  PROINST_KEYVALUE varchar(4000),
-  OPERATION_TYPE numeric(10)
+  PROINST_NAME varchar(4000)
 );
-CREATE SEQUENCE PLATFORM_WORKFLOW.SEQ_PROINST;
+CREATE SEQUENCE IF NOT EXISTS PLATFORM_WORKFLOW.SEQ_PROINST;
+ALTER TABLE PLATFORM_WORKFLOW.T_PROINST
+  ADD COLUMN IF NOT EXISTS PROINST_CODE varchar(4000),
+  ADD COLUMN IF NOT EXISTS PROINST_STARTDATE timestamp,
+  ADD COLUMN IF NOT EXISTS PROINST_ENDDATE timestamp,
+  ADD COLUMN IF NOT EXISTS PROINST_TYPE numeric(10),
+  ADD COLUMN IF NOT EXISTS PROINST_STATE numeric(10),
+  ADD COLUMN IF NOT EXISTS PRODEF_ID numeric(19),
+  ADD COLUMN IF NOT EXISTS PRODEF_NAME varchar(4000),
+  ADD COLUMN IF NOT EXISTS DIVISION_CODE varchar(4000),
+  ADD COLUMN IF NOT EXISTS ENABLED_DIVISION varchar(4000),
+  ADD COLUMN IF NOT EXISTS PROINST_KEYVALUE varchar(4000),
+  ADD COLUMN IF NOT EXISTS OPERATION_TYPE numeric(10);
 
 CREATE TABLE PLATFORM_WORKFLOW.T_ACTINST (
   ACTINST_ID numeric(19) PRIMARY KEY,
