@@ -1228,5 +1228,137 @@ namespace SuperMap.RealEstate.HighWay.Storage.References {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CONTRACTTEMPLATE_Insert", ReplyAction="http://tempuri.org/IService/CONTRACTTEMPLATE_InsertResponse")]
         SuperMap.RealEstate.HighWay.Storage.Model.CONTRACTTEMPLATE CONTRACTTEMPLATE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.CONTRACTTEMPLATE cONTRACTTEMPLATE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUDGETEXPENSE_Insert", ReplyAction="http://tempuri.org/IService/BUDGETEXPENSE_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE BUDGETEXPENSE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE bUDGETEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUDGETEXPENSE_Update", ReplyAction="http://tempuri.org/IService/BUDGETEXPENSE_UpdateResponse")]
+        bool BUDGETEXPENSE_Update(SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE bUDGETEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUDGETEXPENSE_Delete", ReplyAction="http://tempuri.org/IService/BUDGETEXPENSE_DeleteResponse")]
+        void BUDGETEXPENSE_Delete(int bUDGETEXPENSE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUDGETEXPENSE_Search", ReplyAction="http://tempuri.org/IService/BUDGETEXPENSE_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE BUDGETEXPENSE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUSCOMPANY_Insert", ReplyAction="http://tempuri.org/IService/BUSCOMPANY_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY BUSCOMPANY_Insert(SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY bUSCOMPANY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUSCOMPANY_Update", ReplyAction="http://tempuri.org/IService/BUSCOMPANY_UpdateResponse")]
+        bool BUSCOMPANY_Update(SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY bUSCOMPANY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUSCOMPANY_Delete", ReplyAction="http://tempuri.org/IService/BUSCOMPANY_DeleteResponse")]
+        void BUSCOMPANY_Delete(int bUSCOMPANY_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUSCOMPANY_Search", ReplyAction="http://tempuri.org/IService/BUSCOMPANY_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY BUSCOMPANY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_BUSINESS_Insert", ReplyAction="http://tempuri.org/IService/COMMODITY_BUSINESS_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Insert(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS cOMMODITY_BUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_BUSINESS_Update", ReplyAction="http://tempuri.org/IService/COMMODITY_BUSINESS_UpdateResponse")]
+        bool COMMODITY_BUSINESS_Update(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS cOMMODITY_BUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_BUSINESS_Delete", ReplyAction="http://tempuri.org/IService/COMMODITY_BUSINESS_DeleteResponse")]
+        void COMMODITY_BUSINESS_Delete(int cOMMODITY_BUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_BUSINESS_Search", ReplyAction="http://tempuri.org/IService/COMMODITY_BUSINESS_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_TEMP_Insert", ReplyAction="http://tempuri.org/IService/COMMODITY_TEMP_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP COMMODITY_TEMP_Insert(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP cOMMODITY_TEMP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_TEMP_Update", ReplyAction="http://tempuri.org/IService/COMMODITY_TEMP_UpdateResponse")]
+        bool COMMODITY_TEMP_Update(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP cOMMODITY_TEMP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_TEMP_Delete", ReplyAction="http://tempuri.org/IService/COMMODITY_TEMP_DeleteResponse")]
+        void COMMODITY_TEMP_Delete(int cOMMODITY_TEMP_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_TEMP_Search", ReplyAction="http://tempuri.org/IService/COMMODITY_TEMP_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP COMMODITY_TEMP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CUSTOMTYPE_Insert", ReplyAction="http://tempuri.org/IService/CUSTOMTYPE_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE CUSTOMTYPE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE cUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CUSTOMTYPE_Update", ReplyAction="http://tempuri.org/IService/CUSTOMTYPE_UpdateResponse")]
+        bool CUSTOMTYPE_Update(SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE cUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CUSTOMTYPE_Delete", ReplyAction="http://tempuri.org/IService/CUSTOMTYPE_DeleteResponse")]
+        void CUSTOMTYPE_Delete(int cUSTOMTYPE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CUSTOMTYPE_Search", ReplyAction="http://tempuri.org/IService/CUSTOMTYPE_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE CUSTOMTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/HYDROPOWERTREATY_Insert", ReplyAction="http://tempuri.org/IService/HYDROPOWERTREATY_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY HYDROPOWERTREATY_Insert(SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY hYDROPOWERTREATY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/HYDROPOWERTREATY_Update", ReplyAction="http://tempuri.org/IService/HYDROPOWERTREATY_UpdateResponse")]
+        bool HYDROPOWERTREATY_Update(SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY hYDROPOWERTREATY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/HYDROPOWERTREATY_Delete", ReplyAction="http://tempuri.org/IService/HYDROPOWERTREATY_DeleteResponse")]
+        void HYDROPOWERTREATY_Delete(int hYDROPOWERTREATY_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/HYDROPOWERTREATY_Search", ReplyAction="http://tempuri.org/IService/HYDROPOWERTREATY_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY HYDROPOWERTREATY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Insert", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Insert(SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Update", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_UpdateResponse")]
+        bool RTCOMMODITYBUSINESS_Update(SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Delete", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_DeleteResponse")]
+        void RTCOMMODITYBUSINESS_Delete(int rTCOMMODITYBUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Search", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCUSTOMTYPE_Insert", ReplyAction="http://tempuri.org/IService/RTCUSTOMTYPE_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE RTCUSTOMTYPE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE rTCUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCUSTOMTYPE_Update", ReplyAction="http://tempuri.org/IService/RTCUSTOMTYPE_UpdateResponse")]
+        bool RTCUSTOMTYPE_Update(SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE rTCUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCUSTOMTYPE_Delete", ReplyAction="http://tempuri.org/IService/RTCUSTOMTYPE_DeleteResponse")]
+        void RTCUSTOMTYPE_Delete(int rTCUSTOMTYPE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCUSTOMTYPE_Search", ReplyAction="http://tempuri.org/IService/RTCUSTOMTYPE_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE RTCUSTOMTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SHOPCOUNT_Insert", ReplyAction="http://tempuri.org/IService/SHOPCOUNT_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT SHOPCOUNT_Insert(SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT sHOPCOUNT, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SHOPCOUNT_Update", ReplyAction="http://tempuri.org/IService/SHOPCOUNT_UpdateResponse")]
+        bool SHOPCOUNT_Update(SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT sHOPCOUNT, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SHOPCOUNT_Delete", ReplyAction="http://tempuri.org/IService/SHOPCOUNT_DeleteResponse")]
+        void SHOPCOUNT_Delete(int sHOPCOUNT_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SHOPCOUNT_Search", ReplyAction="http://tempuri.org/IService/SHOPCOUNT_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT SHOPCOUNT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SHOPEXPENSE_Insert", ReplyAction="http://tempuri.org/IService/SHOPEXPENSE_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE SHOPEXPENSE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE sHOPEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SHOPEXPENSE_Update", ReplyAction="http://tempuri.org/IService/SHOPEXPENSE_UpdateResponse")]
+        bool SHOPEXPENSE_Update(SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE sHOPEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SHOPEXPENSE_Delete", ReplyAction="http://tempuri.org/IService/SHOPEXPENSE_DeleteResponse")]
+        void SHOPEXPENSE_Delete(int sHOPEXPENSE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SHOPEXPENSE_Search", ReplyAction="http://tempuri.org/IService/SHOPEXPENSE_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE SHOPEXPENSE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/VEHICLEOWNER_Insert", ReplyAction="http://tempuri.org/IService/VEHICLEOWNER_InsertResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER VEHICLEOWNER_Insert(SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER vEHICLEOWNER, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/VEHICLEOWNER_Update", ReplyAction="http://tempuri.org/IService/VEHICLEOWNER_UpdateResponse")]
+        bool VEHICLEOWNER_Update(SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER vEHICLEOWNER, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/VEHICLEOWNER_Delete", ReplyAction="http://tempuri.org/IService/VEHICLEOWNER_DeleteResponse")]
+        void VEHICLEOWNER_Delete(int vEHICLEOWNER_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/VEHICLEOWNER_Search", ReplyAction="http://tempuri.org/IService/VEHICLEOWNER_SearchResponse")]
+        SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER VEHICLEOWNER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
     }
 }

@@ -1,6 +1,5 @@
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
-    using System.Collections.Generic;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2068,5 +2067,225 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
         }
         #endregion
         //*********************************End CONTRACTTEMPLATE 类****************************************
+        //*********************************Start BUDGETEXPENSE 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE BUDGETEXPENSE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE bUDGETEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUDGETEXPENSE_Insert(bUDGETEXPENSE, loggingInfo);
+        }
+
+        public bool BUDGETEXPENSE_Update(SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE bUDGETEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUDGETEXPENSE_Update(bUDGETEXPENSE, loggingInfo);
+        }
+
+        public void BUDGETEXPENSE_Delete(int bUDGETEXPENSE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.BUDGETEXPENSE_Delete(bUDGETEXPENSE_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE BUDGETEXPENSE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUDGETEXPENSE_Search(parameters, loggingInfo);
+        }
+        //*********************************End BUDGETEXPENSE 类****************************************
+        //*********************************Start BUSCOMPANY 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY BUSCOMPANY_Insert(SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY bUSCOMPANY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUSCOMPANY_Insert(bUSCOMPANY, loggingInfo);
+        }
+
+        public bool BUSCOMPANY_Update(SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY bUSCOMPANY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUSCOMPANY_Update(bUSCOMPANY, loggingInfo);
+        }
+
+        public void BUSCOMPANY_Delete(int bUSCOMPANY_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.BUSCOMPANY_Delete(bUSCOMPANY_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY BUSCOMPANY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUSCOMPANY_Search(parameters, loggingInfo);
+        }
+        //*********************************End BUSCOMPANY 类****************************************
+        //*********************************Start COMMODITY_BUSINESS 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Insert(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS cOMMODITY_BUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_BUSINESS_Insert(cOMMODITY_BUSINESS, loggingInfo);
+        }
+
+        public bool COMMODITY_BUSINESS_Update(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS cOMMODITY_BUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_BUSINESS_Update(cOMMODITY_BUSINESS, loggingInfo);
+        }
+
+        public void COMMODITY_BUSINESS_Delete(int cOMMODITY_BUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.COMMODITY_BUSINESS_Delete(cOMMODITY_BUSINESS_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_BUSINESS_Search(parameters, loggingInfo);
+        }
+        //*********************************End COMMODITY_BUSINESS 类****************************************
+        //*********************************Start COMMODITY_TEMP 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP COMMODITY_TEMP_Insert(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP cOMMODITY_TEMP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_TEMP_Insert(cOMMODITY_TEMP, loggingInfo);
+        }
+
+        public bool COMMODITY_TEMP_Update(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP cOMMODITY_TEMP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_TEMP_Update(cOMMODITY_TEMP, loggingInfo);
+        }
+
+        public void COMMODITY_TEMP_Delete(int cOMMODITY_TEMP_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.COMMODITY_TEMP_Delete(cOMMODITY_TEMP_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP COMMODITY_TEMP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_TEMP_Search(parameters, loggingInfo);
+        }
+        //*********************************End COMMODITY_TEMP 类****************************************
+        //*********************************Start CUSTOMTYPE 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE CUSTOMTYPE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE cUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CUSTOMTYPE_Insert(cUSTOMTYPE, loggingInfo);
+        }
+
+        public bool CUSTOMTYPE_Update(SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE cUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CUSTOMTYPE_Update(cUSTOMTYPE, loggingInfo);
+        }
+
+        public void CUSTOMTYPE_Delete(int cUSTOMTYPE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.CUSTOMTYPE_Delete(cUSTOMTYPE_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE CUSTOMTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CUSTOMTYPE_Search(parameters, loggingInfo);
+        }
+        //*********************************End CUSTOMTYPE 类****************************************
+        //*********************************Start HYDROPOWERTREATY 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY HYDROPOWERTREATY_Insert(SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY hYDROPOWERTREATY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HYDROPOWERTREATY_Insert(hYDROPOWERTREATY, loggingInfo);
+        }
+
+        public bool HYDROPOWERTREATY_Update(SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY hYDROPOWERTREATY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HYDROPOWERTREATY_Update(hYDROPOWERTREATY, loggingInfo);
+        }
+
+        public void HYDROPOWERTREATY_Delete(int hYDROPOWERTREATY_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.HYDROPOWERTREATY_Delete(hYDROPOWERTREATY_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY HYDROPOWERTREATY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HYDROPOWERTREATY_Search(parameters, loggingInfo);
+        }
+        //*********************************End HYDROPOWERTREATY 类****************************************
+        //*********************************Start RTCOMMODITYBUSINESS 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Insert(SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCOMMODITYBUSINESS_Insert(rTCOMMODITYBUSINESS, loggingInfo);
+        }
+
+        public bool RTCOMMODITYBUSINESS_Update(SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCOMMODITYBUSINESS_Update(rTCOMMODITYBUSINESS, loggingInfo);
+        }
+
+        public void RTCOMMODITYBUSINESS_Delete(int rTCOMMODITYBUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RTCOMMODITYBUSINESS_Delete(rTCOMMODITYBUSINESS_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCOMMODITYBUSINESS_Search(parameters, loggingInfo);
+        }
+        //*********************************End RTCOMMODITYBUSINESS 类****************************************
+        //*********************************Start RTCUSTOMTYPE 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE RTCUSTOMTYPE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE rTCUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCUSTOMTYPE_Insert(rTCUSTOMTYPE, loggingInfo);
+        }
+
+        public bool RTCUSTOMTYPE_Update(SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE rTCUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCUSTOMTYPE_Update(rTCUSTOMTYPE, loggingInfo);
+        }
+
+        public void RTCUSTOMTYPE_Delete(int rTCUSTOMTYPE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RTCUSTOMTYPE_Delete(rTCUSTOMTYPE_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE RTCUSTOMTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCUSTOMTYPE_Search(parameters, loggingInfo);
+        }
+        //*********************************End RTCUSTOMTYPE 类****************************************
+        //*********************************Start SHOPCOUNT 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT SHOPCOUNT_Insert(SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT sHOPCOUNT, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPCOUNT_Insert(sHOPCOUNT, loggingInfo);
+        }
+
+        public bool SHOPCOUNT_Update(SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT sHOPCOUNT, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPCOUNT_Update(sHOPCOUNT, loggingInfo);
+        }
+
+        public void SHOPCOUNT_Delete(int sHOPCOUNT_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SHOPCOUNT_Delete(sHOPCOUNT_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT SHOPCOUNT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPCOUNT_Search(parameters, loggingInfo);
+        }
+        //*********************************End SHOPCOUNT 类****************************************
+        //*********************************Start SHOPEXPENSE 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE SHOPEXPENSE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE sHOPEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPEXPENSE_Insert(sHOPEXPENSE, loggingInfo);
+        }
+
+        public bool SHOPEXPENSE_Update(SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE sHOPEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPEXPENSE_Update(sHOPEXPENSE, loggingInfo);
+        }
+
+        public void SHOPEXPENSE_Delete(int sHOPEXPENSE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SHOPEXPENSE_Delete(sHOPEXPENSE_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE SHOPEXPENSE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPEXPENSE_Search(parameters, loggingInfo);
+        }
+        //*********************************End SHOPEXPENSE 类****************************************
+        //*********************************Start VEHICLEOWNER 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER VEHICLEOWNER_Insert(SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER vEHICLEOWNER, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.VEHICLEOWNER_Insert(vEHICLEOWNER, loggingInfo);
+        }
+
+        public bool VEHICLEOWNER_Update(SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER vEHICLEOWNER, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.VEHICLEOWNER_Update(vEHICLEOWNER, loggingInfo);
+        }
+
+        public void VEHICLEOWNER_Delete(int vEHICLEOWNER_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.VEHICLEOWNER_Delete(vEHICLEOWNER_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER VEHICLEOWNER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.VEHICLEOWNER_Search(parameters, loggingInfo);
+        }
+        //*********************************End VEHICLEOWNER 类****************************************
     }
 }
