@@ -76,90 +76,56 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
 
         #endregion Override Members
 
-
-        /// <summary>
-        /// 内码 【 字段名：BUDGETEXPENSE_ID，映射表名：BUDGETEXPENSE 】
-        /// </summary>
-        public int? BUDGETEXPENSE_ID
-        {
-            get { return this.PropertyObject.BUDGETEXPENSE_ID; }
-            set { this.PropertyObject.BUDGETEXPENSE_ID = value; }
-        }
-        /// <summary>
-        /// 内码 【 字段名：BUDGETEXPENSE_ID，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public string BUDGETEXPENSE_ID_Encrypt
         {
             get { return this.PropertyObject.BUDGETEXPENSE_ID_Encrypt; }
             set { this.PropertyObject.BUDGETEXPENSE_ID_Encrypt = value; }
         }
-        /// <summary>
-        /// 统计月份 【 字段名：STATISTICS_MONTH，映射表名：BUDGETEXPENSE 】
-        /// </summary>
+        public int? BUDGETEXPENSE_ID
+        {
+            get { return this.PropertyObject.BUDGETEXPENSE_ID; }
+            set { this.PropertyObject.BUDGETEXPENSE_ID = value; }
+        }
         public int? STATISTICS_MONTH
         {
             get { return this.PropertyObject.STATISTICS_MONTH; }
             set { this.PropertyObject.STATISTICS_MONTH = value; }
         }
-        /// <summary>
-        /// 省份编码 【 字段名：PROVINCE_CODE，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public int? PROVINCE_CODE
         {
             get { return this.PropertyObject.PROVINCE_CODE; }
             set { this.PropertyObject.PROVINCE_CODE = value; }
         }
-        /// <summary>
-        /// 服务区内码 【 字段名：SERVERPART_ID，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public int? SERVERPART_ID
         {
             get { return this.PropertyObject.SERVERPART_ID; }
             set { this.PropertyObject.SERVERPART_ID = value; }
         }
-        /// <summary>
-        /// 服务区名称 【 字段名：SERVERPART_NAME，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public string SERVERPART_NAME
         {
             get { return this.PropertyObject.SERVERPART_NAME; }
             set { this.PropertyObject.SERVERPART_NAME = value; }
         }
-        /// <summary>
-        /// 预算金额(元/天) 【 字段名：BUDGET_AMOUNT，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public double? BUDGET_AMOUNT
         {
             get { return this.PropertyObject.BUDGET_AMOUNT; }
             set { this.PropertyObject.BUDGET_AMOUNT = value; }
         }
-        /// <summary>
-        /// 操作人内码 【 字段名：STAFF_ID，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public int? STAFF_ID
         {
             get { return this.PropertyObject.STAFF_ID; }
             set { this.PropertyObject.STAFF_ID = value; }
         }
-        /// <summary>
-        /// 操作人名称 【 字段名：STAFF_NAME，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public string STAFF_NAME
         {
             get { return this.PropertyObject.STAFF_NAME; }
             set { this.PropertyObject.STAFF_NAME = value; }
         }
-        /// <summary>
-        /// 操作时间 【 字段名：OPERATE_DATE，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public DateTime? OPERATE_DATE
         {
             get { return this.PropertyObject.OPERATE_DATE; }
             set { this.PropertyObject.OPERATE_DATE = value; }
         }
-        /// <summary>
-        /// 备注说明 【 字段名：BUDGETEXPENSE_DESC，映射表名：BUDGETEXPENSE 】
-        /// </summary>
         public string BUDGETEXPENSE_DESC
         {
             get { return this.PropertyObject.BUDGETEXPENSE_DESC; }

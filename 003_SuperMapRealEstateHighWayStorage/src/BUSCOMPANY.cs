@@ -76,42 +76,26 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
 
         #endregion Override Members
 
-
-        /// <summary>
-        /// 内码 【 字段名：BUSCOMPANY_ID，映射表名：BUSCOMPANY 】
-        /// </summary>
-        public Int32? BUSCOMPANY_ID
-        {
-            get { return this.PropertyObject.BUSCOMPANY_ID; }
-            set { this.PropertyObject.BUSCOMPANY_ID = value; }
-        }
-        /// <summary>
-        /// 内码 【 字段名：BUSCOMPANY_ID，映射表名：BUSCOMPANY 】
-        /// </summary>
         public string BUSCOMPANY_ID_Encrypt
         {
             get { return this.PropertyObject.BUSCOMPANY_ID_Encrypt; }
             set { this.PropertyObject.BUSCOMPANY_ID_Encrypt = value; }
         }
-        /// <summary>
-        /// 公司名称 【 字段名：BUSCOMPANY_NAME，映射表名：BUSCOMPANY 】
-        /// </summary>
+        public Int32? BUSCOMPANY_ID
+        {
+            get { return this.PropertyObject.BUSCOMPANY_ID; }
+            set { this.PropertyObject.BUSCOMPANY_ID = value; }
+        }
         public string BUSCOMPANY_NAME
         {
             get { return this.PropertyObject.BUSCOMPANY_NAME; }
             set { this.PropertyObject.BUSCOMPANY_NAME = value; }
         }
-        /// <summary>
-        /// 公司类型 【 字段名：BUSCOMPANY_TYPE，映射表名：BUSCOMPANY 】
-        /// </summary>
         public Int32? BUSCOMPANY_TYPE
         {
             get { return this.PropertyObject.BUSCOMPANY_TYPE; }
             set { this.PropertyObject.BUSCOMPANY_TYPE = value; }
         }
-        /// <summary>
-        /// 所属省份 【 字段名：PROVINCE_CODE，映射表名：BUSCOMPANY 】
-        /// </summary>
         public string PROVINCE_CODE
         {
             get { return this.PropertyObject.PROVINCE_CODE; }

@@ -76,170 +76,106 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
 
         #endregion Override Members
 
-
-        /// <summary>
-        /// 商品临时表内码 【 字段名：COMMODITY_TEMP_ID，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? COMMODITY_TEMP_ID
         {
             get { return this.PropertyObject.COMMODITY_TEMP_ID; }
             set { this.PropertyObject.COMMODITY_TEMP_ID = value; }
         }
-        /// <summary>
-        /// 商品临时表内码 【 字段名：COMMODITY_TEMP_ID，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public string COMMODITY_TEMP_ID_Encrypt
         {
             get { return this.PropertyObject.COMMODITY_TEMP_ID_Encrypt; }
             set { this.PropertyObject.COMMODITY_TEMP_ID_Encrypt = value; }
         }
-        /// <summary>
-        /// 数据类型(1000：临期商品，2000：无效库存) 【 字段名：DATA_TYPE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public short? DATA_TYPE
         {
             get { return this.PropertyObject.DATA_TYPE; }
             set { this.PropertyObject.DATA_TYPE = value; }
         }
-        /// <summary>
-        /// 商品内码 【 字段名：COMMODITY_ID，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? COMMODITY_ID
         {
             get { return this.PropertyObject.COMMODITY_ID; }
             set { this.PropertyObject.COMMODITY_ID = value; }
         }
-        /// <summary>
-        /// 商品类型内码 【 字段名：COMMODITY_TYPE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? COMMODITY_TYPE
         {
             get { return this.PropertyObject.COMMODITY_TYPE; }
             set { this.PropertyObject.COMMODITY_TYPE = value; }
         }
-        /// <summary>
-        /// 商品类型名称 【 字段名：COMMODITY_TYPENAME，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public string COMMODITY_TYPENAME
         {
             get { return this.PropertyObject.COMMODITY_TYPENAME; }
             set { this.PropertyObject.COMMODITY_TYPENAME = value; }
         }
-        /// <summary>
-        /// 商品名称 【 字段名：COMMODITY_NAME，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public string COMMODITY_NAME
         {
             get { return this.PropertyObject.COMMODITY_NAME; }
             set { this.PropertyObject.COMMODITY_NAME = value; }
         }
-        /// <summary>
-        /// 商品条码 【 字段名：COMMODITY_BARCODE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public string COMMODITY_BARCODE
         {
             get { return this.PropertyObject.COMMODITY_BARCODE; }
             set { this.PropertyObject.COMMODITY_BARCODE = value; }
         }
-        /// <summary>
-        /// 服务区内码 【 字段名：SERVERPART_ID，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? SERVERPART_ID
         {
             get { return this.PropertyObject.SERVERPART_ID; }
             set { this.PropertyObject.SERVERPART_ID = value; }
         }
-        /// <summary>
-        /// 服务区名称 【 字段名：SERVERPART_NAME，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public string SERVERPART_NAME
         {
             get { return this.PropertyObject.SERVERPART_NAME; }
             set { this.PropertyObject.SERVERPART_NAME = value; }
         }
-        /// <summary>
-        /// 商品业态 【 字段名：BUSINESSTYPE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? BUSINESSTYPE
         {
             get { return this.PropertyObject.BUSINESSTYPE; }
             set { this.PropertyObject.BUSINESSTYPE = value; }
         }
-        /// <summary>
-        /// 资质证书内码 【 字段名：QUALIFICATION_ID，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? QUALIFICATION_ID
         {
             get { return this.PropertyObject.QUALIFICATION_ID; }
             set { this.PropertyObject.QUALIFICATION_ID = value; }
         }
-        /// <summary>
-        /// 资质到期时间 【 字段名：QUALIFICATION_DATE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? QUALIFICATION_DATE
         {
             get { return this.PropertyObject.QUALIFICATION_DATE; }
             set { this.PropertyObject.QUALIFICATION_DATE = value; }
         }
-        /// <summary>
-        /// 资质延期时间 【 字段名：QUALIFICATION_DELAYDATE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? QUALIFICATION_DELAYDATE
         {
             get { return this.PropertyObject.QUALIFICATION_DELAYDATE; }
             set { this.PropertyObject.QUALIFICATION_DELAYDATE = value; }
         }
-        /// <summary>
-        /// 统计日期 【 字段名：STATISTICS_DATE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? STATISTICS_DATE
         {
             get { return this.PropertyObject.STATISTICS_DATE; }
             set { this.PropertyObject.STATISTICS_DATE = value; }
         }
-        /// <summary>
-        /// 生成时间 【 字段名：CREATE_DATE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public DateTime? CREATE_DATE
         {
             get { return this.PropertyObject.CREATE_DATE; }
             set { this.PropertyObject.CREATE_DATE = value; }
         }
-        /// <summary>
-        /// 操作人内码 【 字段名：STAFF_ID，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public int? STAFF_ID
         {
             get { return this.PropertyObject.STAFF_ID; }
             set { this.PropertyObject.STAFF_ID = value; }
         }
-        /// <summary>
-        /// 操作人员 【 字段名：STAFF_NAME，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public string STAFF_NAME
         {
             get { return this.PropertyObject.STAFF_NAME; }
             set { this.PropertyObject.STAFF_NAME = value; }
         }
-        /// <summary>
-        /// 操作时间 【 字段名：OPERATE_DATE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public DateTime? OPERATE_DATE
         {
             get { return this.PropertyObject.OPERATE_DATE; }
             set { this.PropertyObject.OPERATE_DATE = value; }
         }
-        /// <summary>
-        /// 有效状态 【 字段名：COMMODITY_TEMP_STATE，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public short? COMMODITY_TEMP_STATE
         {
             get { return this.PropertyObject.COMMODITY_TEMP_STATE; }
             set { this.PropertyObject.COMMODITY_TEMP_STATE = value; }
         }
-        /// <summary>
-        /// 备注说明 【 字段名：COMMODITY_TEMP_DESC，映射表名：COMMODITY_TEMP 】
-        /// </summary>
         public string COMMODITY_TEMP_DESC
         {
             get { return this.PropertyObject.COMMODITY_TEMP_DESC; }

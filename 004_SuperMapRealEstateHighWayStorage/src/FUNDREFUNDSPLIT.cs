@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using System.Data.Common;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Model;
-using SuperMap.RealEstate.HighWay.Storage.API;
-using GARNETO.Common;
 
 namespace SuperMap.RealEstate.HighWay.Storage.Business
 {
-    using HighWay.Storage.References;
     /// <returns>返退比分配明细</returns>
     public class FUNDREFUNDSPLIT : SuperMap.RealEstate.HighWay.Storage.References.FUNDREFUNDSPLIT
     {
@@ -233,8 +228,11 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                             }
                             else
                             {
+                                _FUNDREFUNDCONFIRM.ACTUAL_REVENUE
+                                    = RealEstate_Extend.Round(dtRevenu.Rows[0]["CASHPAY"].TryParseToDouble(0), 2);
                                 _FUNDREFUNDCONFIRM.CIGARETTE_REVENUE = 0;
                                 _FUNDREFUNDCONFIRM.CIGARETTE_ACCOUNTS = 0;
+                                _FUNDREFUNDCONFIRM.STANDARD_REVENUE = _FUNDREFUNDCONFIRM.ACTUAL_REVENUE;
                             }
                         }
                         else
@@ -242,6 +240,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                             _FUNDREFUNDCONFIRM.ACTUAL_REVENUE = 0;
                             _FUNDREFUNDCONFIRM.CIGARETTE_REVENUE = 0;
                             _FUNDREFUNDCONFIRM.CIGARETTE_ACCOUNTS = 0;
+                            _FUNDREFUNDCONFIRM.STANDARD_REVENUE = 0;
                         }
 
                         double totalStandRevenue = 0;
