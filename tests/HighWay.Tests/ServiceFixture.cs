@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
@@ -61,6 +62,16 @@ namespace HighWay.Tests
                     Run(connection, File.ReadAllText(file));
                 transaction.Commit();
             }
+        }
+
+        /// <summary>What the database holds: the rows of a query run directly on PostgreSQL (role highway).</summary>
+        public static DataTable Db(string sql)
+        {
+            var table = new DataTable();
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["highway"].ConnectionString + ";Enlist=false"))
+            using (var adapter = new NpgsqlDataAdapter(sql, connection))
+                adapter.Fill(table);
+            return table;
         }
 
         static void Run(NpgsqlConnection connection, string sql)
