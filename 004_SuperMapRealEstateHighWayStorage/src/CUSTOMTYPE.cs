@@ -101,9 +101,6 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                 // beneath itself.
                 if (item.Value != disabledValue)
                 {
-                    // Children are added to the list before their parent, so each parent appears
-                    // after its descendants.
-                    this.BindingDropDownList(bindingDataSource, dr["CUSTOMTYPE_ID"].ToString(), items, BusinessManId, disabledValue, status, level + 1, showTypeCode, LastSelect);
                     if (LastSelect)
                     {
                         // With LastSelect set, any category that has children is disabled, leaving
@@ -114,6 +111,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                         }
                     }
                     items.Add(item);
+                    this.BindingDropDownList(bindingDataSource, dr["CUSTOMTYPE_ID"].ToString(), items, BusinessManId, disabledValue, status, level + 1, showTypeCode, LastSelect);
                 }
             }
         }
