@@ -1,7 +1,7 @@
 -- Goods part of the Storage business (part 004): what its code reads beside HIGHWAY_STORAGE's own tables (which come
 -- from highway_storage.sql, loaded before this file): the data dictionary the Storage service reads unqualified, the
 -- goods views, a per-province goods table, and the tables of sibling products (Seller, UniformSend, SaleStore,
--- SendRec, the data exchange) as far as the goods code reads or writes them.
+-- SendRec, the data version table of the data exchange) as far as the goods code reads or writes them.
 
 -- Data dictionary (stand-in CoreFrameWork.Dictionary): read unqualified on the Storage connection.
 CREATE TABLE IF NOT EXISTS HIGHWAY_STORAGE.T_FIELDEXPLAIN (
@@ -71,14 +71,8 @@ CREATE TABLE IF NOT EXISTS SENDREC_STORAGE.T_COMMODITYTYPE (
   COMMODITYTYPE_NAME varchar(200)
 );
 
--- Data exchange: goods sold (by code) and the data versions the tills download by.
+-- Data exchange (T_COMMODITYSALE comes from highway_exchange.sql): the data versions the tills download by.
 CREATE SCHEMA IF NOT EXISTS HIGHWAY_EXCHANGE;
-CREATE TABLE IF NOT EXISTS HIGHWAY_EXCHANGE.T_COMMODITYSALE (
-  COMMODITYSALE_ID numeric(10),
-  SERVERPARTCODE varchar(200),
-  COMMODITY_ID numeric(10),
-  COMMODITY_CODE varchar(200)
-);
 CREATE TABLE IF NOT EXISTS HIGHWAY_EXCHANGE.T_DOWNLOADUPDATE (
   DOWNLOADUPDATE_ID numeric(10) PRIMARY KEY,
   SERVERPART_CODE varchar(200),
