@@ -201,10 +201,10 @@ namespace HighWay.Tests
                 Assert.Equal("店S9", areaNode.ChildNodes[0].Text);
                 Assert.Contains("&SERVERPARTSHOP_ID=" + shop.SERVERPARTSHOP_ID.ToEncrypt(), areaNode.ChildNodes[0].NavigateUrl);
 
-                Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE VALUES (901, '办公室', -1, 1)");
+                Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE (USERTYPE_ID, USERTYPE_NAME, USERTYPE_PID, USERTYPE_INDEX) VALUES (901, '办公室', -1, 1)");
                 Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USER_NAME, USER_CITYAUTHORITY, USERTYPE_ID, USER_STATUS, USER_INDEX)"
                     + " VALUES (9001, '李四', 'T1', 901, 1, 1), (9002, '本人', 'T1', 901, 1, 2)");
-                Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USERMODULE VALUES (9001, 'M1'), (9002, 'M1')");
+                Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USERMODULE (USER_ID, MODULE_GUID) VALUES (9001, 'M1'), (9002, 'M1')");
                 var people = new TreeNode();
                 int added = new DOCUMENT(tx).BindingPeoPleTreeView(people, new PassportInfo { ID = 9002 }, tx, "'M1'", false);
                 Assert.Equal(1, added);
@@ -358,7 +358,7 @@ namespace HighWay.Tests
         {
             using (var tx = new Transaction())
             {
-                Sql(null, "INSERT INTO PLATFORM_WORKFLOW.T_PROINST VALUES (7001, '招标')");
+                Sql(null, "INSERT INTO PLATFORM_WORKFLOW.T_PROINST (PROINST_ID, PROINST_NAME) VALUES (7001, '招标')");
                 var proinst = new HIGHWAYPROINST(tx) { Proinst_ID = 7001 };
                 proinst.Insert();
                 Assert.Equal("招标", proinst.ProInst.PropertyObject.PROINST_NAME);
