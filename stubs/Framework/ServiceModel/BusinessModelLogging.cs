@@ -212,7 +212,9 @@ namespace SuperMap.RealEstate.ServiceModel
         public virtual DataTable ExecuteDataTable(string sqlString, Dictionary<string, object> Parameters, int startRecord, int maxRecords)
         {
             DataSet dataSet = (DataSet)Invoke("ExecuteDataSet", sqlString, Parameters, startRecord, maxRecords);
-            return dataSet.Tables[0];
+            DataTable table = dataSet.Tables[0];
+            dataSet.Tables.Remove(table);   // a table of its own: callers add it to DataSets of theirs
+            return table;
         }
 
         public virtual int ExecuteNonQuery(string sqlString)
