@@ -58,3 +58,21 @@ CREATE TABLE HIGHWAY_STORAGE.T_SERVERPARTSHOP_LOG AS
         BUSINESS_TRADE, BUSINESS_BRAND, STATISTICS_TYPE, STAFF_ID, STAFF_NAME, OPERATE_DATE, SERVERPARTSHOP_DESC
     FROM HIGHWAY_STORAGE.T_SERVERPARTSHOP WITH NO DATA;
 
+
+-- Oracle conversions the site SQL relies on, as functions and operators in public (they outlive a reload): a number
+-- compared with a TO_CHAR text (StaticDataHelper.GetCompactStatic: 20310101 <= TO_CHAR(date,'YYYYMMDD')), and the
+-- days between two dates as a number (StaticDataHelper.GetLastSaleData: TO_NUMBER(SYSDATE - date)).
+CREATE OR REPLACE FUNCTION public.integer_le_text(integer, text) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS $$ SELECT $1 <= $2::numeric $$;
+CREATE OR REPLACE FUNCTION public.integer_ge_text(integer, text) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS $$ SELECT $1 >= $2::numeric $$;
+DO $$BEGIN
+  IF NOT EXISTS (SELECT FROM pg_operator WHERE oprname = '<=' AND oprleft = 'integer'::regtype AND oprright = 'text'::regtype) THEN
+    CREATE OPERATOR public.<= (LEFTARG = integer, RIGHTARG = text, FUNCTION = public.integer_le_text);
+  END IF;
+  IF NOT EXISTS (SELECT FROM pg_operator WHERE oprname = '>=' AND oprleft = 'integer'::regtype AND oprright = 'text'::regtype) THEN
+    CREATE OPERATOR public.>= (LEFTARG = integer, RIGHTARG = text, FUNCTION = public.integer_ge_text);
+  END IF;
+END$$;
+CREATE OR REPLACE FUNCTION public.to_number(interval) RETURNS numeric
+  LANGUAGE sql IMMUTABLE AS $$ SELECT EXTRACT(EPOCH FROM $1) / 86400 $$;

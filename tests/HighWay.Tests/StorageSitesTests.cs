@@ -79,7 +79,8 @@ namespace HighWay.Tests
         {
             using (var tx = new Transaction())
             {
-                SERVERPART sp = Area(tx, "D01");
+                int[] division = Division("360000", "D01");
+                SERVERPART sp = Area(tx, "D01", division[0], division[1]);
                 Shop(tx, sp, "S1");
                 new SERVERPARTMANAGER(tx) { SERVERPART_ID = sp.SERVERPART_ID, SERVERPARTMANAGER_NAME = "m" }.Insert();
                 new RTSERVERPART(tx) { SERVERPART_ID = sp.SERVERPART_ID }.Insert();
@@ -87,6 +88,7 @@ namespace HighWay.Tests
                 foreach (string t in new[] { "T_SERVERPART", "T_SERVERPARTSHOP", "T_SERVERPARTMANAGER", "T_RTSERVERPART" })
                     Assert.Equal(0, Count(tx, t + " WHERE SERVERPART_ID = " + sp.SERVERPART_ID));
                 Assert.Equal(1, Count(tx, "T_OPERATELOG WHERE TABLE_NAME = 'T_SERVERPARTSHOP' AND CHANGE_TYPE = 5022"));
+                Assert.Empty(new SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum(tx).FillCollection("WHERE FIELDENUM_ID = " + division[1]));
             }
         }
 
