@@ -331,6 +331,58 @@ namespace HighWay.Tests
         }
 
         [Fact]
+        public void RevenueSplitsConfirmSalesAgainstTheGuaranteeAndTheRefundTwinToo()
+        {
+            // The closing rows are read on the SellData session too: area, shop and sales are committed.
+            SERVERPART sp = Area(null, "V01");
+            SERVERPARTSHOP shop = Shop(null, sp, "S1");
+            Sql(null, "INSERT INTO HIGHWAY_SELLDATA.T_ENDACCOUNT (ENDACCOUNT_ID, SERVERPART_ID, SHOPCODE, ENDACCOUNT_DATE, CASHPAY)"
+                + " VALUES (NEXTVAL('HIGHWAY_SELLDATA.SEQ_ENDACCOUNT'), :sp, 'S1', TIMESTAMP '2020-01-10 12:00:00', 10000)",
+                new Dictionary<string, object> { { "sp", sp.SERVERPART_ID } });
+            var commission = new DataTable();
+            commission.Columns.Add("STARTDATE", typeof(DateTime));
+            commission.Columns.Add("ENDDATE", typeof(DateTime));
+            foreach (string c in new[] { "FEWTHYEAR", "GUARANTEERATIO", "MINTURNOVER", "NATUREDAY", "EXCESSRATIO", "SMOKERATIO" }) commission.Columns.Add(c);
+            commission.Rows.Add(new DateTime(2020, 1, 1), new DateTime(2020, 3, 31), "1", "10", "3", "91", "20", null);
+            var starts = new List<DateTime>();
+            var ends = new List<DateTime>();
+            PERCENTAGEOFCOMMISSION.GetMonthStartEndDate(ref starts, ref ends, new DateTime(2020, 1, 1), new DateTime(2020, 3, 31), commission, commission.Clone());
+            var passport = new PassportInfo { ID = 3, Name = "王五" };
+            using (var tx = new Transaction())
+            {
+                var project = new BUSINESSPROJECT(tx) { BUSINESSPROJECT_NAME = "分成" };
+                project.Insert();
+                string id = project.BUSINESSPROJECT_ID.ToString();
+                REVENUESPLIT.ProjectRevenueSplit(tx, starts, ends, commission, id, passport);
+                List<REVENUESPLIT> splits = new REVENUESPLIT(tx).FillCollection("WHERE BUSINESSPROJECT_ID = " + id + " ORDER BY BUSINESS_STARTDATE");
+                Assert.Equal(new[] { 8241.76, 10219.78, 9560.44, 1978.02 }, splits.ConvertAll(x => x.GUARANTEE_PRICE.Value).ToArray());
+
+                REVENUESPLIT.GetAccountsReceivable(tx, id, shop.SERVERPARTSHOP_ID.ToString(), false);
+                var confirm = new REVENUECONFIRM(tx);
+                confirm.AddSearchParameter("REVENUESPLIT_ID", splits[0].REVENUESPLIT_ID);
+                Assert.True(confirm.Search());
+                Assert.Equal(10000, confirm.STANDARD_REVENUE);
+                Assert.Equal(1175.82, confirm.STANDARD_ACCOUNTS);
+                DataTable situation = REVENUESPLIT.GetRevenueSituation(tx, id);
+                Assert.Equal(4, Convert.ToInt32(situation.Rows[0]["TOTAL_COUNT"]));
+                Assert.Equal(1, Convert.ToInt32(situation.Rows[0]["OVERCOUNT"]));
+
+                var compact = new REGISTERCOMPACT(tx) { COMPACT_STATE = 1000 };
+                compact.Insert();
+                var refundProject = new BUSINESSPROJECT(tx) { REGISTERCOMPACT_ID = compact.REGISTERCOMPACT_ID };
+                refundProject.Insert();
+                string refundId = refundProject.BUSINESSPROJECT_ID.ToString();
+                FUNDREFUNDSPLIT.ProjectRevenueSplit(tx, starts, ends, commission, refundId, passport);
+                FUNDREFUNDSPLIT.GetAccountsReturn(tx, refundId, shop.SERVERPARTSHOP_ID.ToString(), compact.REGISTERCOMPACT_ID.Value);
+                DataTable refunds = new SERVERPART(tx).ExecuteDataTable("SELECT A.STANDARD_REVENUE, A.ACTUAL_REVENUE FROM T_FUNDREFUNDCONFIRM A, T_FUNDREFUNDSPLIT B"
+                    + " WHERE A.FUNDREFUNDSPLIT_ID = B.FUNDREFUNDSPLIT_ID AND B.BUSINESSPROJECT_ID = " + refundId + " ORDER BY B.BUSINESS_STARTDATE");
+                Assert.Equal(4, refunds.Rows.Count);
+                Assert.Equal(10000m, refunds.Rows[0]["STANDARD_REVENUE"]);
+                Assert.Equal(0m, refunds.Rows[1]["STANDARD_REVENUE"]);
+            }
+        }
+
+        [Fact]
         public void BudgetDraftGetsItsCodeRefusesAnOpenPreviousDraftAndCopiesLines()
         {
             using (var tx = new Transaction())
