@@ -136,7 +136,9 @@ namespace HighWay.Tests
         {
             using (var tx = new Transaction())
             {
-                SERVERPARTSHOP shop = Shop(tx, Area(tx, "L01"), "S1");
+                SERVERPART sp = Area(tx, "L01");
+                SERVERPARTSHOP shop = Shop(tx, sp, "S1");
+                Assert.Throws<Exception>(() => Shop(tx, sp, "S1"));
                 var passport = new PassportInfo { ID = 7, Name = "张三" };
                 shop.SaveModifyLog("", "店S1", "1", "", "", "", "1", "", "", "", "", "", "", "", "", "", "", "", shop.SERVERPARTSHOP_ID, "", passport);
                 Assert.Equal(0, Count(tx, "T_SERVERPARTSHOP_LOG WHERE SERVERPARTSHOP_ID = " + shop.SERVERPARTSHOP_ID));
@@ -304,6 +306,33 @@ namespace HighWay.Tests
                 string other = "";
                 DataTable stat = StaticDataHelper.GetCompactStatic("2031-01-01", "2031-12-31", ref other, tx);
                 Assert.Equal(500m, Convert.ToDecimal(stat.Select("SERVERPART_NAME = '实业本部'")[0]["COMPACTACCOUNT"]));
+            }
+        }
+
+        [Fact]
+        public void ContractDeleteIsRefusedWhileAProjectLinksItElseClearsItsDependents()
+        {
+            using (var tx = new Transaction())
+            {
+                var compact = new REGISTERCOMPACT(tx) { COMPACT_STATE = 0, PROINSTCOMPACT_ID = 77 };
+                compact.Insert();
+                int id = compact.REGISTERCOMPACT_ID.Value;
+                new COMPACTMERCHANT(tx) { PROINSTCOMPACT_ID = 77, SWITCH_DATE = new DateTime(2031, 5, 1) }.Insert();
+                new COMPACTFILE(tx) { REGISTERCOMPACT_ID = id }.Insert();
+                Assert.True(compact.Select());
+                Assert.Equal((short)1000, compact.COMPACT_STATE);
+                new PERCENTAGEOFCOMMISSION(tx) { REGISTERCOMPACT_ID = id }.Insert();
+                var project = new BUSINESSPROJECT(tx) { REGISTERCOMPACT_ID = id };
+                project.Insert();
+                Assert.Equal("已关联应收账款信息，无法删除！", Assert.Throws<Exception>(() => compact.Delete()).Message);
+
+                project.Delete();
+                compact.Delete();
+                foreach (string t in new[] { "T_REGISTERCOMPACT", "T_COMPACTFILE", "T_PERCENTAGEOFCOMMISSION" })
+                    Assert.Equal(0, Count(tx, t + " WHERE REGISTERCOMPACT_ID = " + id));
+                Assert.Equal(1, Count(tx, "T_COMPACTMERCHANT WHERE PROINSTCOMPACT_ID = 77 AND SWITCH_DATE IS NULL"));
+                Assert.Single(new SuperMap.RealEstate.HighWay.History.Business.REGISTERCOMPACT(tx).ExecuteDataTable(
+                    "SELECT 1 FROM HIGHWAY_HISTORY.T_REGISTERCOMPACT WHERE REGISTERCOMPACT_ID = " + id).Rows);
             }
         }
 
