@@ -1,6 +1,6 @@
-// Stand-in for the maker's signed-in page base (S.R.Web.UI.PageValid): a System.Web page with the signed-in user's
-// PassportInfo and a Transaction for the request. Sign-in is not rebuilt: the passport is filled from the host's
-// appSettings (PassportInfo.ID, PassportInfo.ProvinceCode, PassportInfo.ProvinceUnit) unless a caller sets one.
+// Stand-in for the maker's signed-in page base (S.R.Web.UI.PageValid): the framework's Page (PassportInfo) with a
+// Transaction for the request. Sign-in is not rebuilt: the passport is filled from the host's appSettings
+// (PassportInfo.ID, PassportInfo.ProvinceCode, PassportInfo.ProvinceUnit) unless a caller sets another.
 using System;
 using System.Configuration;
 using SuperMap.RealEstate.Identity;
@@ -8,29 +8,20 @@ using SuperMap.RealEstate.ServiceModel;
 
 namespace SuperMap.RealEstate.Web.UI
 {
-    public class PageValid : System.Web.UI.Page
+    public class PageValid : Page
     {
-        PassportInfo _passportInfo;
         Transaction _transaction;
 
-        public PassportInfo PassportInfo
+        public PageValid()
         {
-            get
+            int id;
+            int.TryParse(ConfigurationManager.AppSettings["PassportInfo.ID"], out id);
+            PassportInfo = new PassportInfo
             {
-                if (_passportInfo == null)
-                {
-                    int id;
-                    int.TryParse(ConfigurationManager.AppSettings["PassportInfo.ID"], out id);
-                    _passportInfo = new PassportInfo
-                    {
-                        ID = id,
-                        ProvinceCode = ConfigurationManager.AppSettings["PassportInfo.ProvinceCode"],
-                        ProvinceUnit = ConfigurationManager.AppSettings["PassportInfo.ProvinceUnit"]
-                    };
-                }
-                return _passportInfo;
-            }
-            set { _passportInfo = value; }
+                ID = id,
+                ProvinceCode = ConfigurationManager.AppSettings["PassportInfo.ProvinceCode"],
+                ProvinceUnit = ConfigurationManager.AppSettings["PassportInfo.ProvinceUnit"]
+            };
         }
 
         /// <summary>The request's unit of work; rolled back at unload unless the page committed it.</summary>
