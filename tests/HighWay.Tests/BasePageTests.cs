@@ -16,6 +16,7 @@ namespace HighWay.Tests
 {
     /// <summary>BasePage through a real request: example/Default.aspx served by System.Web's HttpRuntime in an
     /// application domain of its own, with example/Web.config pointed at the test's data service.</summary>
+    [Collection(ServiceFixture.Name)]
     public class BasePageTests
     {
         static readonly Random Rnd = new Random();
