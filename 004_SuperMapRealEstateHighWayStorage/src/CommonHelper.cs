@@ -33,16 +33,12 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         }
 
         /// <summary>
-        /// 根据省份(行政区划字典)ID获取商品表后缀：本省为空，其他省为"_省份代码"
+        /// 根据省份(行政区划字典)ID获取省份代码；找不到为空(BasePage再把本省变为空、其他省变为"_省份代码")
         /// </summary>
         public static string GetProvinceCode(int? ProvinceID, Transaction _Transaction)
         {
             FieldEnum _FieldEnum = GetFieldEnumByID(_Transaction, ProvinceID);
-            if (!_FieldEnum.FieldEnum_ID.HasValue || _FieldEnum.FieldEnum_Value == GetConfigValue("PROVINCE_CODE"))
-            {
-                return "";
-            }
-            return "_" + _FieldEnum.FieldEnum_Value;
+            return _FieldEnum.FieldEnum_ID.HasValue ? _FieldEnum.FieldEnum_Value : "";
         }
 
         /// <summary>

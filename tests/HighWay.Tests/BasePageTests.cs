@@ -44,6 +44,25 @@ namespace HighWay.Tests
             Assert.Equal(new[] { other.ToString(), "_" + otherCode, warehouse.ToString(), "Unit B" }, host.Get(""));
         }
 
+        [Fact]
+        public void CentralStockProvinceGetsNoSuffixFromEitherParameter()
+        {
+            // UmiformCommodity names the central-stock province; its goods are in the tables without suffix.
+            string homeCode = Rnd.Next(100000, 999999).ToString(), centralCode = Rnd.Next(100000, 999999).ToString();
+            int central, area;
+            using (Transaction tx = new Transaction())
+            {
+                Province(tx, homeCode);
+                central = Province(tx, centralCode);
+                area = Area(tx, central, null);
+                tx.Commit();
+            }
+            PageHost host = Host(homeCode, central, 0);
+
+            Assert.Equal("", host.Get("PROVINCE_CODE=" + central.ToEncrypt())[1]);
+            Assert.Equal("", host.Get("SERVERPART_ID=" + area.ToEncrypt())[1]);
+        }
+
         static int Province(Transaction tx, string code)
         {
             FieldExplain explain = DictionaryHelper.GetFieldExplain("DIVISION_CODE", tx);
@@ -65,8 +84,8 @@ namespace HighWay.Tests
             return area.SERVERPART_ID.Value;
         }
 
-        /// <summary>A copy of example/ whose Web.config names the home province and user, and the test's endpoints.</summary>
-        static PageHost Host(string homeCode, int homeId, int userId)
+        /// <summary>A copy of example/ whose Web.config names the home and central-stock provinces, the user, and the test's endpoints.</summary>
+        static PageHost Host(string homeCode, int centralId, int userId)
         {
             string dir = Path.Combine(Path.GetTempPath(), "basepage-" + Guid.NewGuid().ToString("N")), bin = Path.Combine(dir, "bin");
             string example = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../example"));
@@ -75,7 +94,7 @@ namespace HighWay.Tests
                 File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
             File.Copy(Path.Combine(example, "Default.aspx"), Path.Combine(dir, "Default.aspx"));
             XDocument config = XDocument.Load(Path.Combine(example, "Web.config"));
-            var settings = new Dictionary<string, string> { { "PROVINCE_CODE", homeCode }, { "UmiformCommodity", "0|0|" + homeId }, { "PassportInfo.ID", userId.ToString() } };
+            var settings = new Dictionary<string, string> { { "PROVINCE_CODE", homeCode }, { "UmiformCommodity", "0|0|" + centralId }, { "PassportInfo.ID", userId.ToString() } };
             foreach (XElement add in config.Root.Element("appSettings").Elements("add"))
                 if (settings.ContainsKey((string)add.Attribute("key"))) add.SetAttributeValue("value", settings[(string)add.Attribute("key")]);
             config.Root.Element("system.serviceModel").ReplaceWith(XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Root.Element("system.serviceModel"));
