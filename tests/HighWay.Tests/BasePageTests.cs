@@ -59,8 +59,9 @@ namespace HighWay.Tests
             }
             PageHost host = Host(homeCode, central, 0);
 
-            Assert.Equal("", host.Get("PROVINCE_CODE=" + central.ToEncrypt())[1]);
-            Assert.Equal("", host.Get("SERVERPART_ID=" + area.ToEncrypt())[1]);
+            string[] byProvince = host.Get("PROVINCE_CODE=" + central.ToEncrypt());
+            Assert.Equal(new[] { central.ToString(), "" }, byProvince.Take(2));
+            Assert.Equal(byProvince, host.Get("SERVERPART_ID=" + area.ToEncrypt()));
         }
 
         static int Province(Transaction tx, string code)
