@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.UI
                         }
 
                         // 如果仓库不是拨发02与中心库存
-                        if (serverpart.PROVINCE_CODE.ToString() != _PROVINCE_ID.ToEncrypt())
+                        if (serverpart.PROVINCE_CODE.ToEncrypt() != _PROVINCE_ID.ToEncrypt())
                         {
                             GoodsProvinceCode = CommonHelper.GetProvinceCode(serverpart.PROVINCE_CODE, Transaction);
                         }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.UI
                         }
 
                         // 如果仓库不是拨发02与中心库存
-                        if (serverpart.PROVINCE_CODE.ToString() != _PROVINCE_ID.ToEncrypt())
+                        if (serverpart.PROVINCE_CODE.ToEncrypt() != _PROVINCE_ID.ToEncrypt())
                         {
                             GoodsProvinceCode = CommonHelper.GetProvinceCode(serverpart.PROVINCE_CODE, Transaction);
                         }
