@@ -37,7 +37,7 @@ namespace HighWay.Tests
                     _hosts = DataServiceHost.Open(name => addresses.ContainsKey(name) ? addresses[name] : null);
                     break;
                 }
-                catch (AddressAlreadyInUseException)
+                catch (Exception ex) when (ex is AddressAlreadyInUseException || ex is System.Net.Sockets.SocketException)
                 {
                     if (DateTime.Now > giveUp) throw;
                 }
