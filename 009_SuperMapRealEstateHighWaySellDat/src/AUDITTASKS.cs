@@ -63,7 +63,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Business
                 //删除明细
                 auditTask.ExecuteNonQuery(string.Format(@"UPDATE HIGHWAY_SELLDATA.T_AUDITTASKSDETILS 
                     SET ISVALID = 0,OPERATE_DATE = TO_DATE('{0}','YYYY/MM/DD HH24:MI:SS') 
-                    WHERE AUDITTASKS_ID = {1}", DateTime.Now,auditTask.AUDITTASKS_ID));
+                    WHERE AUDITTASKS_ID = {1}", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture),auditTask.AUDITTASKS_ID));
 
                 // ISVALID 0 marks the task as deleted; the row itself stays in place.
                 auditTask.AUDITTASKS_ISVALID = 0;
