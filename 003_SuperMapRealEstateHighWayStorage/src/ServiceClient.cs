@@ -1,15 +1,10 @@
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
-    using System.Data;
-    using System.Diagnostics;
-    using System.ServiceModel;
-    using System.ServiceModel.Channels;
-    using System.Collections.Generic;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
+    public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
         public ServiceClient() {
         }
@@ -2072,5 +2067,125 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
         }
         #endregion
         //*********************************End CONTRACTTEMPLATE 类****************************************
+        //*********************************Start BUDGETEXPENSE 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE BUDGETEXPENSE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE bUDGETEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUDGETEXPENSE_Insert(bUDGETEXPENSE, loggingInfo);
+        }
+
+        public bool BUDGETEXPENSE_Update(SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE bUDGETEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUDGETEXPENSE_Update(bUDGETEXPENSE, loggingInfo);
+        }
+
+        public void BUDGETEXPENSE_Delete(int bUDGETEXPENSE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.BUDGETEXPENSE_Delete(bUDGETEXPENSE_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE BUDGETEXPENSE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUDGETEXPENSE_Search(parameters, loggingInfo);
+        }
+        //*********************************End BUDGETEXPENSE 类****************************************
+        //*********************************Start BUSCOMPANY 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY BUSCOMPANY_Insert(SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY bUSCOMPANY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUSCOMPANY_Insert(bUSCOMPANY, loggingInfo);
+        }
+
+        public bool BUSCOMPANY_Update(SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY bUSCOMPANY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUSCOMPANY_Update(bUSCOMPANY, loggingInfo);
+        }
+
+        public void BUSCOMPANY_Delete(int bUSCOMPANY_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.BUSCOMPANY_Delete(bUSCOMPANY_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.BUSCOMPANY BUSCOMPANY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BUSCOMPANY_Search(parameters, loggingInfo);
+        }
+        //*********************************End BUSCOMPANY 类****************************************
+        //*********************************Start HYDROPOWERTREATY 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY HYDROPOWERTREATY_Insert(SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY hYDROPOWERTREATY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HYDROPOWERTREATY_Insert(hYDROPOWERTREATY, loggingInfo);
+        }
+
+        public bool HYDROPOWERTREATY_Update(SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY hYDROPOWERTREATY, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HYDROPOWERTREATY_Update(hYDROPOWERTREATY, loggingInfo);
+        }
+
+        public void HYDROPOWERTREATY_Delete(int hYDROPOWERTREATY_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.HYDROPOWERTREATY_Delete(hYDROPOWERTREATY_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.HYDROPOWERTREATY HYDROPOWERTREATY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HYDROPOWERTREATY_Search(parameters, loggingInfo);
+        }
+        //*********************************End HYDROPOWERTREATY 类****************************************
+        //*********************************Start SHOPCOUNT 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT SHOPCOUNT_Insert(SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT sHOPCOUNT, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPCOUNT_Insert(sHOPCOUNT, loggingInfo);
+        }
+
+        public bool SHOPCOUNT_Update(SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT sHOPCOUNT, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPCOUNT_Update(sHOPCOUNT, loggingInfo);
+        }
+
+        public void SHOPCOUNT_Delete(int sHOPCOUNT_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SHOPCOUNT_Delete(sHOPCOUNT_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.SHOPCOUNT SHOPCOUNT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPCOUNT_Search(parameters, loggingInfo);
+        }
+        //*********************************End SHOPCOUNT 类****************************************
+        //*********************************Start SHOPEXPENSE 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE SHOPEXPENSE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE sHOPEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPEXPENSE_Insert(sHOPEXPENSE, loggingInfo);
+        }
+
+        public bool SHOPEXPENSE_Update(SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE sHOPEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPEXPENSE_Update(sHOPEXPENSE, loggingInfo);
+        }
+
+        public void SHOPEXPENSE_Delete(int sHOPEXPENSE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SHOPEXPENSE_Delete(sHOPEXPENSE_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.SHOPEXPENSE SHOPEXPENSE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SHOPEXPENSE_Search(parameters, loggingInfo);
+        }
+        //*********************************End SHOPEXPENSE 类****************************************
+        //*********************************Start VEHICLEOWNER 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER VEHICLEOWNER_Insert(SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER vEHICLEOWNER, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.VEHICLEOWNER_Insert(vEHICLEOWNER, loggingInfo);
+        }
+
+        public bool VEHICLEOWNER_Update(SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER vEHICLEOWNER, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.VEHICLEOWNER_Update(vEHICLEOWNER, loggingInfo);
+        }
+
+        public void VEHICLEOWNER_Delete(int vEHICLEOWNER_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.VEHICLEOWNER_Delete(vEHICLEOWNER_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.VEHICLEOWNER VEHICLEOWNER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.VEHICLEOWNER_Search(parameters, loggingInfo);
+        }
+        //*********************************End VEHICLEOWNER 类****************************************
     }
 }

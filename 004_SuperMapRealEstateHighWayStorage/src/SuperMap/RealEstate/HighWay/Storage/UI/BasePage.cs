@@ -1,15 +1,11 @@
 using System;
-using System.Linq;
 using SuperMap.RealEstate.Web.UI;
 using SuperMap.RealEstate.CoreFrameWork;
 using SuperMap.RealEstate.CoreFrameWork.Dictionary.References;
-using System.Web.UI;
 using GARNETO.Common;
 using System.Configuration;
 using System.Data;
-using SuperMap.RealEstate.HighWay.Storage.References;
 using SuperMap.RealEstate.HighWay.Storage.Business;
-using SuperMap.RealEstate.FrameWork.References;
 
 namespace SuperMap.RealEstate.HighWay.Storage.UI
 {
@@ -119,7 +115,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.UI
                         }
 
                         // 如果仓库不是拨发02与中心库存
-                        if (serverpart.PROVINCE_CODE.ToString() != _PROVINCE_ID.ToEncrypt())
+                        if (serverpart.PROVINCE_CODE.ToEncrypt() != _PROVINCE_ID.ToEncrypt())
                         {
                             GoodsProvinceCode = CommonHelper.GetProvinceCode(serverpart.PROVINCE_CODE, Transaction);
                         }
@@ -333,7 +329,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.UI
                         }
 
                         // 如果仓库不是拨发02与中心库存
-                        if (serverpart.PROVINCE_CODE.ToString() != _PROVINCE_ID.ToEncrypt())
+                        if (serverpart.PROVINCE_CODE.ToEncrypt() != _PROVINCE_ID.ToEncrypt())
                         {
                             GoodsProvinceCode = CommonHelper.GetProvinceCode(serverpart.PROVINCE_CODE, Transaction);
                         }
