@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Business
                         EscapeSqlText(curEndaccount.SHOPCODE),
                         curEndaccount.STATISTICS_DATE.Value.ToString("yyyyMMddHHmmss"),
                         EscapeSqlText(curEndaccount.SERVERPART_NAME + curEndaccount.SHOPNAME + "【" + curEndaccount.MACHINECODE + "】" + curEndaccount.ENDACCOUNT_DATE.ToString() + "：" + logDesc),
-                        (curEndaccount.CASHPAY - dbEndAccount.CASHPAY),
+                        (object)(curEndaccount.CASHPAY - dbEndAccount.CASHPAY) ?? "NULL",
                         mobileDiff
                     );
                     curEndaccount.ExecuteNonQuery(sql);

@@ -117,9 +117,12 @@ namespace HighWay.Tests
             edited.CASHPAY = 90;
             edited.TICKETBILL = 12;
             ENDACCOUNT.SaveModifyLog(null, edited, 5, "Li");
+            edited.CASHPAY = null;
+            ENDACCOUNT.SaveModifyLog(null, edited, 5, "Li");
 
-            DataTable log = Query("SELECT * FROM PLATFORM_FRAMEWORK.T_OPERATELOG WHERE SERVERPART_ID = 44");
-            Assert.Equal(1, log.Rows.Count);
+            DataTable log = Query("SELECT * FROM PLATFORM_FRAMEWORK.T_OPERATELOG WHERE SERVERPART_ID = 44 ORDER BY OPERATELOG_ID");
+            Assert.Equal(2, log.Rows.Count);
+            Assert.Equal(DBNull.Value, log.Rows[1]["DIFFERENT_AMOUNT"]);
             Assert.Equal(3003, Convert.ToInt32(log.Rows[0]["OPERATELOG_TYPE"]));
             Assert.Equal(-10m, Convert.ToDecimal(log.Rows[0]["DIFFERENT_AMOUNT"]));
             Assert.Equal(2m, Convert.ToDecimal(log.Rows[0]["MOBILEPAY_DIFFERENT"]));
