@@ -31,7 +31,7 @@ namespace SuperMap.RealEstate.DataService
                 if (_connection != null) return _connection;
                 var builder = new NpgsqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["highway"].ConnectionString)
                 {
-                    SearchPath = _schema + ",oracle,public",
+                    SearchPath = _schema + ",oracle,pg_catalog,public",
                     Enlist = false
                 };
                 _connection = new NpgsqlConnection(builder.ConnectionString);
