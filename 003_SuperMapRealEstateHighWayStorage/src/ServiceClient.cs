@@ -2187,5 +2187,105 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
             return base.Channel.VEHICLEOWNER_Search(parameters, loggingInfo);
         }
         //*********************************End VEHICLEOWNER 类****************************************
+        //*********************************Start COMMODITY_BUSINESS 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Insert(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS cOMMODITY_BUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_BUSINESS_Insert(cOMMODITY_BUSINESS, loggingInfo);
+        }
+
+        public bool COMMODITY_BUSINESS_Update(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS cOMMODITY_BUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_BUSINESS_Update(cOMMODITY_BUSINESS, loggingInfo);
+        }
+
+        public void COMMODITY_BUSINESS_Delete(int cOMMODITY_BUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.COMMODITY_BUSINESS_Delete(cOMMODITY_BUSINESS_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_BUSINESS_Search(parameters, loggingInfo);
+        }
+        //*********************************End COMMODITY_BUSINESS 类****************************************
+        //*********************************Start COMMODITY_TEMP 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP COMMODITY_TEMP_Insert(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP cOMMODITY_TEMP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_TEMP_Insert(cOMMODITY_TEMP, loggingInfo);
+        }
+
+        public bool COMMODITY_TEMP_Update(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP cOMMODITY_TEMP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_TEMP_Update(cOMMODITY_TEMP, loggingInfo);
+        }
+
+        public void COMMODITY_TEMP_Delete(int cOMMODITY_TEMP_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.COMMODITY_TEMP_Delete(cOMMODITY_TEMP_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP COMMODITY_TEMP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_TEMP_Search(parameters, loggingInfo);
+        }
+        //*********************************End COMMODITY_TEMP 类****************************************
+        //*********************************Start CUSTOMTYPE 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE CUSTOMTYPE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE cUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CUSTOMTYPE_Insert(cUSTOMTYPE, loggingInfo);
+        }
+
+        public bool CUSTOMTYPE_Update(SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE cUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CUSTOMTYPE_Update(cUSTOMTYPE, loggingInfo);
+        }
+
+        public void CUSTOMTYPE_Delete(int cUSTOMTYPE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.CUSTOMTYPE_Delete(cUSTOMTYPE_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE CUSTOMTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CUSTOMTYPE_Search(parameters, loggingInfo);
+        }
+        //*********************************End CUSTOMTYPE 类****************************************
+        //*********************************Start RTCOMMODITYBUSINESS 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Insert(SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCOMMODITYBUSINESS_Insert(rTCOMMODITYBUSINESS, loggingInfo);
+        }
+
+        public bool RTCOMMODITYBUSINESS_Update(SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCOMMODITYBUSINESS_Update(rTCOMMODITYBUSINESS, loggingInfo);
+        }
+
+        public void RTCOMMODITYBUSINESS_Delete(int rTCOMMODITYBUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RTCOMMODITYBUSINESS_Delete(rTCOMMODITYBUSINESS_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCOMMODITYBUSINESS_Search(parameters, loggingInfo);
+        }
+        //*********************************End RTCOMMODITYBUSINESS 类****************************************
+        //*********************************Start RTCUSTOMTYPE 类****************************************
+        public SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE RTCUSTOMTYPE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE rTCUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCUSTOMTYPE_Insert(rTCUSTOMTYPE, loggingInfo);
+        }
+
+        public bool RTCUSTOMTYPE_Update(SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE rTCUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCUSTOMTYPE_Update(rTCUSTOMTYPE, loggingInfo);
+        }
+
+        public void RTCUSTOMTYPE_Delete(int rTCUSTOMTYPE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RTCUSTOMTYPE_Delete(rTCUSTOMTYPE_ID, loggingInfo);
+        }
+        public SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE RTCUSTOMTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTCUSTOMTYPE_Search(parameters, loggingInfo);
+        }
+        //*********************************End RTCUSTOMTYPE 类****************************************
     }
 }
