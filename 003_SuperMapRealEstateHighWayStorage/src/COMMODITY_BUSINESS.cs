@@ -1,7 +1,6 @@
 namespace SuperMap.RealEstate.HighWay.Storage.References
 {
     using SuperMap.RealEstate.ServiceModel;
-    using System;
     using System.Data;
     using SuperMap.RealEstate.NetworkDeployed;
 

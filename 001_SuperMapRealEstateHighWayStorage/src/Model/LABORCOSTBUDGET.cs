@@ -1,4 +1,3 @@
-using System;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using System.Runtime.Serialization;
 
