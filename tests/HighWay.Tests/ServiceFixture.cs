@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using System.Threading;
@@ -37,7 +38,7 @@ namespace HighWay.Tests
                     _hosts = DataServiceHost.Open(name => addresses.ContainsKey(name) ? addresses[name] : null);
                     break;
                 }
-                catch (AddressAlreadyInUseException)
+                catch (Exception e) when (e is AddressAlreadyInUseException || e is SocketException)
                 {
                     if (DateTime.Now > giveUp) throw;
                 }
