@@ -45,7 +45,7 @@ namespace SuperMap.RealEstate.DataService
         {
             foreach (ServiceHost host in hosts)
             {
-                try { host.Close(); } catch (Exception) { host.Abort(); }
+                try { host.Close(TimeSpan.FromSeconds(5)); } catch (Exception) { host.Abort(); }
             }
         }
 
