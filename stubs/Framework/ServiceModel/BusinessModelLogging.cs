@@ -79,7 +79,7 @@ namespace SuperMap.RealEstate.ServiceModel
         public virtual void Insert(string ProvinceCode)
         {
             TModel result = (TModel)Invoke(ModelName + "_Insert", PropertyObject, LoggingInfo(KeyValue, ProvinceCode));
-            if (result != null) PropertyObject = result;
+            if (result != null) PropertyObject = Received(result);
         }
 
         public virtual bool Update()
@@ -153,7 +153,7 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             if (keyValue == null) return null;
             var parameters = new[] { new SearchParameter { Name = KeyFieldName, Value = keyValue } };
-            return (TModel)Invoke(ModelName + "_Search", parameters, LoggingInfo(keyValue, ProvinceCode));
+            return Received((TModel)Invoke(ModelName + "_Search", parameters, LoggingInfo(keyValue, ProvinceCode)));
         }
 
         public virtual void AddSearchParameter(string name, object value)
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.ServiceModel
 
         public virtual bool Search(List<SearchParameter> parameters)
         {
-            TModel found = (TModel)Invoke(ModelName + "_Search", parameters.ToArray(), LoggingInfo(null, ""));
+            TModel found = Received((TModel)Invoke(ModelName + "_Search", parameters.ToArray(), LoggingInfo(null, "")));
             if (found == null) return false;
             PropertyObject = found;
             return true;
@@ -331,6 +331,13 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             PropertyInfo flag = model.GetType().GetProperty("Modify_" + name);
             if (flag != null && flag.CanWrite) flag.SetValue(model, modified, null);
+        }
+
+        /// <summary>A model as the service returned it: reading it off the wire ran setters that raise Modify_ flags.</summary>
+        static TModel Received(TModel model)
+        {
+            if (model != null) ClearModified(model);
+            return model;
         }
 
         static void ClearModified(object model)
