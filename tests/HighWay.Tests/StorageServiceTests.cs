@@ -24,11 +24,12 @@ namespace HighWay.Tests
             var read = new SUPPLIER { SUPPLIER_ID = id };
             Assert.True(read.Select());
             Assert.Equal("acme", read.SUPPLIER_EN);
+            Db("UPDATE HIGHWAY_STORAGE.T_SUPPLIER SET SUPPLIER_EN = 'by another writer' WHERE SUPPLIER_ID = " + id);
             read.SUPPLIER_NAME = "Acme Ltd";
             read.SUPPLIER_TEL = "2";
             Assert.True(read.Update());
             var row = Db(Suppliers + id).Rows[0];
-            Assert.Equal(new object[] { "Acme Ltd", "2", "acme" }, new[] { row["SUPPLIER_NAME"], row["SUPPLIER_TEL"], row["SUPPLIER_EN"] });
+            Assert.Equal(new object[] { "Acme Ltd", "2", "by another writer" }, new[] { row["SUPPLIER_NAME"], row["SUPPLIER_TEL"], row["SUPPLIER_EN"] });
 
             Assert.True(new SUPPLIER().Exists(id));
             var found = new SUPPLIER();
