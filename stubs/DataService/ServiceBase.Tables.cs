@@ -84,7 +84,8 @@ namespace SuperMap.RealEstate.DataService
         /// <summary>The first row where every parameter's column equals its value (IS NULL for null), or null.</summary>
         protected T Search<T>(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo) where T : class, new()
         {
-            return Run(() => Find<T>(TableInfo.Of(typeof(T)), TableInfo.Of(typeof(T)).Name + Suffix(loggingInfo), parameters));
+            TableInfo table = TableInfo.Of(typeof(T));
+            return Run(() => Find<T>(table, table.Name + Suffix(loggingInfo), parameters));
         }
 
         T Find<T>(TableInfo table, string name, SearchParameter[] parameters) where T : class, new()
