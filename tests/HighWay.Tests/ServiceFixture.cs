@@ -31,7 +31,7 @@ namespace HighWay.Tests
         {
             var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             var addresses = client.Endpoints.Cast<ChannelEndpointElement>().ToDictionary(e => e.Contract, e => e.Address.ToString());
-            for (DateTime giveUp = DateTime.Now.AddMinutes(10); ; Thread.Sleep(2000))
+            for (DateTime giveUp = DateTime.Now.AddMinutes(30); ; Thread.Sleep(2000))
             {
                 try
                 {
