@@ -32,6 +32,8 @@ namespace SuperMap.RealEstate.HighWay.Storage.Interface
 		public const string SUPPLIER_TOPPERSON = "SUPPLIER_TOPPERSON";
 		public const string SUPPLIER_TOPMOBILE = "SUPPLIER_TOPMOBILE";
 		public const string SUPPLIER_ADDRESS = "SUPPLIER_ADDRESS";
+		public const string GLOBAL_SHOW = "GLOBAL_SHOW";
+		public const string MANDATORY_SELECT = "MANDATORY_SELECT";
 
 		//字段注释
 		public const string Comment_SUPPLIER_ID = "内码";

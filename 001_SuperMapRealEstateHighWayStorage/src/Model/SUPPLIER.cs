@@ -287,6 +287,54 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			set { _Modify_SUPPLIER_ADDRESS = value; }
 		}
 
+		private Int32? _GLOBAL_SHOW;
+		private Boolean _Modify_GLOBAL_SHOW;
+
+		[DataMember]
+		public Int32? GLOBAL_SHOW
+		{
+			get { return _GLOBAL_SHOW; }
+			set
+			{
+				if (_GLOBAL_SHOW != value)
+				{
+					_GLOBAL_SHOW = value;
+					_Modify_GLOBAL_SHOW = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public Boolean Modify_GLOBAL_SHOW
+		{
+			get { return _Modify_GLOBAL_SHOW; }
+			set { _Modify_GLOBAL_SHOW = value; }
+		}
+
+		private Int32? _MANDATORY_SELECT;
+		private Boolean _Modify_MANDATORY_SELECT;
+
+		[DataMember]
+		public Int32? MANDATORY_SELECT
+		{
+			get { return _MANDATORY_SELECT; }
+			set
+			{
+				if (_MANDATORY_SELECT != value)
+				{
+					_MANDATORY_SELECT = value;
+					_Modify_MANDATORY_SELECT = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public Boolean Modify_MANDATORY_SELECT
+		{
+			get { return _Modify_MANDATORY_SELECT; }
+			set { _Modify_MANDATORY_SELECT = value; }
+		}
+
 		#endregion
 	}
 }
