@@ -14,7 +14,7 @@ using Xunit;
 namespace HighWay.Tests
 {
     /// <summary>Part 004's site, contract, money, budget and office classes through the data service.</summary>
-    [Collection("data service")]   // ServiceFixture.Name: the data service over a fresh database
+    [Collection(ServiceFixture.Name)]
     public class StorageSitesTests
     {
         /// <summary>The given SQL formats dates with ToShortDateString for TO_DATE(.., 'YYYY/MM/DD'): the servers' culture.</summary>
