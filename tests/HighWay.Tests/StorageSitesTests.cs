@@ -202,8 +202,8 @@ namespace HighWay.Tests
                     " AND SERVERPART_ID = " + sp.SERVERPART_ID, "", true, "Shop.aspx", null, "WHERE SERVERPART_ID = " + sp.SERVERPART_ID);
                 TreeNode areaNode = tree.Nodes[0];
                 Assert.Equal(sp.SERVERPART_ID.ToString(), areaNode.Value);
-                Assert.Equal("店S9", areaNode.ChildNodes[0].Text);
-                Assert.Contains("&SERVERPARTSHOP_ID=" + shop.SERVERPARTSHOP_ID.ToEncrypt(), areaNode.ChildNodes[0].NavigateUrl);
+                TreeNode shopNode = areaNode.ChildNodes.Cast<TreeNode>().Single(n => n.Text == "店S9");
+                Assert.Contains("&SERVERPARTSHOP_ID=" + shop.SERVERPARTSHOP_ID.ToEncrypt(), shopNode.NavigateUrl);
 
                 Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE (USERTYPE_ID, USERTYPE_NAME, USERTYPE_PID, USERTYPE_INDEX) VALUES (901, '办公室', -1, 1)");
                 Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USER_NAME, USER_CITYAUTHORITY, USERTYPE_ID, USER_STATUS, USER_INDEX)"
