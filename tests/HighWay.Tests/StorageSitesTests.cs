@@ -81,13 +81,13 @@ namespace HighWay.Tests
             {
                 int[] division = Division("360000", "D01");
                 SERVERPART sp = Area(tx, "D01", division[0], division[1]);
-                Shop(tx, sp, "S1");
+                SERVERPARTSHOP shop = Shop(tx, sp, "S1");
                 new SERVERPARTMANAGER(tx) { SERVERPART_ID = sp.SERVERPART_ID, SERVERPARTMANAGER_NAME = "m" }.Insert();
                 new RTSERVERPART(tx) { SERVERPART_ID = sp.SERVERPART_ID }.Insert();
                 new SERVERPART(tx).Delete(sp.SERVERPART_ID);
                 foreach (string t in new[] { "T_SERVERPART", "T_SERVERPARTSHOP", "T_SERVERPARTMANAGER", "T_RTSERVERPART" })
                     Assert.Equal(0, Count(tx, t + " WHERE SERVERPART_ID = " + sp.SERVERPART_ID));
-                Assert.Equal(1, Count(tx, "T_OPERATELOG WHERE TABLE_NAME = 'T_SERVERPARTSHOP' AND CHANGE_TYPE = 5022"));
+                Assert.Equal(1, Count(tx, "T_OPERATELOG WHERE TABLE_NAME = 'T_SERVERPARTSHOP' AND CHANGE_TYPE = 5022 AND TABLE_ID = " + shop.SERVERPARTSHOP_ID));
                 Assert.Empty(new SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum(tx).FillCollection("WHERE FIELDENUM_ID = " + division[1]));
             }
         }
