@@ -1229,66 +1229,6 @@ namespace SuperMap.RealEstate.HighWay.Storage.References {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CONTRACTTEMPLATE_Insert", ReplyAction="http://tempuri.org/IService/CONTRACTTEMPLATE_InsertResponse")]
         SuperMap.RealEstate.HighWay.Storage.Model.CONTRACTTEMPLATE CONTRACTTEMPLATE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.CONTRACTTEMPLATE cONTRACTTEMPLATE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_BUSINESS_Insert", ReplyAction="http://tempuri.org/IService/COMMODITY_BUSINESS_InsertResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Insert(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS cOMMODITY_BUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_BUSINESS_Update", ReplyAction="http://tempuri.org/IService/COMMODITY_BUSINESS_UpdateResponse")]
-        bool COMMODITY_BUSINESS_Update(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS cOMMODITY_BUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_BUSINESS_Delete", ReplyAction="http://tempuri.org/IService/COMMODITY_BUSINESS_DeleteResponse")]
-        void COMMODITY_BUSINESS_Delete(int cOMMODITY_BUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_BUSINESS_Search", ReplyAction="http://tempuri.org/IService/COMMODITY_BUSINESS_SearchResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_TEMP_Insert", ReplyAction="http://tempuri.org/IService/COMMODITY_TEMP_InsertResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP COMMODITY_TEMP_Insert(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP cOMMODITY_TEMP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_TEMP_Update", ReplyAction="http://tempuri.org/IService/COMMODITY_TEMP_UpdateResponse")]
-        bool COMMODITY_TEMP_Update(SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP cOMMODITY_TEMP, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_TEMP_Delete", ReplyAction="http://tempuri.org/IService/COMMODITY_TEMP_DeleteResponse")]
-        void COMMODITY_TEMP_Delete(int cOMMODITY_TEMP_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/COMMODITY_TEMP_Search", ReplyAction="http://tempuri.org/IService/COMMODITY_TEMP_SearchResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.COMMODITY_TEMP COMMODITY_TEMP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CUSTOMTYPE_Insert", ReplyAction="http://tempuri.org/IService/CUSTOMTYPE_InsertResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE CUSTOMTYPE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE cUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CUSTOMTYPE_Update", ReplyAction="http://tempuri.org/IService/CUSTOMTYPE_UpdateResponse")]
-        bool CUSTOMTYPE_Update(SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE cUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CUSTOMTYPE_Delete", ReplyAction="http://tempuri.org/IService/CUSTOMTYPE_DeleteResponse")]
-        void CUSTOMTYPE_Delete(int cUSTOMTYPE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/CUSTOMTYPE_Search", ReplyAction="http://tempuri.org/IService/CUSTOMTYPE_SearchResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.CUSTOMTYPE CUSTOMTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Insert", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_InsertResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Insert(SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Update", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_UpdateResponse")]
-        bool RTCOMMODITYBUSINESS_Update(SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS rTCOMMODITYBUSINESS, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Delete", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_DeleteResponse")]
-        void RTCOMMODITYBUSINESS_Delete(int rTCOMMODITYBUSINESS_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCOMMODITYBUSINESS_Search", ReplyAction="http://tempuri.org/IService/RTCOMMODITYBUSINESS_SearchResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCUSTOMTYPE_Insert", ReplyAction="http://tempuri.org/IService/RTCUSTOMTYPE_InsertResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE RTCUSTOMTYPE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE rTCUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCUSTOMTYPE_Update", ReplyAction="http://tempuri.org/IService/RTCUSTOMTYPE_UpdateResponse")]
-        bool RTCUSTOMTYPE_Update(SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE rTCUSTOMTYPE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCUSTOMTYPE_Delete", ReplyAction="http://tempuri.org/IService/RTCUSTOMTYPE_DeleteResponse")]
-        void RTCUSTOMTYPE_Delete(int rTCUSTOMTYPE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/RTCUSTOMTYPE_Search", ReplyAction="http://tempuri.org/IService/RTCUSTOMTYPE_SearchResponse")]
-        SuperMap.RealEstate.HighWay.Storage.Model.RTCUSTOMTYPE RTCUSTOMTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/BUDGETEXPENSE_Insert", ReplyAction="http://tempuri.org/IService/BUDGETEXPENSE_InsertResponse")]
         SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE BUDGETEXPENSE_Insert(SuperMap.RealEstate.HighWay.Storage.Model.BUDGETEXPENSE bUDGETEXPENSE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
         

@@ -405,26 +405,6 @@ namespace SuperMap.RealEstate.DataService
         public void COMPACTMERCHANT_Delete(int id, ServiceLoggingInfo l) { Delete<Model.COMPACTMERCHANT>(id, l); }
         public Model.COMPACTMERCHANT COMPACTMERCHANT_Search(SearchParameter[] p, ServiceLoggingInfo l) { return Search<Model.COMPACTMERCHANT>(p, l); }
         public Model.CONTRACTTEMPLATE CONTRACTTEMPLATE_Insert(Model.CONTRACTTEMPLATE m, ServiceLoggingInfo l) { return Insert(m, l); }
-        public Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Insert(Model.COMMODITY_BUSINESS m, ServiceLoggingInfo l) { return Insert(m, l); }
-        public bool COMMODITY_BUSINESS_Update(Model.COMMODITY_BUSINESS m, ServiceLoggingInfo l) { return Update(m, l); }
-        public void COMMODITY_BUSINESS_Delete(int id, ServiceLoggingInfo l) { Delete<Model.COMMODITY_BUSINESS>(id, l); }
-        public Model.COMMODITY_BUSINESS COMMODITY_BUSINESS_Search(SearchParameter[] p, ServiceLoggingInfo l) { return Search<Model.COMMODITY_BUSINESS>(p, l); }
-        public Model.COMMODITY_TEMP COMMODITY_TEMP_Insert(Model.COMMODITY_TEMP m, ServiceLoggingInfo l) { return Insert(m, l); }
-        public bool COMMODITY_TEMP_Update(Model.COMMODITY_TEMP m, ServiceLoggingInfo l) { return Update(m, l); }
-        public void COMMODITY_TEMP_Delete(int id, ServiceLoggingInfo l) { Delete<Model.COMMODITY_TEMP>(id, l); }
-        public Model.COMMODITY_TEMP COMMODITY_TEMP_Search(SearchParameter[] p, ServiceLoggingInfo l) { return Search<Model.COMMODITY_TEMP>(p, l); }
-        public Model.CUSTOMTYPE CUSTOMTYPE_Insert(Model.CUSTOMTYPE m, ServiceLoggingInfo l) { return Insert(m, l); }
-        public bool CUSTOMTYPE_Update(Model.CUSTOMTYPE m, ServiceLoggingInfo l) { return Update(m, l); }
-        public void CUSTOMTYPE_Delete(int id, ServiceLoggingInfo l) { Delete<Model.CUSTOMTYPE>(id, l); }
-        public Model.CUSTOMTYPE CUSTOMTYPE_Search(SearchParameter[] p, ServiceLoggingInfo l) { return Search<Model.CUSTOMTYPE>(p, l); }
-        public Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Insert(Model.RTCOMMODITYBUSINESS m, ServiceLoggingInfo l) { return Insert(m, l); }
-        public bool RTCOMMODITYBUSINESS_Update(Model.RTCOMMODITYBUSINESS m, ServiceLoggingInfo l) { return Update(m, l); }
-        public void RTCOMMODITYBUSINESS_Delete(int id, ServiceLoggingInfo l) { Delete<Model.RTCOMMODITYBUSINESS>(id, l); }
-        public Model.RTCOMMODITYBUSINESS RTCOMMODITYBUSINESS_Search(SearchParameter[] p, ServiceLoggingInfo l) { return Search<Model.RTCOMMODITYBUSINESS>(p, l); }
-        public Model.RTCUSTOMTYPE RTCUSTOMTYPE_Insert(Model.RTCUSTOMTYPE m, ServiceLoggingInfo l) { return Insert(m, l); }
-        public bool RTCUSTOMTYPE_Update(Model.RTCUSTOMTYPE m, ServiceLoggingInfo l) { return Update(m, l); }
-        public void RTCUSTOMTYPE_Delete(int id, ServiceLoggingInfo l) { Delete<Model.RTCUSTOMTYPE>(id, l); }
-        public Model.RTCUSTOMTYPE RTCUSTOMTYPE_Search(SearchParameter[] p, ServiceLoggingInfo l) { return Search<Model.RTCUSTOMTYPE>(p, l); }
         public Model.BUDGETEXPENSE BUDGETEXPENSE_Insert(Model.BUDGETEXPENSE m, ServiceLoggingInfo l) { return Insert(m, l); }
         public bool BUDGETEXPENSE_Update(Model.BUDGETEXPENSE m, ServiceLoggingInfo l) { return Update(m, l); }
         public void BUDGETEXPENSE_Delete(int id, ServiceLoggingInfo l) { Delete<Model.BUDGETEXPENSE>(id, l); }
