@@ -440,7 +440,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 		{
 			int Result = 0;
 			string _GoodsExceptCondition = string.IsNullOrEmpty(_COMMODITY_ID) ? "" : (" AND COMMODITY_ID != " + _COMMODITY_ID);
-			string _GoodsBusinessTypeCondition = (LimitBusinessType != "" && LimitBusinessType.Contains(_BUSINESSTYPE)) ? (" AND BUSINESSTYPE = " + _BUSINESSTYPE) : (" AND BUSINESSTYPE NOT IN (" + LimitBusinessType + ")");
+			string _GoodsBusinessTypeCondition = (LimitBusinessType != "" && LimitBusinessType.Contains(_BUSINESSTYPE)) ? (" AND BUSINESSTYPE = " + _BUSINESSTYPE) : (string.IsNullOrEmpty(LimitBusinessType) ? "" : " AND BUSINESSTYPE NOT IN (" + LimitBusinessType + ")");
 
 			string s = "SELECT SERVERPART_ID,BUSINESSTYPE,COMMODITY_STATE FROM HIGHWAY_STORAGE.V_ALL_COMMODITY" + GoodsProvinceCode + " WHERE COMMODITY_BARCODE = '" + (_COMMODITY_BARCODE ?? "").Replace("'", "''") + "'"
 				+ _GoodsExceptCondition + " AND SERVERPART_ID IN (" + _SERVERPART_ID + "," + WholeServerpartID + ")";

@@ -159,6 +159,8 @@ namespace HighWay.Tests
                 Assert.Equal(2, goods.IsDuplicateBarcode("", "6900000000302", "8302", "1000", "11", "2000", "11", "8300"));
                 Assert.Equal(0, goods.IsDuplicateBarcode("", "6900000000302", "8303", "2000", "11", "9032", "11", "8300"));
                 Assert.Equal(0, goods.IsDuplicateBarcode(id, "6900000000302", "8302", "2000", "11", "9032", "11", "8300"));
+                // No limited business types: any type in the same service area holds the barcode.
+                Assert.Equal(1, goods.IsDuplicateBarcode("", "6900000000302", "8302", "1000", "11", "", "11", "8300"));
                 Assert.True(goods.IsDuplicateHotKey("", "K9", "8302", "2000"));
                 Assert.False(goods.IsDuplicateHotKey(id, "K9", "8302", "2000"));
 
