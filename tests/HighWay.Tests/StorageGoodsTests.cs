@@ -361,6 +361,17 @@ namespace HighWay.Tests
                 Assert.StartsWith("COMMODITYList.aspx?ID=", tree.Nodes[0].ChildNodes[0].NavigateUrl);
 
                 tree.Nodes.Clear();
+                var merchantType = new AUTOTYPE(tx) { AUTOTYPE_NAME = "tv-auto", AUTOTYPE_CODE = "M1", AUTOTYPE_PID = -1, AUTOTYPE_TYPEID = 3000, AUTOTYPE_LEVEL = 1, DATASOURCE_TYPE = 97 };
+                merchantType.Insert();
+                Sql(tx, "INSERT INTO T_MERCHANTS (MERCHANTS_ID, MERCHANTS_NAME, MERCHANTS_STATE) VALUES (97001, 'tv-merchant', 1)");
+                new RTAUTOTYPE(tx) { AUTOTYPE_ID = merchantType.AUTOTYPE_ID, MERCHANTS_ID = 97001 }.Insert();
+                new AUTOTYPE(tx).BindingTreeView(tree.Nodes, 3000, "97", "-1", "", true, "", false, null, "", false, true, "", null);
+                node = tree.Nodes.Cast<TreeNode>().Single();
+                Assert.Equal("【M1】tv-auto", node.Text);
+                Assert.Equal("tv-merchant|97001|AUTOTYPEPage.aspx?ID=" + merchantType.AUTOTYPE_ID.ToEncrypt() + "&MERCHANTS_ID=" + ((int?)97001).ToEncrypt(),
+                    node.ChildNodes.Cast<TreeNode>().Select(n => n.Text + "|" + n.Value + "|" + n.NavigateUrl).Single());
+
+                tree.Nodes.Clear();
                 Assert.NotNull(BusinessTypes.Value);
                 var userType = new USERDEFINEDTYPE(tx) { USERDEFINEDTYPE_NAME = "tv-user", USERDEFINEDTYPE_PID = -1, USERDEFINEDTYPE_STATE = 1, SERVERPART_ID = 8701, BUSINESSTYPE = 1000 };
                 userType.Insert();
