@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using System.Threading;
@@ -30,14 +31,14 @@ namespace HighWay.Tests
         {
             var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             var addresses = client.Endpoints.Cast<ChannelEndpointElement>().ToDictionary(e => e.Contract, e => e.Address.ToString());
-            for (DateTime giveUp = DateTime.Now.AddMinutes(10); ; Thread.Sleep(2000))
+            for (DateTime giveUp = DateTime.Now.AddMinutes(30); ; Thread.Sleep(2000))
             {
                 try
                 {
                     _hosts = DataServiceHost.Open(name => addresses.ContainsKey(name) ? addresses[name] : null);
                     break;
                 }
-                catch (AddressAlreadyInUseException)
+                catch (Exception e) when (e is AddressAlreadyInUseException || e is SocketException)
                 {
                     if (DateTime.Now > giveUp) throw;
                 }

@@ -81,13 +81,13 @@ namespace HighWay.Tests
             {
                 int[] division = Division("360000", "D01");
                 SERVERPART sp = Area(tx, "D01", division[0], division[1]);
-                Shop(tx, sp, "S1");
+                SERVERPARTSHOP shop = Shop(tx, sp, "S1");
                 new SERVERPARTMANAGER(tx) { SERVERPART_ID = sp.SERVERPART_ID, SERVERPARTMANAGER_NAME = "m" }.Insert();
                 new RTSERVERPART(tx) { SERVERPART_ID = sp.SERVERPART_ID }.Insert();
                 new SERVERPART(tx).Delete(sp.SERVERPART_ID);
                 foreach (string t in new[] { "T_SERVERPART", "T_SERVERPARTSHOP", "T_SERVERPARTMANAGER", "T_RTSERVERPART" })
                     Assert.Equal(0, Count(tx, t + " WHERE SERVERPART_ID = " + sp.SERVERPART_ID));
-                Assert.Equal(1, Count(tx, "T_OPERATELOG WHERE TABLE_NAME = 'T_SERVERPARTSHOP' AND CHANGE_TYPE = 5022"));
+                Assert.Equal(1, Count(tx, "T_OPERATELOG WHERE TABLE_NAME = 'T_SERVERPARTSHOP' AND CHANGE_TYPE = 5022 AND TABLE_ID = " + shop.SERVERPARTSHOP_ID));
                 Assert.Empty(new SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum(tx).FillCollection("WHERE FIELDENUM_ID = " + division[1]));
             }
         }
@@ -202,8 +202,8 @@ namespace HighWay.Tests
                     " AND SERVERPART_ID = " + sp.SERVERPART_ID, "", true, "Shop.aspx", null, "WHERE SERVERPART_ID = " + sp.SERVERPART_ID);
                 TreeNode areaNode = tree.Nodes[0];
                 Assert.Equal(sp.SERVERPART_ID.ToString(), areaNode.Value);
-                Assert.Equal("店S9", areaNode.ChildNodes[0].Text);
-                Assert.Contains("&SERVERPARTSHOP_ID=" + shop.SERVERPARTSHOP_ID.ToEncrypt(), areaNode.ChildNodes[0].NavigateUrl);
+                TreeNode shopNode = areaNode.ChildNodes.Cast<TreeNode>().Single(n => n.Text == "店S9");
+                Assert.Contains("&SERVERPARTSHOP_ID=" + shop.SERVERPARTSHOP_ID.ToEncrypt(), shopNode.NavigateUrl);
 
                 Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE (USERTYPE_ID, USERTYPE_NAME, USERTYPE_PID, USERTYPE_INDEX) VALUES (901, '办公室', -1, 1)");
                 Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USER_NAME, USER_CITYAUTHORITY, USERTYPE_ID, USER_STATUS, USER_INDEX)"
