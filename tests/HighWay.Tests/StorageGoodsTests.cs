@@ -149,6 +149,11 @@ namespace HighWay.Tests
                 other.Insert("_520000");
                 Assert.Equal(1, Query(tx, "SELECT COUNT(*) FROM T_COMMODITY_520000 WHERE COMMODITY_ID = " + other.COMMODITY_ID).Rows[0][0].TryParseToInt());
                 Assert.Equal(0, new COMMODITY(tx).GetCount("WHERE COMMODITY_ID = " + other.COMMODITY_ID));
+                other.COMMODITY_NAME = "province goods";
+                Assert.True(other.Update("_520000"));
+                Assert.Equal("province goods", Query(tx, "SELECT COMMODITY_NAME FROM T_COMMODITY_520000 WHERE COMMODITY_ID = " + other.COMMODITY_ID).Rows[0][0]);
+                other.Delete("_520000");
+                Assert.Equal(0, Query(tx, "SELECT COUNT(*) FROM T_COMMODITY_520000 WHERE COMMODITY_ID = " + other.COMMODITY_ID).Rows[0][0].TryParseToInt());
 
                 COMMODITY goods = NewCommodity(tx, 8302, 2000, "6900000000302", "K9");
                 goods.Insert();
