@@ -430,6 +430,14 @@ namespace HighWay.Tests
                 ids = "";
                 brand.GetSubType(ref ids, brand.KeyID, "", true, "");
                 Assert.Equal(subBrand.KeyID, ids);
+
+                var userType = new USERDEFINEDTYPE(tx) { USERDEFINEDTYPE_NAME = "k1", USERDEFINEDTYPE_PID = -1, SERVERPART_ID = 8801 };
+                userType.Insert();
+                var subUserType = new USERDEFINEDTYPE(tx) { USERDEFINEDTYPE_NAME = "k2", USERDEFINEDTYPE_PID = userType.USERDEFINEDTYPE_ID, SERVERPART_ID = 8801 };
+                subUserType.Insert();
+                ids = "";
+                userType.GetSubType(ref ids, "-1", "", true, "8801");
+                Assert.Equal(userType.KeyID + "," + subUserType.KeyID, ids);
             }
         }
     }
