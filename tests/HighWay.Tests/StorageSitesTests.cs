@@ -458,5 +458,25 @@ namespace HighWay.Tests
                 Assert.Equal("<TENDER_NAME>t</TENDER_NAME><BID_AMOUNT>无</BID_AMOUNT>", root.InnerXml);
             }
         }
+
+        [Fact]
+        public void UploadMonitorGivesEachAreaItsLastSaleOfToday()
+        {
+            using (var tx = new Transaction())
+            {
+                var sale = new SuperMap.RealEstate.HighWay.SellData.Business.SELLDATA(tx);
+                DateTime now = Convert.ToDateTime(sale.ExecuteDataTable("SELECT SYSDATE FROM DUAL").Rows[0][0]), last = now.Date.AddMinutes(1);
+                foreach (var row in new[] { Tuple.Create("报送甲", last), Tuple.Create("报送甲", now.Date), Tuple.Create("报送乙", now.Date.AddDays(-1)) })
+                    new SuperMap.RealEstate.HighWay.SellData.Business.SELLDATA(tx) { SERVERPART_NAME = row.Item1, SELLDATA_DATE = row.Item2 }.Insert();
+                var rows = StaticDataHelper.GetLastSaleData("", tx).Rows.Cast<DataRow>().ToList();
+                DataRow a = rows.Single(r => r["SERVERPART_NAME"].Equals("报送甲")), b = rows.Single(r => r["SERVERPART_NAME"].Equals("报送乙"));
+                Assert.Equal(last, a["SELLDATA_DATE"]);
+                Assert.Equal(Math.Round((now - last).TotalHours, MidpointRounding.AwayFromZero), Convert.ToDouble(a["TIMESPAN"]));
+                Assert.Equal(DBNull.Value, b["SELLDATA_DATE"]);
+                Assert.True(rows.IndexOf(b) < rows.IndexOf(a));
+                rows = StaticDataHelper.GetLastSaleData("报送乙", tx).Rows.Cast<DataRow>().ToList();
+                Assert.Equal(DBNull.Value, rows.Single(r => r["SERVERPART_NAME"].Equals("报送甲"))["SELLDATA_DATE"]);
+            }
+        }
     }
 }
