@@ -149,6 +149,11 @@ namespace HighWay.Tests
                 other.Insert("_520000");
                 Assert.Equal(1, Query(tx, "SELECT COUNT(*) FROM T_COMMODITY_520000 WHERE COMMODITY_ID = " + other.COMMODITY_ID).Rows[0][0].TryParseToInt());
                 Assert.Equal(0, new COMMODITY(tx).GetCount("WHERE COMMODITY_ID = " + other.COMMODITY_ID));
+                other.COMMODITY_NAME = "province goods";
+                Assert.True(other.Update("_520000"));
+                Assert.Equal("province goods", Query(tx, "SELECT COMMODITY_NAME FROM T_COMMODITY_520000 WHERE COMMODITY_ID = " + other.COMMODITY_ID).Rows[0][0]);
+                other.Delete("_520000");
+                Assert.Equal(0, Query(tx, "SELECT COUNT(*) FROM T_COMMODITY_520000 WHERE COMMODITY_ID = " + other.COMMODITY_ID).Rows[0][0].TryParseToInt());
 
                 COMMODITY goods = NewCommodity(tx, 8302, 2000, "6900000000302", "K9");
                 goods.Insert();
@@ -159,6 +164,8 @@ namespace HighWay.Tests
                 Assert.Equal(2, goods.IsDuplicateBarcode("", "6900000000302", "8302", "1000", "11", "2000", "11", "8300"));
                 Assert.Equal(0, goods.IsDuplicateBarcode("", "6900000000302", "8303", "2000", "11", "9032", "11", "8300"));
                 Assert.Equal(0, goods.IsDuplicateBarcode(id, "6900000000302", "8302", "2000", "11", "9032", "11", "8300"));
+                // No limited business types: any type in the same service area holds the barcode.
+                Assert.Equal(1, goods.IsDuplicateBarcode("", "6900000000302", "8302", "1000", "11", "", "11", "8300"));
                 Assert.True(goods.IsDuplicateHotKey("", "K9", "8302", "2000"));
                 Assert.False(goods.IsDuplicateHotKey(id, "K9", "8302", "2000"));
 
@@ -359,6 +366,17 @@ namespace HighWay.Tests
                 Assert.StartsWith("COMMODITYList.aspx?ID=", tree.Nodes[0].ChildNodes[0].NavigateUrl);
 
                 tree.Nodes.Clear();
+                var merchantType = new AUTOTYPE(tx) { AUTOTYPE_NAME = "tv-auto", AUTOTYPE_CODE = "M1", AUTOTYPE_PID = -1, AUTOTYPE_TYPEID = 3000, AUTOTYPE_LEVEL = 1, DATASOURCE_TYPE = 97 };
+                merchantType.Insert();
+                Sql(tx, "INSERT INTO T_MERCHANTS (MERCHANTS_ID, MERCHANTS_NAME, MERCHANTS_STATE) VALUES (97001, 'tv-merchant', 1)");
+                new RTAUTOTYPE(tx) { AUTOTYPE_ID = merchantType.AUTOTYPE_ID, MERCHANTS_ID = 97001 }.Insert();
+                new AUTOTYPE(tx).BindingTreeView(tree.Nodes, 3000, "97", "-1", "", true, "", false, null, "", false, true, "", null);
+                node = tree.Nodes.Cast<TreeNode>().Single();
+                Assert.Equal("【M1】tv-auto", node.Text);
+                Assert.Equal("tv-merchant|97001|AUTOTYPEPage.aspx?ID=" + merchantType.AUTOTYPE_ID.ToEncrypt() + "&MERCHANTS_ID=" + ((int?)97001).ToEncrypt(),
+                    node.ChildNodes.Cast<TreeNode>().Select(n => n.Text + "|" + n.Value + "|" + n.NavigateUrl).Single());
+
+                tree.Nodes.Clear();
                 Assert.NotNull(BusinessTypes.Value);
                 var userType = new USERDEFINEDTYPE(tx) { USERDEFINEDTYPE_NAME = "tv-user", USERDEFINEDTYPE_PID = -1, USERDEFINEDTYPE_STATE = 1, SERVERPART_ID = 8701, BUSINESSTYPE = 1000 };
                 userType.Insert();
@@ -412,6 +430,14 @@ namespace HighWay.Tests
                 ids = "";
                 brand.GetSubType(ref ids, brand.KeyID, "", true, "");
                 Assert.Equal(subBrand.KeyID, ids);
+
+                var userType = new USERDEFINEDTYPE(tx) { USERDEFINEDTYPE_NAME = "k1", USERDEFINEDTYPE_PID = -1, SERVERPART_ID = 8801 };
+                userType.Insert();
+                var subUserType = new USERDEFINEDTYPE(tx) { USERDEFINEDTYPE_NAME = "k2", USERDEFINEDTYPE_PID = userType.USERDEFINEDTYPE_ID, SERVERPART_ID = 8801 };
+                subUserType.Insert();
+                ids = "";
+                userType.GetSubType(ref ids, "-1", "", true, "8801");
+                Assert.Equal(userType.KeyID + "," + subUserType.KeyID, ids);
             }
         }
     }
