@@ -1,6 +1,7 @@
 // Stand-in for the maker's data-service base: one PostgreSQL connection per WCF session (search_path = the service's
-// schema, oracle, public), the generic operations every contract declares, and the generic table handler that each
-// per-table operation of a generated service class calls (ServiceBase.Tables.cs).
+// schema, oracle, pg_catalog, public: orafce's Oracle forms of TO_DATE etc. come before the built-ins), the generic
+// operations every contract declares, and the generic table handler that each per-table operation of a generated
+// service class calls (ServiceBase.Tables.cs).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -31,7 +32,7 @@ namespace SuperMap.RealEstate.DataService
                 if (_connection != null) return _connection;
                 var builder = new NpgsqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["highway"].ConnectionString)
                 {
-                    SearchPath = _schema + ",oracle,public",
+                    SearchPath = _schema + ",oracle,pg_catalog,public",
                     Enlist = false
                 };
                 _connection = new NpgsqlConnection(builder.ConnectionString);
