@@ -1,6 +1,7 @@
 // Stand-in for the maker's data-service base: one PostgreSQL connection per WCF session (search_path = the service's
-// schema, oracle, public), the generic operations every contract declares, and the generic table handler that each
-// per-table operation of a generated service class calls (ServiceBase.Tables.cs).
+// schema, oracle, pg_catalog, public: orafce's Oracle forms of TO_DATE etc. come before the built-ins), the generic
+// operations every contract declares, and the generic table handler that each per-table operation of a generated
+// service class calls (ServiceBase.Tables.cs).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
