@@ -63,8 +63,8 @@ namespace HighWay.Tests
         }
 
         /// <summary>The archive copy is the whole row under the Storage key, whether 004 copies with all fields marked
-        /// (SERVERPARTSHOP) or only the set ones (RTCASHSHOP), and carries the stamp 004 gives it (COMMODITY_BUSINESS:
-        /// a long yyyyMMddHHmmss).</summary>
+        /// (SERVERPARTSHOP, COMMODITY) or only the set ones (RTCASHSHOP), and carries the stamp 004 gives it:
+        /// now for USERDEFINEDTYPE, a long yyyyMMddHHmmss for COMMODITY_BUSINESS.</summary>
         [Fact]
         public void ArchiveCopiesKeepKeyValuesAndStamp()
         {
@@ -74,19 +74,27 @@ namespace HighWay.Tests
             link.Insert();
             var goods = new Sto.COMMODITY_BUSINESS { COMMODITY_NAME = "矿泉水", COMMODITY_BARCODE = "6902" };
             goods.Insert();
+            var type = new Sto.USERDEFINEDTYPE { USERDEFINEDTYPE_NAME = "饮料", OPERATE_DATE = new DateTime(2019, 1, 1) };
+            type.Insert();
+            var item = new Sto.COMMODITY { COMMODITY_NAME = "可乐", COMMODITY_CODE = "H02", COMMODITY_STATE = 2 };
+            item.Insert();
             using (var tx = new Transaction())
             {
                 new Sto.SERVERPARTSHOP(tx) { PropertyObject = shop.PropertyObject }.Delete();
                 new Sto.RTCASHSHOP(tx) { PropertyObject = link.PropertyObject }.Delete();
                 new Sto.COMMODITY_BUSINESS(tx) { PropertyObject = goods.PropertyObject }.Delete();
+                new Sto.USERDEFINEDTYPE(tx) { PropertyObject = type.PropertyObject }.Delete();
+                new Sto.COMMODITY(tx) { PropertyObject = item.PropertyObject }.Delete();
                 tx.Commit();
             }
             His.SERVERPARTSHOP archivedShop = Assert.Single(new His.SERVERPARTSHOP().FillCollection("WHERE SERVERPARTSHOP_ID = " + shop.SERVERPARTSHOP_ID));
             Assert.Equal("历史店", archivedShop.SHOPNAME);
             Assert.Equal(1, History(null, "T_RTCASHSHOP", "RTCASHSHOP_ID = " + link.RTCASHSHOP_ID + " AND CASHWORKER_ID = 31 AND SERVERPARTSHOP_ID = " + shop.SERVERPARTSHOP_ID));
-            long stamp = Convert.ToInt64(new His.HOTKEYSET().ExecuteDataTable("SELECT OPERATE_DATE FROM T_COMMODITY_BUSINESS WHERE COMMODITY_BUSINESS_ID = "
-                + goods.COMMODITY_BUSINESS_ID + " AND COMMODITY_NAME = '矿泉水'").Rows[0][0]);
-            Assert.InRange(DateTime.ParseExact(stamp.ToString(), "yyyyMMddHHmmss", null), DateTime.Now.AddMinutes(-1), DateTime.Now);
+            Assert.Equal(1, History(null, "T_COMMODITY", "COMMODITY_ID = " + item.COMMODITY_ID + " AND COMMODITY_NAME = '可乐'"));
+            Func<string, object> archivedStamp = table => new His.HOTKEYSET().ExecuteDataTable("SELECT OPERATE_DATE FROM T_" + table
+                + " WHERE " + table + "_ID = " + (table == "USERDEFINEDTYPE" ? type.USERDEFINEDTYPE_ID : goods.COMMODITY_BUSINESS_ID)).Rows[0][0];
+            Assert.InRange(Convert.ToDateTime(archivedStamp("USERDEFINEDTYPE")), DateTime.Now.AddMinutes(-1), DateTime.Now);
+            Assert.InRange(DateTime.ParseExact(archivedStamp("COMMODITY_BUSINESS").ToString(), "yyyyMMddHHmmss", null), DateTime.Now.AddMinutes(-1), DateTime.Now);
         }
 
         [Fact]
@@ -153,8 +161,9 @@ namespace HighWay.Tests
             read.Operation_Type = null;
             Assert.Null(read.Operation_Type_BaseValue);
 
-            foreach (string value in new[] { "A1", "A2" })
-                new His.USERDEFINEDTYPE { USERDEFINEDTYPE_NAME = "归档类别", USERDEFINEDTYPE_DESC = value }.Insert();
+            // Archive copies keep their Storage keys, so rows written here directly take keys of their own.
+            foreach (int key in new[] { 9001, 9002 })
+                new His.USERDEFINEDTYPE { USERDEFINEDTYPE_ID = key, USERDEFINEDTYPE_NAME = "归档类别" }.Insert();
             Assert.Equal(2, new His.USERDEFINEDTYPE().FillCollection("WHERE USERDEFINEDTYPE_NAME = '归档类别'").Count);
             Assert.Empty(new His.RTCASHSHOP().FillCollection("WHERE CASHWORKER_ID = -1"));
         }
