@@ -115,6 +115,17 @@ namespace HighWay.Tests
             Assert.Equal(1, History(null, "T_RTAUTOTYPE", where + " AND AUTOTYPE_ID = 3"));
             Assert.Equal(1, History(null, "T_MERCHANTSENTRY", where + " AND COST_RATE = 0.6"));
             Assert.Equal(0, Storage(null, "T_MERCHANTS", where) + Storage(null, "T_RTAUTOTYPE", where) + Storage(null, "T_MERCHANTSENTRY", where));
+
+            // A merchant linked to goods is refused before anything is archived.
+            var linked = new Sto.MERCHANTS { MERCHANTS_NAME = "有商品商户" };
+            linked.Insert();
+            new Sto.HOTKEYSET().ExecuteNonQuery("INSERT INTO SALESTORE_STORAGE.T_RTSUPPCOMM (RTSUPPCOMM_ID, MERCHANTS_ID) VALUES (1, :m)",
+                new Dictionary<string, object> { { "m", linked.MERCHANTS_ID } });
+            using (var tx = new Transaction())
+            {
+                Assert.Throws<Exception>(() => new Sto.MERCHANTS(tx) { PropertyObject = linked.PropertyObject }.Delete());
+                Assert.Equal(0, History(tx, "T_MERCHANTS", "MERCHANTS_ID = " + linked.MERCHANTS_ID));
+            }
         }
 
         /// <summary>Switching a project to guaranteed rent backs up its revenue splits from the switch date and its refund
