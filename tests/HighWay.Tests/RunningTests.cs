@@ -18,7 +18,7 @@ using Storage = SuperMap.RealEstate.HighWay.Storage.Business;
 namespace HighWay.Tests
 {
     /// <summary>Part 002 (Running business) through the Running and Storage data services; outgoing HTTP (App.config's
-    /// WeChatApiUrl, WeChatPushUrl, DataVersionWebAPI) goes to a listener on 127.0.0.1:8741 that answers like the WeChat API.</summary>
+    /// WeChatApiUrl, WeChatPushUrl) goes to a listener on 127.0.0.1:8741 that answers like the WeChat API.</summary>
     [Collection(ServiceFixture.Name)]
     public class RunningTests
     {
