@@ -28,6 +28,10 @@ namespace SuperMap.RealEstate.DataService
                         var debug = host.Description.Behaviors.Find<ServiceDebugBehavior>();
                         if (debug == null) host.Description.Behaviors.Add(debug = new ServiceDebugBehavior());
                         debug.IncludeExceptionDetailInFaults = true;
+                        // Mono's defaults (10 sessions) are those of .NET 3.x: a caller holding sessions open (a
+                        // Transaction, HighWayHelper's clients) then blocks every later one. .NET 4's defaults:
+                        host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentSessions = 100 * Environment.ProcessorCount,
+                            MaxConcurrentCalls = 16 * Environment.ProcessorCount, MaxConcurrentInstances = 116 * Environment.ProcessorCount });
                         host.Open();
                         hosts.Add(host);
                     }
