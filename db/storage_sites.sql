@@ -60,18 +60,36 @@ CREATE TABLE HIGHWAY_STORAGE.T_SERVERPARTSHOP_LOG AS
 
 
 -- Oracle conversions the site SQL relies on, as functions and operators in public (they outlive a reload): a number
--- compared with a TO_CHAR text (StaticDataHelper.GetCompactStatic: 20310101 <= TO_CHAR(date,'YYYYMMDD')), and the
--- days between two dates as a number (StaticDataHelper.GetLastSaleData: TO_NUMBER(SYSDATE - date)).
+-- compared with a TO_CHAR text (StaticDataHelper.GetCompactStatic: 20310101 <= TO_CHAR(date,'YYYYMMDD')), a text
+-- column with a number (SERVERPART, BusinessHelper: STATISTICS_TYPE IN (1000); declared on text, since one on varchar
+-- would also catch VARCHAR_COLUMN = 'abc'), LIKE and NOT LIKE on a number written as Oracle writes it (COMMODITYTYPE:
+-- COMMODITYTYPE_CODE LIKE '1%'), and the days between two dates as a number (StaticDataHelper.GetLastSaleData:
+-- TO_NUMBER(SYSDATE - date)).
 CREATE OR REPLACE FUNCTION public.integer_le_text(integer, text) RETURNS boolean
   LANGUAGE sql IMMUTABLE AS $$ SELECT $1 <= $2::numeric $$;
 CREATE OR REPLACE FUNCTION public.integer_ge_text(integer, text) RETURNS boolean
   LANGUAGE sql IMMUTABLE AS $$ SELECT $1 >= $2::numeric $$;
+CREATE OR REPLACE FUNCTION public.text_eq_integer(text, integer) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS $$ SELECT $1::numeric = $2 $$;
+CREATE OR REPLACE FUNCTION public.numeric_like_text(numeric, text) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS $$ SELECT trim_scale($1)::text LIKE $2 $$;
+CREATE OR REPLACE FUNCTION public.numeric_notlike_text(numeric, text) RETURNS boolean
+  LANGUAGE sql IMMUTABLE AS $$ SELECT trim_scale($1)::text NOT LIKE $2 $$;
 DO $$BEGIN
   IF NOT EXISTS (SELECT FROM pg_operator WHERE oprname = '<=' AND oprleft = 'integer'::regtype AND oprright = 'text'::regtype) THEN
     CREATE OPERATOR public.<= (LEFTARG = integer, RIGHTARG = text, FUNCTION = public.integer_le_text);
   END IF;
   IF NOT EXISTS (SELECT FROM pg_operator WHERE oprname = '>=' AND oprleft = 'integer'::regtype AND oprright = 'text'::regtype) THEN
     CREATE OPERATOR public.>= (LEFTARG = integer, RIGHTARG = text, FUNCTION = public.integer_ge_text);
+  END IF;
+  IF NOT EXISTS (SELECT FROM pg_operator WHERE oprname = '=' AND oprleft = 'text'::regtype AND oprright = 'integer'::regtype) THEN
+    CREATE OPERATOR public.= (LEFTARG = text, RIGHTARG = integer, FUNCTION = public.text_eq_integer);
+  END IF;
+  IF NOT EXISTS (SELECT FROM pg_operator WHERE oprname = '~~' AND oprleft = 'numeric'::regtype AND oprright = 'text'::regtype) THEN
+    CREATE OPERATOR public.~~ (LEFTARG = numeric, RIGHTARG = text, FUNCTION = public.numeric_like_text);
+  END IF;
+  IF NOT EXISTS (SELECT FROM pg_operator WHERE oprname = '!~~' AND oprleft = 'numeric'::regtype AND oprright = 'text'::regtype) THEN
+    CREATE OPERATOR public.!~~ (LEFTARG = numeric, RIGHTARG = text, FUNCTION = public.numeric_notlike_text);
   END IF;
 END$$;
 CREATE OR REPLACE FUNCTION public.to_number(interval) RETURNS numeric

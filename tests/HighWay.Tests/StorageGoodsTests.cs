@@ -331,11 +331,23 @@ namespace HighWay.Tests
                 new COMMODITYTYPE(tx) { COMMODITYTYPE_NAME = "dd-type2", COMMODITYTYPE_CODE = 6101, COMMODITYTYPE_PID = type.COMMODITYTYPE_ID, COMMODITYTYPE_VALID = 1, COMMODITYTYPE_INDEX = 1, PROVINCE_CODE = 340000 }.Insert();
                 new COMMODITYTYPE(tx).BindingDropDownList(items, "", false);
                 Assert.Equal(new[] { "[61]dd-type|0", "[6101]dd-type2|1" }, items.Where(i => i.Text.Contains("dd-type")).Select(i => i.Text + "|" + i.Level));
+                new COMMODITYTYPE(tx) { COMMODITYTYPE_NAME = "dd-type3", COMMODITYTYPE_CODE = 11, COMMODITYTYPE_PID = -1, COMMODITYTYPE_VALID = 1, COMMODITYTYPE_INDEX = 2, PROVINCE_CODE = 340000 }.Insert();
+                items.Clear();
+                new COMMODITYTYPE(tx).BindingDropDownList(items, "", false, true);
+                Assert.Equal(new[] { "[61]dd-type", "[6101]dd-type2" }, items.Where(i => i.Text.Contains("dd-type")).Select(i => i.Text));
+                items.Clear();
+                new COMMODITYTYPE(tx).BindingDropDownList(items, "", false, false, false, true, true);
+                Assert.Equal("[11]dd-type3", items.Single(i => i.Text.Contains("dd-type")).Text);
 
                 items.Clear();
                 Sql(tx, "INSERT INTO T_SERVERPARTSHOP (SERVERPARTSHOP_ID, SERVERPART_ID, SHOPTRADE) VALUES (NEXTVAL('SEQ_SERVERPARTSHOP'), 8602, '1000')");
                 Assert.NotNull(BusinessTypes.Value);
                 new COMMODITY(tx).BindingDropDownList(items, "", 8602, 0);
+                Assert.Equal("1000|retail", items.Select(i => i.Value + "|" + i.Text).Single());
+                Sql(tx, "INSERT INTO T_FIELDEXPLAIN (FIELDEXPLAIN_ID, FIELDEXPLAIN_FIELD) VALUES (NEXTVAL('SEQ_FIELDEXPLAIN'), 'DD_TEXT')");
+                Sql(tx, "INSERT INTO T_FIELDENUM (FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_VALUE) VALUES (NEXTVAL('SEQ_FIELDENUM'), CURRVAL('SEQ_FIELDEXPLAIN'), 'dd-text')");
+                items.Clear();
+                new COMMODITY(tx).BindingDropDownList(items, "!2003", 8602, 0);
                 Assert.Equal("1000|retail", items.Select(i => i.Value + "|" + i.Text).Single());
             }
         }

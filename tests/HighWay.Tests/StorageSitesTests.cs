@@ -213,6 +213,13 @@ namespace HighWay.Tests
                 int added = new DOCUMENT(tx).BindingPeoPleTreeView(people, new PassportInfo { ID = 9002 }, tx, "'M1'", false);
                 Assert.Equal(1, added);
                 Assert.Equal("李四", people.ChildNodes[0].ChildNodes[0].Text);
+
+                Sql(tx, "INSERT INTO UNIFORMSEND_STORAGE.T_AUTOTYPE (AUTOTYPE_ID, AUTOTYPE_PID, AUTOTYPE_NAME, AUTOTYPE_INDEX, AUTOTYPE_TYPEID, SERVERPART_ID)"
+                    + " VALUES (9101, -1, '同事', 1, 1, 9002)");
+                Sql(tx, "INSERT INTO UNIFORMSEND_STORAGE.T_AUTOGOODSTYPE (AUTOGOODSTYPE_ID, AUTOTYPE_ID, SERVERPART_ID) VALUES (9101, 9101, 9001), (9102, 9101, 9002)");
+                var contacts = new TreeNode();
+                Assert.Equal(1, new DOCUMENT(tx).BindingUserTreeView(contacts, new PassportInfo { ID = 9002 }, tx, "'M1'", AutoType: "1"));
+                Assert.Equal("同事/李四", contacts.ChildNodes[0].Text + "/" + contacts.ChildNodes[0].ChildNodes[0].Text);
             }
         }
 
@@ -267,6 +274,16 @@ namespace HighWay.Tests
                 Assert.Equal("M1", map.Tables["Region"].Rows[0]["FIELDENUM_VALUE"]);
                 Assert.Single(map.Tables["Serverpart"].Rows);
                 Assert.Equal("店S1", map.Tables["Shop"].Rows[0]["SHOPNAME"]);
+
+                SERVERPART other = Area(tx, "M2", division[0], division[1]);
+                Shop(tx, other, "S2");
+                foreach (string table in new[] { "T_SERVERPART", "T_SERVERPARTSHOP" })
+                    Sql(tx, "UPDATE " + table + " SET STATISTICS_TYPE = CASE SERVERPART_ID WHEN " + sp.SERVERPART_ID + " THEN '1000' ELSE '2000' END"
+                        + " WHERE SERVERPART_ID IN (" + sp.SERVERPART_ID + ", " + other.SERVERPART_ID + ")");
+                map = BusinessHelper.GetServerpartDataSource(tx, division[0].ToString(), "", false, true, true, "1000", "",
+                    sp.SERVERPART_ID + "," + other.SERVERPART_ID, false, "1000");
+                Assert.Equal(sp.SERVERPART_ID.ToString(), map.Tables["Serverpart"].Rows.Cast<DataRow>().Single()["SERVERPART_ID"].ToString());
+                Assert.Equal("店S1", map.Tables["Shop"].Rows.Cast<DataRow>().Single()["SHOPNAME"]);
             }
         }
 
