@@ -229,6 +229,7 @@ namespace HighWay.Tests
             Sql("INSERT INTO PLATFORM_WORKFLOW.T_ROLE (ROLE_ID, ACTDEF_ID) SELECT 31, 21 WHERE NOT EXISTS (SELECT 1 FROM PLATFORM_WORKFLOW.T_ROLE WHERE ROLE_ID = 31)");
             new HIGHWAYPROINST { Proinst_ID = (int)proInst, HIGHWAYPROINST_NEXTID = 2000 }.Insert();
             new ACTINSTOPINION { ACTINST_ID = (int)steps[2], APPROVED_INFO = "同意" }.Insert();
+            Sql("UPDATE PLATFORM_WORKFLOW.T_NOWACTINST SET ACTINST_ID = :p0 WHERE PROINST_ID = :p1", steps[2], proInst);
             string msg;
             using (var tx = new Transaction())
             {
@@ -236,6 +237,7 @@ namespace HighWay.Tests
                 tx.Commit();
             }
             Assert.Equal("撤回成功", msg);
+            Assert.Equal(0, Count("PLATFORM_WORKFLOW.T_NOWACTINST WHERE ACTINST_ID = " + steps[2])); // the withdrawn step is no longer current
             Assert.Equal(0, Count("PLATFORM_WORKFLOW.T_ACTINST WHERE ACTINST_ID = " + steps[2]) + Count("HIGHWAY_RUNNING.T_ACTINSTOPINION WHERE ACTINST_ID = " + steps[2]));
             Assert.Equal(1, Count("PLATFORM_WORKFLOW.T_ACTINST WHERE ACTINST_TYPE = 8 AND ACTINST_DESC IS NULL AND ACTINST_ID = " + steps[1]));
             Assert.Equal(1, Count("PLATFORM_WORKFLOW.T_NOWACTINST WHERE ROLE_ID = 31 AND FROMUSER_ID = 600 AND NOWACTINST_LOCKED = 0 AND ACTINST_ID = " + steps[1]));

@@ -128,6 +128,15 @@ namespace HighWay.Tests
                 goods.Delete();
                 Assert.Equal(1, LogCount(tx, "T_COMMODITY", goods.COMMODITY_ID, 5003));
                 Assert.Equal(0, new COMMODITY(tx).GetCount("WHERE COMMODITY_ID = " + goods.COMMODITY_ID));
+                // A province without a goods table of its own (_360000): the base table, one log row a change, archived once.
+                COMMODITY plain = NewCommodity(tx, 8202, 1000, "6900000000202");
+                plain.Insert("_360000");
+                plain.COMMODITY_NAME = "renamed";
+                Assert.True(plain.Update("_360000"));
+                plain.Delete("_360000");
+                Assert.Equal(new[] { 1, 1, 1 }, new[] { 5001, 5002, 5003 }.Select(type => LogCount(tx, "T_COMMODITY", plain.COMMODITY_ID, type)));
+                Assert.Equal(0, new COMMODITY(tx).GetCount("WHERE COMMODITY_ID = " + plain.COMMODITY_ID));
+                Assert.Equal(1, new SuperMap.RealEstate.HighWay.History.Business.COMMODITY(tx).GetCount("WHERE COMMODITY_ID = " + plain.COMMODITY_ID));
 
                 Assert.True(BEHAVIORRECORD.RecordUserBehavior(tx, 42, "T_COMMODITY", 1, 2, "viewed", new PassportInfo { ID = 5, Name = "staff" }, DateTime.Today));
                 DataRow visit = Query(tx, "SELECT * FROM T_BEHAVIORRECORD WHERE TABLE_ID = 42 AND TABLE_NAME = 'T_COMMODITY'").Rows[0];

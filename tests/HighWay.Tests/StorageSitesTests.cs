@@ -177,6 +177,17 @@ namespace HighWay.Tests
                 var ddl = new DropDownListEx();
                 REGISTERCOMPACT.BindCompactTypeDDL(tx, "P01", ddl, true);
                 Assert.Equal("1=1", ddl.Items[0].Value);
+                // A province with compact types of its own (520000): the roots of its types (parent -1) at level 0.
+                Area(tx, "G02", Division("520000")[0]);
+                var ids = new Dictionary<string, object>();
+                foreach (string seq in new[] { "SEQ_FIELDEXPLAIN", "SEQ_FIELDENUM" })
+                    ids[seq.Substring(4)] = new SERVERPART(tx).ExecuteDataTable("SELECT NEXTVAL('" + seq + "')").Rows[0][0];
+                Sql(tx, "INSERT INTO T_FIELDEXPLAIN (FIELDEXPLAIN_ID, FIELDEXPLAIN_FIELD) VALUES (:FIELDEXPLAIN, 'COMPACT_CHARACTER')", ids);
+                Sql(tx, "INSERT INTO T_FIELDENUM (FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_PID, FIELDENUM_VALUE, FIELDENUM_NAME, FIELDENUM_STATUS) VALUES"
+                    + " (:FIELDENUM, :FIELDEXPLAIN, -1, '520001', '特殊', 1), (NEXTVAL('SEQ_FIELDENUM'), :FIELDEXPLAIN, :FIELDENUM, '520002', '特殊子', 1)", ids);
+                ddl = new DropDownListEx();
+                REGISTERCOMPACT.BindCompactTypeDDL(tx, "G02", ddl);
+                Assert.Equal(new[] { "520001:0", "520002:1" }, ddl.Items.ConvertAll(i => i.Value + ":" + i.Level));
             }
         }
 

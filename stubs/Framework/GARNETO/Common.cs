@@ -28,7 +28,8 @@ namespace GARNETO.Common.Common
     public static partial class CommonHelper
     {
         /// <summary>Adds the valid enum rows of a dictionary whose values match valueLike (all when empty) as a tree;
-        /// disabledValues (comma list) are added disabled; invalid rows too unless onlyValid; levels start at startLevel - 1.</summary>
+        /// disabledValues (comma list) are added disabled; invalid rows too unless onlyValid. The roots (parent null or -1, or a
+        /// parent the filter left out) are at level 0; startLevel is not used.</summary>
         public static void BindingDropDownList(string fieldExplainField, List<ListItemEx> items, string disabledValues, string valueLike,
             bool onlyValid, Transaction transaction, int startLevel)
         {
@@ -36,8 +37,8 @@ namespace GARNETO.Common.Common
             List<ListItemEx> added = new List<ListItemEx>();
             List<string> ids = new List<string> { "-1" };
             foreach (DataRow row in table.Rows) ids.Add(row["FIELDENUM_ID"].ToString());
-            DictionaryHelper.AddLevel(table, table.Select("FIELDENUM_PID IS NULL OR FIELDENUM_PID NOT IN (" + string.Join(",", ids) + ")"),
-                added, Math.Max(startLevel - 1, 0));
+            DictionaryHelper.AddLevel(table, table.Select("FIELDENUM_PID IS NULL OR FIELDENUM_PID = -1 OR FIELDENUM_PID NOT IN (" + string.Join(",", ids) + ")"),
+                added, 0);
             foreach (ListItemEx item in added)
             {
                 item.Enabled = Array.IndexOf((disabledValues ?? "").Split(','), item.Value) < 0;

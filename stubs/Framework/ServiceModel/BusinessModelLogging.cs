@@ -70,13 +70,21 @@ namespace SuperMap.RealEstate.ServiceModel
         protected abstract TServiceClient CreateServerClientWithCertficate();
 
         #region per-table operations
+        // A class that replaces a form without province calls it as base.X() from its province form too (004 COMMODITY's
+        // fallback): then the base writes the default table itself; otherwise the call goes on to the province form,
+        // which a stand-in may replace (StandInTable).
         public virtual void Insert()
         {
-            Insert("");
+            if (Replaced("Insert")) InsertCore(""); else Insert("");
         }
 
         /// <summary>Inserts into the table named by TableName + ProvinceCode; the key comes from the sequence when null.</summary>
         public virtual void Insert(string ProvinceCode)
+        {
+            InsertCore(ProvinceCode);
+        }
+
+        void InsertCore(string ProvinceCode)
         {
             TModel result = (TModel)Invoke(ModelName + "_Insert", PropertyObject, LoggingInfo(KeyValue, ProvinceCode));
             if (result != null) PropertyObject = Received(result);
@@ -84,11 +92,16 @@ namespace SuperMap.RealEstate.ServiceModel
 
         public virtual bool Update()
         {
-            return Update("");
+            return Replaced("Update") ? UpdateCore("") : Update("");
         }
 
         /// <summary>Writes the Modify_-flagged columns of the record; true when a row was changed.</summary>
         public virtual bool Update(string ProvinceCode)
+        {
+            return UpdateCore(ProvinceCode);
+        }
+
+        bool UpdateCore(string ProvinceCode)
         {
             bool updated = (bool)Invoke(ModelName + "_Update", PropertyObject, LoggingInfo(KeyValue, ProvinceCode));
             if (updated) ClearModified(PropertyObject);
@@ -107,10 +120,15 @@ namespace SuperMap.RealEstate.ServiceModel
 
         public virtual void Delete(ValueType keyValue)
         {
-            Delete(keyValue, "");
+            if (Replaced("Delete", typeof(ValueType))) DeleteCore(keyValue, ""); else Delete(keyValue, "");
         }
 
         public virtual void Delete(ValueType keyValue, string ProvinceCode)
+        {
+            DeleteCore(keyValue, ProvinceCode);
+        }
+
+        void DeleteCore(ValueType keyValue, string ProvinceCode)
         {
             Invoke(ModelName + "_Delete", Convert.ToInt32(keyValue, CultureInfo.InvariantCulture), LoggingInfo(keyValue, ProvinceCode));
         }
@@ -293,6 +311,11 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             FieldInfo field = typeof(TTableSchema).GetField(name, BindingFlags.Public | BindingFlags.Static);
             return field == null ? null : (string)field.GetRawConstantValue();
+        }
+
+        bool Replaced(string name, params Type[] types)
+        {
+            return GetType().GetMethod(name, types).DeclaringType != typeof(BusinessModelLogging<TModel, TServiceClient, TTableSchema>);
         }
 
         static PropertyInfo ModelProperty(string name)
