@@ -12,13 +12,14 @@ namespace SuperMap.RealEstate.DataService
         static readonly Regex NextVal = new Regex(@"\b((?:[A-Za-z_][\w$#]*\.)?[A-Za-z_][\w$#]*)\.NEXTVAL\b", RegexOptions.IgnoreCase);
         static readonly Regex SysDate = new Regex(@"(?<![\w.])SYSDATE\b(?!\s*\()", RegexOptions.IgnoreCase);
         static readonly Regex Sequence = new Regex(@"^\s*(CREATE|ALTER)\s+SEQUENCE\b", RegexOptions.IgnoreCase);
-        static readonly Regex SequenceOption = new Regex(@"\bNO(MINVALUE|MAXVALUE|CYCLE|ORDER|CACHE)\b", RegexOptions.IgnoreCase);
+        static readonly Regex SequenceOption = new Regex(@"\bNO(MINVALUE|MAXVALUE|CYCLE)\b|\b(NOORDER|NOCACHE|CACHE\s+\d+)\b", RegexOptions.IgnoreCase);
         static readonly Regex Subquery = new Regex(@"\bFROM\s*\(\s*(SELECT|WITH)\b", RegexOptions.IgnoreCase);
         static readonly Regex AliasOrNot = new Regex(@"\G\s*(?:[)(,;]|$|(WHERE|GROUP|ORDER|UNION|MINUS|INTERSECT|CONNECT|START|HAVING|LEFT|RIGHT|INNER|JOIN|FULL|CROSS|ON|LIMIT|FETCH|OFFSET|FOR)\b)", RegexOptions.IgnoreCase);
         static readonly Regex OuterCondition = new Regex(@"(\w+)\.\w+\s*\(\+\)\s*=\s*\w+\.\w+|\w+\.\w+\s*=\s*(\w+)\.\w+\s*\(\+\)");
 
         /// <summary>seq.NEXTVAL -> nextval('seq'); bare SYSDATE -> sysdate() (orafce); in CREATE/ALTER SEQUENCE:
-        /// NOMINVALUE, NOMAXVALUE, NOCYCLE -> NO MINVALUE, NO MAXVALUE, NO CYCLE, and NOORDER, NOCACHE dropped;
+        /// NOMINVALUE, NOMAXVALUE, NOCYCLE -> NO MINVALUE, NO MAXVALUE, NO CYCLE, and NOORDER, NOCACHE, CACHE n dropped
+        /// (Oracle's cache is shared, PostgreSQL's is per session: numbers would skip);
         /// FROM (SELECT ...) without alias gets one; a comma join with b.x(+) = a.x becomes a LEFT JOIN b ON b.x = a.x.</summary>
         public static string Rewrite(string sql)
         {
@@ -33,11 +34,7 @@ namespace SuperMap.RealEstate.DataService
                 string part = NextVal.Replace(sql.Substring(at, end - at), "nextval('$1')");
                 part = SysDate.Replace(part, "sysdate()");
                 if (sequence)
-                    part = SequenceOption.Replace(part, option =>
-                    {
-                        string name = option.Groups[1].Value.ToUpperInvariant();
-                        return name == "ORDER" || name == "CACHE" ? "" : "NO " + name;
-                    });
+                    part = SequenceOption.Replace(part, option => option.Groups[1].Success ? "NO " + option.Groups[1].Value.ToUpperInvariant() : "");
                 text.Append(part).Append(literal.Value);
                 at = end + literal.Length;
             }

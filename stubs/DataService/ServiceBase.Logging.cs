@@ -16,26 +16,38 @@ namespace SuperMap.RealEstate.DataService
         long _logTransaction;
         ServiceLoggingInfo _logInfo;
 
-        /// <summary>Begins a new log transaction for the changes this session makes from now on.</summary>
+        /// <summary>Begins a new log transaction for the changes this session makes from now on; its row is there at once.</summary>
         public void InitServiceLoggingInfo()
         {
-            _logTransaction = Convert.ToInt64(Scalar("SELECT nextval('HIGHWAY_LOG.SEQ_LOG')", null), CultureInfo.InvariantCulture);
+            _logTransaction = 0;
             _logInfo = null;
+            SaveLogTransaction(null);
         }
 
         /// <summary>Sets who, when and what (model, key value) of the current log transaction.</summary>
         public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo)
         {
-            Dictionary<string, object> values = LogValues(loggingInfo);
-            values["tx"] = GetCurrLogTransactionID();
             _logInfo = loggingInfo;
-            Run(() => Scalar("UPDATE HIGHWAY_LOG.T_LOGTRANSACTION SET LOGTRANSACTION_MODELNAME = :model, LOGTRANSACTION_KEYVALUE = :key, "
-                + "LOGTRANSACTION_USER = :username, LOGTRANSACTION_DATE = :at WHERE LOGTRANSACTION_ID = :tx", values));
+            SaveLogTransaction(loggingInfo);
         }
 
+        /// <summary>Writes the log transaction's row (made here if no change has made it yet).</summary>
+        void SaveLogTransaction(ServiceLoggingInfo loggingInfo)
+        {
+            Dictionary<string, object> values = LogValues(loggingInfo);
+            values["tx"] = GetCurrLogTransactionID();
+            values["schema"] = _schema;
+            Run(() => Scalar("INSERT INTO HIGHWAY_LOG.T_LOGTRANSACTION (LOGTRANSACTION_ID, SERVICE_SCHEMA, LOGTRANSACTION_MODELNAME, "
+                + "LOGTRANSACTION_KEYVALUE, LOGTRANSACTION_USER, LOGTRANSACTION_DATE) VALUES (:tx, :schema, :model, :key, :username, :at) "
+                + "ON CONFLICT (LOGTRANSACTION_ID) DO UPDATE SET LOGTRANSACTION_MODELNAME = :model, LOGTRANSACTION_KEYVALUE = :key, "
+                + "LOGTRANSACTION_USER = :username, LOGTRANSACTION_DATE = :at", values));
+        }
+
+        /// <summary>The current log transaction; the first change (or call) of a session begins one.</summary>
         public long GetCurrLogTransactionID()
         {
-            if (_logTransaction == 0) InitServiceLoggingInfo();
+            if (_logTransaction == 0)
+                _logTransaction = Convert.ToInt64(Run(() => Scalar("SELECT nextval('HIGHWAY_LOG.SEQ_LOG')", null)), CultureInfo.InvariantCulture);
             return _logTransaction;
         }
 

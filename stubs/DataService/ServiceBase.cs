@@ -1,7 +1,8 @@
 // Stand-in for the maker's data-service base: one PostgreSQL connection per WCF session (search_path = the service's
 // schema, oracle, pg_catalog, public: orafce's Oracle forms of TO_DATE etc. come before the built-ins), the generic
 // operations every contract declares, and the generic table handler that each per-table operation of a generated
-// service class calls (ServiceBase.Tables.cs).
+// service class calls (ServiceBase.Tables.cs). The sessions one client Transaction opens on the contracts (its id comes
+// with their BeginTransaction) share one connection and database transaction, as all schemas are one Oracle database.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -10,18 +11,34 @@ using System.ServiceModel;
 using Npgsql;
 using NpgsqlTypes;
 using SuperMap.RealEstate.Data;
+using SuperMap.RealEstate.ServiceModel;
 
 namespace SuperMap.RealEstate.DataService
 {
     public abstract partial class ServiceBase : IDisposable
     {
+        /// <summary>A connection and its open transaction: a session's own, or the one shared by the sessions of one
+        /// client Transaction (kept in Shared by its id until the last of them ends). Calls on it take its lock.</summary>
+        sealed class Database
+        {
+            public NpgsqlConnection Connection;
+            public NpgsqlTransaction Transaction;
+            public int Sessions;
+        }
+
+        static readonly Dictionary<string, Database> Shared = new Dictionary<string, Database>();
         readonly string _schema;
-        NpgsqlConnection _connection;
-        NpgsqlTransaction _transaction;
+        Database _database;
+        string _sharedId;
 
         protected ServiceBase(string schema)
         {
             _schema = schema;
+        }
+
+        string SearchPath
+        {
+            get { return _schema + ",oracle,pg_catalog,public"; }
         }
 
         /// <summary>The session's connection, opened at first use and closed with the session.</summary>
@@ -29,20 +46,34 @@ namespace SuperMap.RealEstate.DataService
         {
             get
             {
-                if (_connection != null) return _connection;
-                var builder = new NpgsqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["highway"].ConnectionString)
+                if (_database == null) Open(null);
+                return _database.Connection;
+            }
+        }
+
+        /// <summary>Binds the session to a connection: the one of Transaction id (shared) or, without an id, its own.</summary>
+        void Open(string id)
+        {
+            lock (Shared)
+            {
+                if (id == null || !Shared.TryGetValue(id, out _database))
                 {
-                    SearchPath = _schema + ",oracle,pg_catalog,public",
-                    Enlist = false
-                };
-                _connection = new NpgsqlConnection(builder.ConnectionString);
-                _connection.Open();
-                if (OperationContext.Current != null)
-                {
-                    OperationContext.Current.Channel.Closed += delegate { Dispose(); };
-                    OperationContext.Current.Channel.Faulted += delegate { Dispose(); };
+                    var builder = new NpgsqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["highway"].ConnectionString)
+                    {
+                        SearchPath = SearchPath,
+                        Enlist = false
+                    };
+                    _database = new Database { Connection = new NpgsqlConnection(builder.ConnectionString) };
+                    _database.Connection.Open();
+                    if (id != null) Shared[id] = _database;
                 }
-                return _connection;
+                _database.Sessions++;
+                _sharedId = id;
+            }
+            if (OperationContext.Current != null)
+            {
+                OperationContext.Current.Channel.Closed += delegate { Dispose(); };
+                OperationContext.Current.Channel.Faulted += delegate { Dispose(); };
             }
         }
 
@@ -109,23 +140,40 @@ namespace SuperMap.RealEstate.DataService
             return true;
         }
 
+        /// <summary>Begins the session's transaction; the sessions of one client Transaction (the id it sends in header
+        /// Transaction.IdHeader) share one. The first commit or rollback of a shared one ends it; later ones find it ended.</summary>
         public void BeginTransaction()
         {
-            if (_transaction == null) _transaction = Connection.BeginTransaction();
+            if (_database == null)
+            {
+                int header = OperationContext.Current == null ? -1
+                    : OperationContext.Current.IncomingMessageHeaders.FindHeader(Transaction.IdHeader, Transaction.IdNamespace);
+                Open(header < 0 ? null : OperationContext.Current.IncomingMessageHeaders.GetHeader<string>(header));
+            }
+            lock (_database)
+                if (_database.Transaction == null) _database.Transaction = _database.Connection.BeginTransaction();
         }
 
         public void CommitTransaction()
         {
-            if (_transaction == null) return;
-            _transaction.Commit();
-            _transaction = null;
+            End(transaction => transaction.Commit());
         }
 
         public void RollbackTransaction()
         {
-            if (_transaction == null) return;
-            _transaction.Rollback();
-            _transaction = null;
+            End(transaction => transaction.Rollback());
+        }
+
+        void End(Action<NpgsqlTransaction> end)
+        {
+            if (_database == null) return;
+            lock (_database)
+            {
+                if (_database.Transaction == null) return;
+                NpgsqlTransaction transaction = _database.Transaction;
+                _database.Transaction = null;
+                end(transaction);
+            }
         }
 
         public void ReleaseSession()
@@ -133,27 +181,38 @@ namespace SuperMap.RealEstate.DataService
             Dispose();
         }
 
-        /// <summary>Ends the session: what was not committed is rolled back.</summary>
+        /// <summary>Ends the session: what was not committed is rolled back (a shared transaction whole); the connection
+        /// is closed with the last session on it.</summary>
         public void Dispose()
         {
-            if (_connection == null) return;
-            try
+            Database database = _database;
+            if (database == null) return;
+            _database = null;
+            bool last;
+            lock (Shared)
             {
-                if (_transaction != null) _transaction.Rollback();
+                last = --database.Sessions == 0;
+                if (last && _sharedId != null) Shared.Remove(_sharedId);
             }
-            catch (Exception)
+            lock (database)
             {
+                try
+                {
+                    if (database.Transaction != null) database.Transaction.Rollback();
+                }
+                catch (Exception)
+                {
+                }
+                database.Transaction = null;
+                if (last) database.Connection.Dispose();
             }
-            _transaction = null;
-            _connection.Dispose();
-            _connection = null;
         }
         #endregion
 
         #region commands
         protected NpgsqlCommand Command(string sql, IDictionary<string, object> parameters)
         {
-            var command = new NpgsqlCommand(OracleSql.Rewrite(sql), Connection, _transaction);
+            var command = new NpgsqlCommand(OracleSql.Rewrite(sql), Connection, _database.Transaction);
             if (parameters != null)
                 foreach (var parameter in parameters) AddParameter(command, parameter.Key, parameter.Value);
             return command;
@@ -186,22 +245,31 @@ namespace SuperMap.RealEstate.DataService
             return parameter;
         }
 
-        /// <summary>Runs one statement's work. Inside a transaction a failed statement is undone alone, as in Oracle,
-        /// and the transaction stays usable.</summary>
+        /// <summary>Runs one statement's work, alone on its connection. Inside a transaction a failed statement is undone
+        /// alone, as in Oracle, and the transaction stays usable. On a shared connection the work runs on this session's
+        /// search_path (SET LOCAL: till the transaction ends).</summary>
         protected T Run<T>(Func<T> work)
         {
-            if (_transaction == null) return work();
-            _transaction.Save("statement");
-            try
+            if (_database == null) Open(null);
+            Database database = _database;
+            lock (database)
             {
-                T result = work();
-                _transaction.Release("statement");
-                return result;
-            }
-            catch (Exception)
-            {
-                _transaction.Rollback("statement");
-                throw;
+                NpgsqlTransaction transaction = database.Transaction;
+                if (transaction == null) return work();
+                if (_sharedId != null)
+                    using (var path = new NpgsqlCommand("SET LOCAL search_path TO " + SearchPath, database.Connection, transaction)) path.ExecuteNonQuery();
+                transaction.Save("statement");
+                try
+                {
+                    T result = work();
+                    transaction.Release("statement");
+                    return result;
+                }
+                catch (Exception)
+                {
+                    transaction.Rollback("statement");
+                    throw;
+                }
             }
         }
         #endregion

@@ -4,6 +4,7 @@ using System.Linq;
 using SuperMap.RealEstate.HighWay.Storage.Business;
 using ServiceClient = SuperMap.RealEstate.HighWay.Storage.References.ServiceClient;
 using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.ServiceModel.Logging;
 using Xunit;
 using static HighWay.Tests.ServiceFixture;
 
@@ -37,6 +38,28 @@ namespace HighWay.Tests
                 DataRow detailOfB = client.GetLogDataInfo(b.SUPPLIER_ID.ToString(), 2, 0).Tables[0].Rows[0];
                 client.RollBack_LogRowDetail(Convert.ToInt64(detailOfB["LOGROWDETAIL_ID"]));
                 Assert.Equal(new object[] { "a newer", "b old" }, Names(keys));
+            }
+            finally
+            {
+                client.Close();
+            }
+        }
+
+        [Fact]
+        public void KeepsTheLogTransactionSetBeforeTheFirstChange()
+        {
+            var supplier = new SUPPLIER { SUPPLIER_NAME = "before" };
+            supplier.Insert();
+            var client = new ServiceClient();
+            try
+            {
+                client.InitServiceLoggingInfo();
+                client.UpdateLogTransaction(new ServiceLoggingInfo { ModelName = "SUPPLIER", KeyValue = supplier.SUPPLIER_ID.ToString(), UserName = "approver" });
+                supplier.SUPPLIER_NAME = "after";
+                Assert.True(client.SUPPLIER_Update(supplier.PropertyObject, new ServiceLoggingInfo { ModelName = "SUPPLIER", UserName = "clerk" }));
+                DataRow logged = client.GetLogDataInfo(supplier.SUPPLIER_ID.ToString(), 2, 0).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(client.GetCurrLogTransactionID(), Convert.ToInt64(logged["LOGTRANSACTION_ID"]));
+                Assert.Equal("approver", logged["LOGTRANSACTION_USER"]);
             }
             finally
             {

@@ -57,9 +57,11 @@ namespace HighWay.Tests
             return hp;
         }
 
-        static int Serverpart()
+        /// <summary>A service area coded "R" + its id.</summary>
+        static int Serverpart(short? statisticType = null, int? province = null)
         {
-            var sp = new Storage.SERVERPART((Transaction)null) { SERVERPART_ID = Id(), SERVERPART_CODE = "R" + Id(), SERVERPART_NAME = "区" };
+            int id = Id();
+            var sp = new Storage.SERVERPART((Transaction)null) { SERVERPART_ID = id, SERVERPART_CODE = "R" + id, SERVERPART_NAME = "区", STATISTIC_TYPE = statisticType, PROVINCE_CODE = province };
             sp.Insert();
             return sp.SERVERPART_ID.Value;
         }
@@ -101,17 +103,33 @@ namespace HighWay.Tests
         [Fact]
         public void EndProinstArchivesNewAndChangedGoods()
         {
-            int sp = Serverpart(), type = Id();
+            int sp = Serverpart(), type = Id(), province = Id(), unifiedSp = Serverpart(4000, province), droppedSp = Serverpart();
             Sql("INSERT INTO HIGHWAY_STORAGE.T_COMMODITYTYPE (COMMODITYTYPE_ID, COMMODITYTYPE_CODE) VALUES (:p0, 5101)", type);
-            HIGHWAYPROINST added = Case(sp, "新品", "690", type.ToString()), changed = Case(sp, "改名");
+            Sql("INSERT INTO HIGHWAY_STORAGE.T_FIELDENUM (FIELDENUM_ID, FIELDENUM_VALUE) VALUES (:p0, 'P' || :p0)", province);
+            HIGHWAYPROINST added = Case(sp, "新品", "690", type.ToString()), changed = Case(sp, "改名"), unified = Case(unifiedSp, "统一"),
+                dropped = Case(droppedSp, "撤回", "690", type.ToString());
             int changedGoods = Convert.ToInt32(new MODIFYFROMSTORAGE().FillCollection("WHERE HIGHWAYPROINST_ID = " + changed.HIGHWAYPROINST_ID).Single().Field_Value);
             var stored = new Storage.COMMODITY((Transaction)null) { COMMODITY_ID = changedGoods, COMMODITY_NAME = "旧名", SERVERPART_ID = sp, BUSINESSTYPE = 1, COMMODITY_SYMBOL = "7" };
             stored.Insert();
-            using (var tx = new Transaction())
+            using (var versions = new Listener("http://127.0.0.1:8745/"))
             {
-                Assert.True(new HIGHWAYPROINST(tx).EndProinst(added.HIGHWAYPROINST_ID.Value, "100100"));
-                Assert.True(new HIGHWAYPROINST(tx).EndProinst(changed.HIGHWAYPROINST_ID.Value, "100200"));
-                tx.Commit();
+                using (var tx = new Transaction())
+                {
+                    Assert.True(new HIGHWAYPROINST(tx).EndProinst(added.HIGHWAYPROINST_ID.Value, "100100"));
+                    Assert.True(new HIGHWAYPROINST(tx).EndProinst(changed.HIGHWAYPROINST_ID.Value, "100200"));
+                    Assert.True(new HIGHWAYPROINST(tx).EndProinst(unified.HIGHWAYPROINST_ID.Value, "100100"));
+                    tx.Commit();
+                }
+                // One database transaction over the contracts: the version queries on the Running session see the
+                // storage rows just written; an area of STATISTIC_TYPE 4000 goes by its province's dictionary value.
+                Assert.Equal(2, versions.Requests.Count(r => r.Contains("tableName=T_COMMODITY&") && r.Contains("serverpartCode=R" + sp + "&")));
+                Assert.Single(versions.Requests, r => r.Contains("tableName=T_COMMODITYUNIFIED&") && r.Contains("serverpartCode=P" + province + "&"));
+                // Not committed: every schema is as it was.
+                using (var tx = new Transaction())
+                    Assert.True(new HIGHWAYPROINST(tx).EndProinst(dropped.HIGHWAYPROINST_ID.Value, "100100"));
+                Assert.Equal(0, Count("HIGHWAY_STORAGE.T_COMMODITY WHERE SERVERPART_ID = " + droppedSp) + Count("HIGHWAY_STORAGE.T_APPROVED WHERE HIGHWAYPROINST_ID = " + dropped.HIGHWAYPROINST_ID)
+                    + Count("SENDREC_STORAGE.T_OUTCOMMODITY WHERE SERVERPART_ID = " + droppedSp));
+                Assert.Equal(2, Count("HIGHWAY_RUNNING.T_COMMODITY WHERE SERVERPART_ID = " + droppedSp) + Count("HIGHWAY_RUNNING.T_HIGHWAYPROINST WHERE DEPT_ID = " + droppedSp));
             }
             var archived = new Storage.COMMODITY((Transaction)null);
             Assert.True(archived.Search(new List<SearchParameter> { new SearchParameter { Name = "SERVERPART_ID", Value = sp }, new SearchParameter { Name = "COMMODITY_NAME", Value = "新品" } }));
@@ -314,7 +332,7 @@ namespace HighWay.Tests
         }
 
         /// <summary>Answers every request like the WeChat API (token and errcode 0) and keeps "path body".</summary>
-        sealed class Listener
+        sealed class Listener : IDisposable
         {
             readonly HttpListener _listener = new HttpListener();
             readonly List<string> _requests = new List<string>();
@@ -335,13 +353,19 @@ namespace HighWay.Tests
             {
                 while (true)
                 {
-                    HttpListenerContext context = _listener.GetContext();
+                    HttpListenerContext context;
+                    try { context = _listener.GetContext(); } catch (Exception) { return; }
                     string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
                     lock (_requests) _requests.Add(context.Request.Url.AbsolutePath + " " + context.Request.Url.Query + " " + HttpUtility.UrlDecode(body));
                     byte[] reply = Encoding.UTF8.GetBytes("{\"access_token\":\"tok\",\"errcode\":0}");
                     context.Response.OutputStream.Write(reply, 0, reply.Length);
                     context.Response.Close();
                 }
+            }
+
+            public void Dispose()
+            {
+                _listener.Close();
             }
         }
     }

@@ -144,6 +144,8 @@ namespace HighWay.Tests
                 // The code sequence of a new province is created on first use.
                 Assert.Equal("00000001", new COMMODITY(tx).GetCommodityCode("330100"));
                 Assert.Equal("00000002", new COMMODITY(tx).GetCommodityCode("330100"));
+                // Each call without a Transaction is a session of its own: the codes still follow one another.
+                Assert.Equal(new[] { "00000001", "00000002" }, new[] { new COMMODITY().GetCommodityCode("330200"), new COMMODITY().GetCommodityCode("330200") });
 
                 COMMODITY other = NewCommodity(tx, 8301, 1000, "6900000000301");
                 other.Insert("_520000");

@@ -1,24 +1,36 @@
 // Stand-in for the maker's service-model library: a unit of work over the data services. It keeps one sessionful
-// client per contract, begins a transaction on each at first use, and ends it on every contract it touched.
+// client per contract, begins a transaction on each at first use, and ends it on every contract it touched. Its
+// BeginTransaction calls carry its id (header IdHeader), by which the data service gives those sessions one database
+// transaction.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 
 namespace SuperMap.RealEstate.ServiceModel
 {
     public class Transaction : IDisposable
     {
+        /// <summary>The message header of BeginTransaction that names the Transaction.</summary>
+        public const string IdHeader = "TransactionId", IdNamespace = "urn:SuperMap.RealEstate.ServiceModel";
         readonly Dictionary<Type, object> _clients = new Dictionary<Type, object>();
+        string _id;
 
-        /// <summary>The client of this contract for this transaction; the first use creates it and begins a transaction.</summary>
+        /// <summary>The client of this contract for this transaction; the first use creates it and begins a transaction
+        /// (the one database transaction of this Transaction, ended by Commit or Rollback).</summary>
         internal object GetClient(Type clientType, Func<object> create)
         {
             object client;
             if (!_clients.TryGetValue(clientType, out client))
             {
+                if (_clients.Count == 0) _id = Guid.NewGuid().ToString();
                 client = create();
-                Call(client, "BeginTransaction");
+                using (new OperationContextScope((IContextChannel)client.GetType().GetProperty("InnerChannel").GetValue(client, null)))
+                {
+                    OperationContext.Current.OutgoingMessageHeaders.Add(MessageHeader.CreateHeader(IdHeader, IdNamespace, _id));
+                    Call(client, "BeginTransaction");
+                }
                 _clients[clientType] = client;
             }
             return client;

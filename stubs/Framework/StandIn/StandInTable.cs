@@ -1,6 +1,7 @@
 // Stand-in plumbing for the sibling products' business classes (dictionary, Seller, UniformSend, SaleStore): they
 // reach their tables in the stand-in database through the generic SQL operations of the Storage data service
-// (same contract name and actions as its IService), and read or write one table each.
+// (same contract name and actions as its IService), and read or write one table each. Inside a Transaction their session
+// shares its database transaction (seeing, committing or rolling back with the Storage classes' rows).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -58,32 +59,6 @@ namespace SuperMap.RealEstate.StandIn
         protected override StandInServiceClient CreateServerClientWithCertficate()
         {
             return new StandInServiceClient();
-        }
-
-        /// <summary>The Storage References client, when the HighWay assembly is loaded: inside a Transaction the
-        /// stand-in's SQL runs on the session the Storage classes of that Transaction use, so it sees their uncommitted
-        /// rows and commits or rolls back with them (two sessions would wait on each other's row locks).</summary>
-        static readonly Type StorageClientType = Type.GetType("SuperMap.RealEstate.HighWay.Storage.References.ServiceClient, HighWay");
-
-        object SharedClient()
-        {
-            Type type = StorageClientType ?? typeof(StandInServiceClient);
-            return Transaction.GetClient(type, () => Activator.CreateInstance(type));
-        }
-
-        public override DataTable ExecuteDataTable(string sqlString, Dictionary<string, object> Parameters, int startRecord, int maxRecords)
-        {
-            if (Transaction == null) return base.ExecuteDataTable(sqlString, Parameters, startRecord, maxRecords);
-            DataSet dataSet = (DataSet)Transaction.Call(SharedClient(), "ExecuteDataSet", sqlString, Parameters, startRecord, maxRecords);
-            DataTable table = dataSet.Tables[0];
-            dataSet.Tables.Remove(table);
-            return table;
-        }
-
-        public override int ExecuteNonQuery(string sqlString, Dictionary<string, object> Parameters)
-        {
-            if (Transaction == null) return base.ExecuteNonQuery(sqlString, Parameters);
-            return (int)Transaction.Call(SharedClient(), "ExecuteNonQuery", sqlString, Parameters);
         }
 
         static string SequenceName
