@@ -1,6 +1,6 @@
 // Stand-in for the maker's service hosting: opens every service class of this assembly (a ServiceBase subclass) on
 // net.tcp with security None, at the address its contract's ConfigurationName is given; contracts without an address
-// are not opened. Used by Program (addresses from App.config) and by the test fixture (its client endpoints).
+// are not opened. Used by Program (addresses from App.config).
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
-using System.Threading;
 using SuperMap.RealEstate.Enums;
 using SuperMap.RealEstate.ServiceModel;
 using Xunit;
@@ -14,12 +12,6 @@ namespace HighWay.Tests
     [Collection(ServiceFixture.Name)]
     public class HistoryTests
     {
-        public HistoryTests()
-        {
-            // The given SQL formats dates with ToShortDateString for TO_DATE(.., 'YYYY/MM/DD'): the servers' culture.
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");
-        }
-
         /// <summary>Rows of HIGHWAY_HISTORY (through the History service) or HIGHWAY_STORAGE matching the condition.</summary>
         static int History(Transaction tx, string table, string where)
         {

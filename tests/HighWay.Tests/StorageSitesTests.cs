@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.HighWay.Storage.Business;
 using SuperMap.RealEstate.Identity;
@@ -17,12 +15,6 @@ namespace HighWay.Tests
     [Collection(ServiceFixture.Name)]
     public class StorageSitesTests
     {
-        /// <summary>The given SQL formats dates with ToShortDateString for TO_DATE(.., 'YYYY/MM/DD'): the servers' culture.</summary>
-        public StorageSitesTests()
-        {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");
-        }
-
         static int Count(Transaction tx, string sql)
         {
             return Convert.ToInt32(new SERVERPART(tx).ExecuteDataTable("SELECT COUNT(*) FROM " + sql).Rows[0][0]);
