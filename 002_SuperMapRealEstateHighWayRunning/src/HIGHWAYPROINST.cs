@@ -1517,7 +1517,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Business
                     // reopened.
                     if (CurrActInst.PropertyObject != null && CurrActInst.ActInst_ID != null)//删除公共信息
                     {
-                        ACTINSTOPINION actinstOpinion = new ACTINSTOPINION(Transaction);
+                        ACTINSTOPINION actinstOpinion = new ACTINSTOPINION(_Transaction);
                         actinstOpinion.AddSearchParameter("ACTINST_ID", CurrActInst.KeyID);
                         if (actinstOpinion.Search())
                         {

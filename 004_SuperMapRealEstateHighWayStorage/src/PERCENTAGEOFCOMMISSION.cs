@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                             // period, so the end becomes the day before that renovation starts.
                             // When both the start and the end are inside a renovation period,
                             // nothing is added for this pass.
-                            endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + d.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + d.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
+                            endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + temptTime.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + temptTime.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
                         }
                         // The next period begins the day after the contract end date, not the day
                         // after the 25th.
@@ -162,7 +162,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                         }
                         else if (!_startDatelistFlag)
                         {
-                            endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + d.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + d.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
+                            endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + _dDay.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + _dDay.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
                         }
                         d = _dDay.AddDays(1);
                     }
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                                 }
                                 else if (!_startDatelistFlag)
                                 {
-                                    endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + d.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + d.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
+                                    endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + temptTime.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + temptTime.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
                                 }
                                 d = temptTime.AddDays(1);
                             }
@@ -206,7 +206,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                                 }
                                 else if (!_startDatelistFlag)
                                 {
-                                    endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + d.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + d.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
+                                    endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + temptTime.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + temptTime.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
                                 }
                                 d = new DateTime(d.Year, 12, 31).AddDays(1);
                             }
@@ -229,7 +229,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                                 }
                                 else if (!_startDatelistFlag)
                                 {
-                                    endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + d.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + d.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
+                                    endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + temptTime.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + temptTime.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
                                 }
                                 d = temptTime.AddDays(1);
                             }
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                                 }
                                 else if (!_startDatelistFlag)
                                 {
-                                    endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + d.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + d.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
+                                    endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + temptTime.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + temptTime.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
                                 }
                                 d = _dDay.AddMonths(1).AddDays(1);
                             }

@@ -252,6 +252,24 @@ namespace HighWay.Tests
         }
 
         [Fact]
+        public void BackProInstRolledBackByTheCallerKeepsTheStepAndItsOpinion()
+        {
+            long proInst = Workflow(100100);
+            long[] steps = { Id(), Id() };
+            foreach (long step in steps)
+                Sql("INSERT INTO PLATFORM_WORKFLOW.T_ACTINST (ACTINST_ID, PROINST_ID) VALUES (:p0, :p1)", step, proInst);
+            new ACTINSTOPINION { ACTINST_ID = (int)steps[1], APPROVED_INFO = "同意" }.Insert();
+            string msg;
+            using (var tx = new Transaction())
+            {
+                new HIGHWAYPROINST().BackProInst(proInst.ToString(), "", tx, out msg);
+                tx.Rollback();
+            }
+            Assert.Equal(1, Count("PLATFORM_WORKFLOW.T_ACTINST WHERE ACTINST_ID = " + steps[1]));
+            Assert.Equal(1, Count("HIGHWAY_RUNNING.T_ACTINSTOPINION WHERE ACTINST_ID = " + steps[1]));
+        }
+
+        [Fact]
         public void ChecksTheGoodsOfACase()
         {
             int sp = Serverpart();

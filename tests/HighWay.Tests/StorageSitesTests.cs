@@ -408,6 +408,20 @@ namespace HighWay.Tests
                 Assert.Equal(4, refunds.Rows.Count);
                 Assert.Equal(10000m, refunds.Rows[0]["STANDARD_REVENUE"]);
                 Assert.Equal(0m, refunds.Rows[1]["STANDARD_REVENUE"]);
+
+                // A renovation (20 Feb..5 Mar) starting inside a period: that split ends the day before it, the next starts the day after.
+                var decorate = new DataTable();
+                decorate.Columns.Add("DECORATE_STARTDATE", typeof(DateTime));
+                decorate.Columns.Add("DECORATE_ENDDATE", typeof(DateTime));
+                decorate.Rows.Add(new DateTime(2020, 2, 20), new DateTime(2020, 3, 5));
+                starts.Clear();
+                ends.Clear();
+                PERCENTAGEOFCOMMISSION.GetMonthStartEndDate(ref starts, ref ends, new DateTime(2020, 1, 1), new DateTime(2020, 3, 31), commission, decorate);
+                var renovated = new BUSINESSPROJECT(tx);
+                renovated.Insert();
+                REVENUESPLIT.ProjectRevenueSplit(tx, starts, ends, commission, renovated.BUSINESSPROJECT_ID.ToString(), passport);
+                Assert.Equal(new[] { "0101-0125", "0126-0219", "0306-0325", "0326-0331" }, new REVENUESPLIT(tx).FillCollection("WHERE BUSINESSPROJECT_ID = "
+                    + renovated.BUSINESSPROJECT_ID + " ORDER BY BUSINESS_STARTDATE").ConvertAll(x => x.BUSINESS_STARTDATE.Value.ToString("MMdd") + "-" + x.BUSINESS_ENDDATE.Value.ToString("MMdd")));
             }
         }
 
