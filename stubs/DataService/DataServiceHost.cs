@@ -3,10 +3,8 @@
 // are not opened. Used by Program (addresses from App.config).
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Description;
-using System.ServiceModel.Dispatcher;
 
 namespace SuperMap.RealEstate.DataService
 {
@@ -36,7 +34,6 @@ namespace SuperMap.RealEstate.DataService
                             MaxConcurrentCalls = 16 * Environment.ProcessorCount, MaxConcurrentInstances = 116 * Environment.ProcessorCount });
                         host.Open();
                         hosts.Add(host);
-                        foreach (ChannelDispatcher dispatcher in host.ChannelDispatchers) KeepNoChannels(dispatcher.Listener);
                     }
                 }
             }
@@ -53,26 +50,6 @@ namespace SuperMap.RealEstate.DataService
             foreach (ServiceHost host in hosts)
             {
                 try { host.Close(TimeSpan.FromSeconds(5)); } catch (Exception) { host.Abort(); }
-            }
-        }
-
-        /// <summary>Mono 6.8's net.tcp listener keeps its open channels (accepted_channels) only to compare each new
-        /// connection's remote end point with theirs, and walks that list without its lock while closing sessions remove
-        /// themselves: a throw or a match there drops the new connection unanswered, and its caller waits for ever (the
-        /// stalled test runs: the connection accepted, its preamble unread). The list is kept empty.</summary>
-        static void KeepNoChannels(object listener)
-        {
-            const BindingFlags instance = BindingFlags.Instance | BindingFlags.NonPublic;
-            for (FieldInfo inner; (inner = listener.GetType().GetField("inner_listener", instance)) != null; ) listener = inner.GetValue(listener);
-            FieldInfo channels = listener.GetType().GetField("accepted_channels", instance);
-            if (channels != null)
-                channels.SetValue(listener, Activator.CreateInstance(typeof(NoChannels<>).MakeGenericType(channels.FieldType.GetGenericArguments())));
-        }
-
-        class NoChannels<T> : SynchronizedCollection<T>
-        {
-            protected override void InsertItem(int index, T item)
-            {
             }
         }
 
