@@ -2,9 +2,13 @@
 // net.tcp with security None, at the address its contract's ConfigurationName is given; contracts without an address
 // are not opened. Used by Program (addresses from App.config).
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Threading;
 
 namespace SuperMap.RealEstate.DataService
 {
@@ -33,6 +37,7 @@ namespace SuperMap.RealEstate.DataService
                         host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentSessions = 100 * Environment.ProcessorCount,
                             MaxConcurrentCalls = 16 * Environment.ProcessorCount, MaxConcurrentInstances = 116 * Environment.ProcessorCount });
                         host.Open();
+                        foreach (ChannelDispatcher dispatcher in host.ChannelDispatchers) MendAcceptRaces(dispatcher.Listener);
                         hosts.Add(host);
                     }
                 }
@@ -43,6 +48,47 @@ namespace SuperMap.RealEstate.DataService
                 throw;
             }
             return hosts;
+        }
+
+        /// <summary>
+        /// Mends two races in Mono 6.8's net.tcp listener, each of which leaves a new connection accepted but never
+        /// served, its caller waiting for ever. The listener keeps the channels it accepted only to compare each new
+        /// connection's remote end with theirs: when one of them is closing as a connection comes in, reading its
+        /// disposed socket throws and the connection is dropped, so that list is kept empty. A connection queued
+        /// between the listener's look at its queue and the start of its wait doesn't wake that wait, so a wait that
+        /// starts while a connection is queued is woken at once.
+        /// </summary>
+        static void MendAcceptRaces(object listener)
+        {
+            const BindingFlags Instance = BindingFlags.Instance | BindingFlags.NonPublic;
+            FieldInfo inner = listener.GetType().GetField("inner_listener", Instance);
+            if (inner != null) listener = inner.GetValue(listener);
+            FieldInfo accepted = listener.GetType().GetField("accepted_channels", Instance);
+            FieldInfo clients = listener.GetType().GetField("accepted_clients", Instance);
+            FieldInfo waits = listener.GetType().GetField("accept_handles", Instance);
+            if (accepted == null || clients == null || waits == null) return;
+            accepted.SetValue(listener, Activator.CreateInstance(typeof(NoItems<>).MakeGenericType(accepted.FieldType.GetGenericArguments())));
+            var woken = new WokenWhileQueued((ICollection)clients.GetValue(listener));
+            foreach (ManualResetEvent wait in (IEnumerable<ManualResetEvent>)waits.GetValue(listener)) woken.Add(wait);
+            waits.SetValue(listener, woken);
+        }
+
+        class NoItems<T> : SynchronizedCollection<T>
+        {
+            protected override void InsertItem(int index, T item) { }
+        }
+
+        class WokenWhileQueued : SynchronizedCollection<ManualResetEvent>
+        {
+            readonly ICollection queued;
+
+            public WokenWhileQueued(ICollection queued) { this.queued = queued; }
+
+            protected override void InsertItem(int index, ManualResetEvent item)
+            {
+                base.InsertItem(index, item);
+                if (queued.Count != 0) item.Set();
+            }
         }
 
         public static void Close(IEnumerable<ServiceHost> hosts)
