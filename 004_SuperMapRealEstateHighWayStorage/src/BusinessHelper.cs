@@ -92,11 +92,11 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                 }
                 if (!string.IsNullOrWhiteSpace(BusinessType))
                 {
-                    strWhere = strWhere + String.Format(" AND SERVERPART_ID IN ({0})", BusinessType);
+                    strWhere = strWhere + String.Format(" AND BUSINESS_TYPE IN ({0})", BusinessType);
                 }
                 if (!string.IsNullOrWhiteSpace(BusinessRegion))
                 {
-                    strWhere = strWhere + String.Format(" AND SERVERPART_ID IN ({0})", BusinessRegion);
+                    strWhere = strWhere + String.Format(" AND BUSINESS_REGION IN ({0})", BusinessRegion);
                 }
                 if (!string.IsNullOrWhiteSpace(ShopStatistics_Type))
                 {

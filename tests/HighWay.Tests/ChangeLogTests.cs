@@ -55,11 +55,15 @@ namespace HighWay.Tests
             {
                 client.InitServiceLoggingInfo();
                 client.UpdateLogTransaction(new ServiceLoggingInfo { ModelName = "SUPPLIER", KeyValue = supplier.SUPPLIER_ID.ToString(), UserName = "approver" });
+                var other = new ServiceClient();
+                other.RollBack_LogRowDetail(-1);
+                other.Close();
                 supplier.SUPPLIER_NAME = "after";
                 Assert.True(client.SUPPLIER_Update(supplier.PropertyObject, new ServiceLoggingInfo { ModelName = "SUPPLIER", UserName = "clerk" }));
                 DataRow logged = client.GetLogDataInfo(supplier.SUPPLIER_ID.ToString(), 2, 0).Tables[0].Rows.Cast<DataRow>().Single();
                 Assert.Equal(client.GetCurrLogTransactionID(), Convert.ToInt64(logged["LOGTRANSACTION_ID"]));
                 Assert.Equal("approver", logged["LOGTRANSACTION_USER"]);
+                Assert.Equal(0, Convert.ToInt32(logged["LOGTRANSACTION_STATE"]));
             }
             finally
             {

@@ -175,11 +175,14 @@ namespace HighWay.Tests
                 foreach (string seq in new[] { "SEQ_FIELDEXPLAIN", "SEQ_FIELDENUM" })
                     ids[seq.Substring(4)] = new SERVERPART(tx).ExecuteDataTable("SELECT NEXTVAL('" + seq + "')").Rows[0][0];
                 Sql(tx, "INSERT INTO T_FIELDEXPLAIN (FIELDEXPLAIN_ID, FIELDEXPLAIN_FIELD) VALUES (:FIELDEXPLAIN, 'COMPACT_CHARACTER')", ids);
-                Sql(tx, "INSERT INTO T_FIELDENUM (FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_PID, FIELDENUM_VALUE, FIELDENUM_NAME, FIELDENUM_STATUS) VALUES"
-                    + " (:FIELDENUM, :FIELDEXPLAIN, -1, '520001', '特殊', 1), (NEXTVAL('SEQ_FIELDENUM'), :FIELDEXPLAIN, :FIELDENUM, '520002', '特殊子', 1)", ids);
+                Sql(tx, "INSERT INTO T_FIELDENUM (FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_PID, FIELDENUM_VALUE, FIELDENUM_NAME, FIELDENUM_STATUS, FIELDENUM_INDEX) VALUES"
+                    + " (:FIELDENUM, :FIELDEXPLAIN, -1, '520001', '特殊', 1, 1), (NEXTVAL('SEQ_FIELDENUM'), :FIELDEXPLAIN, :FIELDENUM, '520002', '特殊子', 1, 1)", ids);
+                // A root whose parent is null, last by its index.
+                Sql(tx, "INSERT INTO T_FIELDENUM (FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_VALUE, FIELDENUM_NAME, FIELDENUM_STATUS, FIELDENUM_INDEX)"
+                    + " VALUES (NEXTVAL('SEQ_FIELDENUM'), :FIELDEXPLAIN, '520003', '特殊三', 1, 9)", ids);
                 ddl = new DropDownListEx();
                 REGISTERCOMPACT.BindCompactTypeDDL(tx, "G02", ddl);
-                Assert.Equal(new[] { "520001:0", "520002:1" }, ddl.Items.ConvertAll(i => i.Value + ":" + i.Level));
+                Assert.Equal(new[] { "520001:0", "520002:1", "520003:0" }, ddl.Items.ConvertAll(i => i.Value + ":" + i.Level));
             }
         }
 
@@ -279,7 +282,7 @@ namespace HighWay.Tests
                 Assert.Equal("店S1", map.Tables["Shop"].Rows[0]["SHOPNAME"]);
 
                 SERVERPART other = Area(tx, "M2", division[0], division[1]);
-                Shop(tx, other, "S2");
+                SERVERPARTSHOP shop = Shop(tx, other, "S2");
                 foreach (string table in new[] { "T_SERVERPART", "T_SERVERPARTSHOP" })
                     Sql(tx, "UPDATE " + table + " SET STATISTICS_TYPE = CASE SERVERPART_ID WHEN " + sp.SERVERPART_ID + " THEN '1000' ELSE '2000' END"
                         + " WHERE SERVERPART_ID IN (" + sp.SERVERPART_ID + ", " + other.SERVERPART_ID + ")");
@@ -287,6 +290,10 @@ namespace HighWay.Tests
                     sp.SERVERPART_ID + "," + other.SERVERPART_ID, false, "1000");
                 Assert.Equal(sp.SERVERPART_ID.ToString(), map.Tables["Serverpart"].Rows.Cast<DataRow>().Single()["SERVERPART_ID"].ToString());
                 Assert.Equal("店S1", map.Tables["Shop"].Rows.Cast<DataRow>().Single()["SHOPNAME"]);
+                Sql(tx, "UPDATE T_SERVERPARTSHOP SET BUSINESS_TYPE = 1, BUSINESS_REGION = 20 WHERE SERVERPARTSHOP_ID = " + shop.SERVERPARTSHOP_ID);
+                map = BusinessHelper.GetServerpartDataSource(tx, "", "", false, false, true, Serverpart_IDS: sp.SERVERPART_ID + "," + other.SERVERPART_ID,
+                    BusinessType: "1", BusinessRegion: "20");
+                Assert.Equal("店S2", map.Tables["Shop"].Rows.Cast<DataRow>().Single()["SHOPNAME"]);
             }
         }
 

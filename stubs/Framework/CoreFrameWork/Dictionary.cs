@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.StandIn;
 using SuperMap.RealEstate.Web.UI.WebControls;
@@ -162,9 +163,10 @@ namespace SuperMap.RealEstate.CoreFrameWork
             return string.Join(",", ids);
         }
 
+        /// <summary>Adds the rows in the table's order (Mono's Select sorts them by the filtered column), each with its children.</summary>
         internal static void AddLevel(DataTable table, DataRow[] rows, List<ListItemEx> items, int level)
         {
-            foreach (DataRow row in rows)
+            foreach (DataRow row in rows.OrderBy(table.Rows.IndexOf))
             {
                 items.Add(new ListItemEx(row["FIELDENUM_NAME"].ToString(), row["FIELDENUM_VALUE"].ToString()) { Level = level });
                 AddLevel(table, table.Select("FIELDENUM_PID = " + row["FIELDENUM_ID"]), items, level + 1);
