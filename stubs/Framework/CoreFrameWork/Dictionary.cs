@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.CoreFrameWork
         public static void BindingDropDownList(string fieldExplainField, List<ListItemEx> items, Transaction transaction)
         {
             DataTable table = EnumTable(fieldExplainField, "", true, transaction);
-            AddLevel(table, table.Select("FIELDENUM_PID IS NULL OR FIELDENUM_PID = -1 OR FIELDENUM_PID NOT IN (" + IdList(table) + ")"), items, 0);
+            AddLevel(table, Roots(table), items, 0);
         }
 
         internal static DataTable EnumTable(string fieldExplainField, string valueLike, bool onlyValid, Transaction transaction)
@@ -156,11 +156,12 @@ namespace SuperMap.RealEstate.CoreFrameWork
                 new Dictionary<string, object> { { "field", fieldExplainField }, { "valueLike", valueLike } });
         }
 
-        static string IdList(DataTable table)
+        /// <summary>The roots of the tree: rows whose parent is null, -1 or not in the table.</summary>
+        internal static DataRow[] Roots(DataTable table)
         {
             List<string> ids = new List<string> { "-1" };
             foreach (DataRow row in table.Rows) ids.Add(row["FIELDENUM_ID"].ToString());
-            return string.Join(",", ids);
+            return table.Select("FIELDENUM_PID IS NULL OR FIELDENUM_PID = -1 OR FIELDENUM_PID NOT IN (" + string.Join(",", ids) + ")");
         }
 
         /// <summary>Adds the rows in the table's order (Mono's Select sorts them by the filtered column), each with its children.</summary>

@@ -35,10 +35,7 @@ namespace GARNETO.Common.Common
         {
             DataTable table = DictionaryHelper.EnumTable(fieldExplainField, valueLike, onlyValid, transaction);
             List<ListItemEx> added = new List<ListItemEx>();
-            List<string> ids = new List<string> { "-1" };
-            foreach (DataRow row in table.Rows) ids.Add(row["FIELDENUM_ID"].ToString());
-            DictionaryHelper.AddLevel(table, table.Select("FIELDENUM_PID IS NULL OR FIELDENUM_PID = -1 OR FIELDENUM_PID NOT IN (" + string.Join(",", ids) + ")"),
-                added, 0);
+            DictionaryHelper.AddLevel(table, DictionaryHelper.Roots(table), added, 0);
             foreach (ListItemEx item in added)
             {
                 item.Enabled = Array.IndexOf((disabledValues ?? "").Split(','), item.Value) < 0;
