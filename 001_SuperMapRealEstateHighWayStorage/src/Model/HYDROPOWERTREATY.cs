@@ -54,6 +54,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private bool _Modify_STAFF_NAME;
 		private Nullable<DateTime> _OPERATE_DATE;
 		private bool _Modify_OPERATE_DATE;
+		private bool _Deserializing;
 
         #endregion  
         #region Defined property
@@ -133,7 +134,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_PROINSTCOMPACT_ID != value)
 				{
 					_PROINSTCOMPACT_ID = value;
-					_Modify_PROINSTCOMPACT_ID = true;
+					if (!_Deserializing) _Modify_PROINSTCOMPACT_ID = true;
 				}
 			}
 		}
@@ -219,7 +220,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_WATER_RATE != value)
 				{
 					_WATER_RATE = value;
-					_Modify_WATER_RATE = true;
+					if (!_Deserializing) _Modify_WATER_RATE = true;
 				}
 			}
 		}
@@ -365,7 +366,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OTHER_PRICE != value)
 				{
 					_OTHER_PRICE = value;
-					_Modify_OTHER_PRICE = true;
+					if (!_Deserializing) _Modify_OTHER_PRICE = true;
 				}
 			}
 		}
@@ -393,7 +394,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OTHER_REASON != value)
 				{
 					_OTHER_REASON = value;
-					_Modify_OTHER_REASON = true;
+					if (!_Deserializing) _Modify_OTHER_REASON = true;
 				}
 			}
 		}
@@ -479,7 +480,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_UNDERTAKE_PERSON != value)
 				{
 					_UNDERTAKE_PERSON = value;
-					_Modify_UNDERTAKE_PERSON = true;
+					if (!_Deserializing) _Modify_UNDERTAKE_PERSON = true;
 				}
 			}
 		}
@@ -507,7 +508,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_UNDERTAKE_DEPARTMENT != value)
 				{
 					_UNDERTAKE_DEPARTMENT = value;
-					_Modify_UNDERTAKE_DEPARTMENT = true;
+					if (!_Deserializing) _Modify_UNDERTAKE_DEPARTMENT = true;
 				}
 			}
 		}
@@ -535,7 +536,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -563,7 +564,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -591,7 +592,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -607,6 +608,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				_Modify_OPERATE_DATE = value;
 			}
 		}
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         #endregion
     }
 }
