@@ -835,8 +835,8 @@ namespace SuperMap.RealEstate.HighWay.Running.Business
                             {
                                 // For operation type 400100, the business parameters carry the
                                 // expense bill type after the key, e.g. "KEY&type=2". This query
-                                // runs on this.Transaction, not on the task's own transaction.
-                                EXPENSEBILL bill = new EXPENSEBILL(this.Transaction);
+                                // runs on the task's own transaction.
+                                EXPENSEBILL bill = new EXPENSEBILL(transaction);
                                 bill.AddSearchParameter("HIGHWAYPROINST_ID", thisHIGHWAYPROINST.HIGHWAYPROINST_ID);
                                 if (bill.Search())
                                 {
@@ -861,7 +861,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Business
 
                             if (!string.IsNullOrWhiteSpace(PROVINCE_CODE))
                             {
-                                DataTable dtWechatSet = SuperMap.RealEstate.MobileServicePlatform.Business.CommonHelper.GetWeChatPublicByProvinceCode(this.Transaction, PROVINCE_CODE);
+                                DataTable dtWechatSet = SuperMap.RealEstate.MobileServicePlatform.Business.CommonHelper.GetWeChatPublicByProvinceCode(transaction, PROVINCE_CODE);
                                 if (dtWechatSet.Rows.Count > 0)
                                 {
                                     pushKeys = dtWechatSet.Rows[0]["OWNERUNIT_ID"].ToString();
