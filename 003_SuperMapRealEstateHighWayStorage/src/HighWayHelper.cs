@@ -18,7 +18,17 @@ namespace SuperMap.RealEstate.HighWay.Storage.References
             ServiceClient Client = new ServiceClient();
             Client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
             Client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(Client.Endpoint);
-            return Client.Data_ExecuteNonQuery(Sql);
+            try
+            {
+                bool Result = Client.Data_ExecuteNonQuery(Sql);
+                Client.Close();
+                return Result;
+            }
+            catch
+            {
+                Client.Abort();
+                throw;
+            }
         }
 
 
