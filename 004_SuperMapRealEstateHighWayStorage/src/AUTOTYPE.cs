@@ -132,7 +132,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                 item.Text = ((string.IsNullOrEmpty(row["AUTOTYPE_CODE"].ToString()) ? "" : "[" + row["AUTOTYPE_CODE"].ToString() + "]") + row["AUTOTYPE_NAME"].ToString());
                 item.Level = level;
 
-                if (!status && row["AUTOTYPE_VALID"].ToString() != "0")
+                if (!status && row["AUTOTYPE_VALID"].ToString() != "1")
                 {
                     item.Enabled = false;
                 }
