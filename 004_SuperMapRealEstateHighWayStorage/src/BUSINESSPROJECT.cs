@@ -41,13 +41,13 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         public override void Delete(System.ValueType keyValue)
         {
             REVENUESPLIT _REVENUESPLIT = new REVENUESPLIT(this.Transaction);
-            List<REVENUESPLIT> revenueSPlitList = _REVENUESPLIT.FillCollection("WHERE BUSINESSPROJECT_ID = " + this.BUSINESSPROJECT_ID);
+            List<REVENUESPLIT> revenueSPlitList = _REVENUESPLIT.FillCollection("WHERE BUSINESSPROJECT_ID = " + keyValue);
             foreach (REVENUESPLIT _item in revenueSPlitList)
             {
                 _item.Delete();
             }
             FUNDREFUNDSPLIT _FUNDREFUNDSPLIT = new FUNDREFUNDSPLIT(this.Transaction);
-            List<FUNDREFUNDSPLIT> fundRefundSPlitList = _FUNDREFUNDSPLIT.FillCollection("WHERE BUSINESSPROJECT_ID = " + this.BUSINESSPROJECT_ID);
+            List<FUNDREFUNDSPLIT> fundRefundSPlitList = _FUNDREFUNDSPLIT.FillCollection("WHERE BUSINESSPROJECT_ID = " + keyValue);
             foreach (FUNDREFUNDSPLIT _item in fundRefundSPlitList)
             {
                 _item.Delete();
