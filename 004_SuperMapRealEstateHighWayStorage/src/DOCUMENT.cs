@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                     SERVERPART model = new SERVERPART(Transaction);
                     foreach (SERVERPART serverPart in model.FillCollection(" WHERE SERVERPART_ID IN (" + new SERVERPART(_Transaction).GetPassportServerPartID(_PassportInfo.CityAuthority) + ")"))
                     {
-                        if (!serverPartRegionID.Contains(serverPart.SPREGIONTYPE_ID.ToString()))
+                        if (!("," + serverPartRegionID + ",").Contains("," + serverPart.SPREGIONTYPE_ID.ToString() + ","))
                         {
                             serverPartRegionID += (serverPartRegionID == "" ? "" : ",") + serverPart.SPREGIONTYPE_ID.ToString();
                         }
