@@ -40,7 +40,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             {
 
 
-                string WhereStr = COMPACT_STATE == null ? "" : " AND NVL(COMPACT_STATE,1000) = 1000";
+                string WhereStr = COMPACT_STATE == null ? "" : " AND NVL(COMPACT_STATE,1000) = " + COMPACT_STATE.Value;
                 if (StartDate != "")
                 {
                     DateTime.Parse(StartDate);
