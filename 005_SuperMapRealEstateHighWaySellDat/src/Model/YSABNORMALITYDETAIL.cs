@@ -11,6 +11,21 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
     [DataContract]
     public class YSABNORMALITYDETAIL : SuperMap.RealEstate.HighWay.SellData.Interface.IYSABNORMALITYDETAIL, SuperMap.RealEstate.HighWay.SellData.Interface.IModifyYSABNORMALITYDETAIL
     {
+        // True while a data-contract deserializer fills this record; value setters then leave
+        // the Modify_ flags to the serialized flag members.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializingRecord(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserializedRecord(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
 
         /// <summary>
         /// 唯一标示ID 
@@ -81,7 +96,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._YSABNORMALITYDETAIL_ID != value)
                 {
                     this._YSABNORMALITYDETAIL_ID = value;
-                    this._Modify_YSABNORMALITYDETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_YSABNORMALITYDETAIL_ID = true;
                 }
                 // This must stay outside the if block: if the encrypted setter filled the cache,
                 // assigning the same ID here still drops that cache and forces re-encryption on
@@ -400,7 +415,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._TOTALDISCOUNT != value)
                 {
                     this._TOTALDISCOUNT = value;
-                    this._Modify_TOTALDISCOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALDISCOUNT = true;
                 }
             }
         }
@@ -444,7 +459,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._TOTALAMOUNT != value)
                 {
                     this._TOTALAMOUNT = value;
-                    this._Modify_TOTALAMOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALAMOUNT = true;
                 }
             }
         }
@@ -536,7 +551,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._OPERATEDATE != value)
                 {
                     this._OPERATEDATE = value;
-                    this._Modify_OPERATEDATE = true;
+                    if (!_Deserializing) this._Modify_OPERATEDATE = true;
                 }
             }
         }
@@ -668,7 +683,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._TRANSFER_STATE != value)
                 {
                     this._TRANSFER_STATE = value;
-                    this._Modify_TRANSFER_STATE = true;
+                    if (!_Deserializing) this._Modify_TRANSFER_STATE = true;
                 }
             }
         }
