@@ -16,6 +16,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         /// directly.
         /// </summary>
         private string _YSSELLMASTER_ID_Encrypt;
+        private bool _Deserializing;
        [System.Runtime.Serialization.DataMember]
        public string YSSELLMASTER_ID_Encrypt
        {
@@ -74,7 +75,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     _YSSELLMASTER_ID = value;
                     // The flag is only ever raised here, never lowered. It stays true until a
                     // caller sets Modify_YSSELLMASTER_ID to false.
-                    Modify_YSSELLMASTER_ID = true;
+                    if (!_Deserializing) Modify_YSSELLMASTER_ID = true;
                 }
                 _YSSELLMASTER_ID_Encrypt = null;
             }
@@ -106,7 +107,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLMASTER_CODE != value)
                 {
                     _SELLMASTER_CODE = value;
-                    Modify_SELLMASTER_CODE = true;
+                    if (!_Deserializing) Modify_SELLMASTER_CODE = true;
                 }}
 			get{return _SELLMASTER_CODE;}
 		}
@@ -127,7 +128,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) Modify_SERVERPARTCODE = true;
                 }}
 			get{return _SERVERPARTCODE;}
 		}
@@ -148,7 +149,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) Modify_SERVERPART_NAME = true;
                 }}
 			get{return _SERVERPART_NAME;}
 		}
@@ -169,7 +170,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    Modify_SHOPCODE = true;
+                    if (!_Deserializing) Modify_SHOPCODE = true;
                 }}
 			get{return _SHOPCODE;}
 		}
@@ -190,7 +191,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    Modify_SHOPNAME = true;
+                    if (!_Deserializing) Modify_SHOPNAME = true;
                 }}
 			get{return _SHOPNAME;}
 		}
@@ -232,7 +233,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLWORKER_CODE != value)
                 {
                     _SELLWORKER_CODE = value;
-                    Modify_SELLWORKER_CODE = true;
+                    if (!_Deserializing) Modify_SELLWORKER_CODE = true;
                 }}
 			get{return _SELLWORKER_CODE;}
 		}
@@ -253,7 +254,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLWORKER_NAME != value)
                 {
                     _SELLWORKER_NAME = value;
-                    Modify_SELLWORKER_NAME = true;
+                    if (!_Deserializing) Modify_SELLWORKER_NAME = true;
                 }}
 			get{return _SELLWORKER_NAME;}
 		}
@@ -275,7 +276,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLMASTER_TYPE != value)
                 {
                     _SELLMASTER_TYPE = value;
-                    Modify_SELLMASTER_TYPE = true;
+                    if (!_Deserializing) Modify_SELLMASTER_TYPE = true;
                 }}
 			get{return _SELLMASTER_TYPE;}
 		}
@@ -296,7 +297,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLMASTER_DATE != value)
                 {
                     _SELLMASTER_DATE = value;
-                    Modify_SELLMASTER_DATE = true;
+                    if (!_Deserializing) Modify_SELLMASTER_DATE = true;
                 }}
 			get{return _SELLMASTER_DATE;}
 		}
@@ -317,7 +318,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_TICKET_CODE != value)
                 {
                     _TICKET_CODE = value;
-                    Modify_TICKET_CODE = true;
+                    if (!_Deserializing) Modify_TICKET_CODE = true;
                 }}
 			get{return _TICKET_CODE;}
 		}
@@ -340,7 +341,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLMASTER_COUNT != value)
                 {
                     _SELLMASTER_COUNT = value;
-                    Modify_SELLMASTER_COUNT = true;
+                    if (!_Deserializing) Modify_SELLMASTER_COUNT = true;
                 }}
 			get{return _SELLMASTER_COUNT;}
 		}
@@ -361,7 +362,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLMASTER_OFFPRICE != value)
                 {
                     _SELLMASTER_OFFPRICE = value;
-                    Modify_SELLMASTER_OFFPRICE = true;
+                    if (!_Deserializing) Modify_SELLMASTER_OFFPRICE = true;
                 }}
 			get{return _SELLMASTER_OFFPRICE;}
 		}
@@ -386,7 +387,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLMASTER_AMOUNT != value)
                 {
                     _SELLMASTER_AMOUNT = value;
-                    Modify_SELLMASTER_AMOUNT = true;
+                    if (!_Deserializing) Modify_SELLMASTER_AMOUNT = true;
                 }}
 			get{return _SELLMASTER_AMOUNT;}
 		}
@@ -449,7 +450,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_PAYMENT_TYPE != value)
                 {
                     _PAYMENT_TYPE = value;
-                    Modify_PAYMENT_TYPE = true;
+                    if (!_Deserializing) Modify_PAYMENT_TYPE = true;
                 }}
 			get{return _PAYMENT_TYPE;}
 		}
@@ -491,7 +492,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_PAY_AMOUNT != value)
                 {
                     _PAY_AMOUNT = value;
-                    Modify_PAY_AMOUNT = true;
+                    if (!_Deserializing) Modify_PAY_AMOUNT = true;
                 }}
 			get{return _PAY_AMOUNT;}
 		}
@@ -512,7 +513,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_PAYMENT_GROUP != value)
                 {
                     _PAYMENT_GROUP = value;
-                    Modify_PAYMENT_GROUP = true;
+                    if (!_Deserializing) Modify_PAYMENT_GROUP = true;
                 }}
 			get{return _PAYMENT_GROUP;}
 		}
@@ -554,7 +555,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_REFUND_ORDER != value)
                 {
                     _REFUND_ORDER = value;
-                    Modify_REFUND_ORDER = true;
+                    if (!_Deserializing) Modify_REFUND_ORDER = true;
                 }}
 			get{return _REFUND_ORDER;}
 		}
@@ -575,7 +576,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLMASTER_STATE != value)
                 {
                     _SELLMASTER_STATE = value;
-                    Modify_SELLMASTER_STATE = true;
+                    if (!_Deserializing) Modify_SELLMASTER_STATE = true;
                 }}
 			get{return _SELLMASTER_STATE;}
 		}
@@ -596,7 +597,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_SELLMASTER_DESC != value)
                 {
                     _SELLMASTER_DESC = value;
-                    Modify_SELLMASTER_DESC = true;
+                    if (!_Deserializing) Modify_SELLMASTER_DESC = true;
                 }}
 			get{return _SELLMASTER_DESC;}
 		}
@@ -617,7 +618,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 			set{ if (_TRANSFER_STATE != value)
                 {
                     _TRANSFER_STATE = value;
-                    Modify_TRANSFER_STATE = true;
+                    if (!_Deserializing) Modify_TRANSFER_STATE = true;
                 }}
 			get{return _TRANSFER_STATE;}
 		}
@@ -673,6 +674,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             set { _Modify_HOFTMERCHANTCODE = value; }
             get { return _Modify_HOFTMERCHANTCODE; }
+        }
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }
