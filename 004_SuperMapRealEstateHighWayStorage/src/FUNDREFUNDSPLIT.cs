@@ -54,12 +54,12 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         #region 扩展方法
 
         /// <summary>
-        /// Deletes the confirmation rows linked to this split's FUNDREFUNDSPLIT_ID before the split
-        /// row itself, so no confirmation is left pointing at a removed split.
+        /// Deletes the confirmation rows linked to the split keyValue names before the split row
+        /// itself, so no confirmation is left pointing at a removed split.
         /// </summary>
         public override void Delete(System.ValueType keyValue)
         {
-            List<FUNDREFUNDCONFIRM> mediaList = new FUNDREFUNDCONFIRM(base.Transaction).FillCollection("WHERE FUNDREFUNDSPLIT_ID = " + this.FUNDREFUNDSPLIT_ID, null);
+            List<FUNDREFUNDCONFIRM> mediaList = new FUNDREFUNDCONFIRM(base.Transaction).FillCollection("WHERE FUNDREFUNDSPLIT_ID = " + keyValue, null);
             foreach (FUNDREFUNDCONFIRM media in mediaList)
             {
                 media.Delete();

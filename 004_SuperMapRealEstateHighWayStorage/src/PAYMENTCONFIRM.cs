@@ -67,24 +67,23 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         }
 
         /// <summary>
-        /// Dependent rows are removed first: the details, then any receivables, then this record.
-        /// The SQL uses the loaded PAYMENTCONFIRM_ID, so the object must be loaded before this is
-        /// called.
+        /// Dependent rows are removed first: the details, then any receivables, then the record
+        /// keyValue names.
         /// </summary>
         public override void Delete(System.ValueType keyValue)
         {
             //先删除明细
-            string deleteDetailSql = @"DELETE FROM HIGHWAY_STORAGE.T_PAYMENTCONFIRMDETAIL WHERE PAYMENTCONFIRM_ID = " + this.PAYMENTCONFIRM_ID;
+            string deleteDetailSql = @"DELETE FROM HIGHWAY_STORAGE.T_PAYMENTCONFIRMDETAIL WHERE PAYMENTCONFIRM_ID = " + keyValue;
             this.ExecuteNonQuery(deleteDetailSql, null);
             // The receivables DELETE runs only when a search on the same Transaction finds at
             // least one row.
             ACCOUNTSRECEIVABLE accountsreceivable = new ACCOUNTSRECEIVABLE(this.Transaction);
-            accountsreceivable.AddSearchParameter("PAYMENTCONFIRM_ID", this.PAYMENTCONFIRM_ID);
+            accountsreceivable.AddSearchParameter("PAYMENTCONFIRM_ID", keyValue);
             bool search = accountsreceivable.Search();
             if (search)
             {
                 //再删除应收账款
-                string deleteAccountreceivableSql = @"DELETE FROM HIGHWAY_STORAGE.T_ACCOUNTSRECEIVABLE WHERE PAYMENTCONFIRM_ID = " + this.PAYMENTCONFIRM_ID;
+                string deleteAccountreceivableSql = @"DELETE FROM HIGHWAY_STORAGE.T_ACCOUNTSRECEIVABLE WHERE PAYMENTCONFIRM_ID = " + keyValue;
                 this.ExecuteNonQuery(deleteAccountreceivableSql, null);
             }
             //再删除自己

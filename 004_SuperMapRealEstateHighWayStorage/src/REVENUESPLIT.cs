@@ -101,7 +101,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         #region 业务逻辑
         public override void Delete(ValueType keyValue)
         {
-            foreach(var item in new REVENUECONFIRM(Transaction).FillCollection("WHERE REVENUESPLIT_ID = " + REVENUESPLIT_ID,null))
+            foreach(var item in new REVENUECONFIRM(Transaction).FillCollection("WHERE REVENUESPLIT_ID = " + keyValue,null))
             {
                 item.Delete();
             }
