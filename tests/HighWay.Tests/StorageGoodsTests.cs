@@ -322,6 +322,11 @@ namespace HighWay.Tests
                 new AUTOTYPE(tx) { AUTOTYPE_NAME = "dd-auto2", AUTOTYPE_PID = auto.AUTOTYPE_ID, AUTOTYPE_TYPEID = 3100, AUTOTYPE_VALID = 1 }.Insert();
                 new AUTOTYPE(tx).BindingDropDownList(items, 3100, "");
                 Assert.Equal(new[] { "[A1]dd-auto|0", "dd-auto2|1" }, items.Select(i => i.Text + "|" + i.Level));
+                new AUTOTYPE(tx) { AUTOTYPE_NAME = "dd-auto3", AUTOTYPE_PID = auto.AUTOTYPE_ID, AUTOTYPE_TYPEID = 3100, AUTOTYPE_VALID = 0 }.Insert();
+                items.Clear();
+                new AUTOTYPE(tx).BindingDropDownList(items, 3100, "", "", false);
+                Assert.True(items.Single(i => i.Text == "dd-auto2").Enabled);
+                Assert.False(items.Single(i => i.Text == "dd-auto3").Enabled);
 
                 items.Clear();
                 var custom = new CUSTOMTYPE(tx) { CUSTOMTYPE_NAME = "dd-custom", CUSTOMTYPE_PID = -1, BUSINESSMAN_ID = 86 };

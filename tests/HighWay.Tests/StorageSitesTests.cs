@@ -101,6 +101,11 @@ namespace HighWay.Tests
                 Assert.Equal(0, Count(tx, "T_REVENUESPLIT WHERE BUSINESSPROJECT_ID = " + project.BUSINESSPROJECT_ID));
                 Assert.Equal(0, Count(tx, "T_REVENUECONFIRM WHERE REVENUESPLIT_ID = " + split.REVENUESPLIT_ID));
                 Assert.Equal(0, Count(tx, "T_FUNDREFUNDCONFIRM WHERE FUNDREFUNDSPLIT_ID = " + refund.FUNDREFUNDSPLIT_ID));
+                var other = new BUSINESSPROJECT(tx) { BUSINESSPROJECT_NAME = "q" };
+                other.Insert();
+                new REVENUESPLIT(tx) { BUSINESSPROJECT_ID = other.BUSINESSPROJECT_ID }.Insert();
+                new BUSINESSPROJECT(tx).Delete(other.BUSINESSPROJECT_ID.Value);
+                Assert.Equal(0, Count(tx, "T_REVENUESPLIT WHERE BUSINESSPROJECT_ID = " + other.BUSINESSPROJECT_ID));
 
                 var payment = new PAYMENTCONFIRM(tx) { FACT_PAYMENT = 10 };
                 payment.Insert();
@@ -333,6 +338,9 @@ namespace HighWay.Tests
                 string other = "";
                 DataTable stat = StaticDataHelper.GetCompactStatic("2031-01-01", "2031-12-31", ref other, tx);
                 Assert.Equal(500m, Convert.ToDecimal(stat.Select("SERVERPART_NAME = '实业本部'")[0]["COMPACTACCOUNT"]));
+                new REGISTERCOMPACT(tx) { COMPACT_STATE = 2000, COMPACT_AMOUNT = 300, COMPACT_STARTDATE = new DateTime(2031, 3, 1), SERVERPART_NAME = "实业本部" }.Insert();
+                stat = StaticDataHelper.GetCompactStatic("2031-01-01", "2031-12-31", ref other, tx, 2000);
+                Assert.Equal(300m, Convert.ToDecimal(stat.Select("SERVERPART_NAME = '实业本部'")[0]["COMPACTACCOUNT"]));
             }
         }
 
