@@ -16,6 +16,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
  		private string _ACCOUNTSRECEIVABLE_ID_Encrypt;
 		private System.Nullable<System.Int32> _ACCOUNTSRECEIVABLE_ID; 
 		private bool _Modify_ACCOUNTSRECEIVABLE_ID;
+		private bool _Deserializing;
 		/// <summary>
 		/// 加密ID
 		/// </summary>
@@ -146,7 +147,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_REVENUECONFIRM_ID != value)
 				{
 					_REVENUECONFIRM_ID = value;
-					_Modify_REVENUECONFIRM_ID = true;
+					if (!_Deserializing) _Modify_REVENUECONFIRM_ID = true;
 				}
 			}
 		}
@@ -182,7 +183,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_PAYMENTCONFIRM_ID != value)
 				{
 					_PAYMENTCONFIRM_ID = value;
-					_Modify_PAYMENTCONFIRM_ID = true;
+					if (!_Deserializing) _Modify_PAYMENTCONFIRM_ID = true;
 				}
 			}
 		}
@@ -256,7 +257,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_RECEIVABLE_ACCOUNTS != value)
 				{
 					_RECEIVABLE_ACCOUNTS = value;
-					_Modify_RECEIVABLE_ACCOUNTS = true;
+					if (!_Deserializing) _Modify_RECEIVABLE_ACCOUNTS = true;
 				}
 			}
 		}
@@ -366,7 +367,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -404,7 +405,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -532,6 +533,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				_Modify_ACCOUNTSRECEIVABLE_DESC = value;
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion
 	}

@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
  		private string _ACTINSTOPINION_ID_Encrypt;
 		private System.Nullable<System.Int32> _ACTINSTOPINION_ID; 
 		private bool _Modify_ACTINSTOPINION_ID;
+		private bool _Deserializing;
 		/// <summary>
 		/// 加密ID
 		/// </summary>
@@ -287,7 +288,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -323,7 +324,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -523,6 +524,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				_Modify_APPROVED_DESC = value;
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion
 	}

@@ -13,6 +13,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 	public class APPROVED : IAPPROVED ,IModifyAPPROVED 
 	{
 		private Nullable<Int32> _ACTDEF_ID =null;
+		private bool _Deserializing;
 		[DataMember]
 		public Nullable<Int32> ACTDEF_ID
 		{
@@ -434,7 +435,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if(_TIME_EFFICIENCY!= value)
                 { 
 			        _TIME_EFFICIENCY = value;
-			        _Modify_TIME_EFFICIENCY = true; 
+			        if (!_Deserializing) _Modify_TIME_EFFICIENCY = true; 
 			    } 
             }
 		}
@@ -488,6 +489,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_APPROVED_STAFFID = value;
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 	}

@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// empty.
 		/// </summary>
 		private String _ATTACHMENT_ID_Encrypt = null;
+		private bool _Deserializing;
 		[DataMember]
 		public String ATTACHMENT_ID_Encrypt
 		{ 
@@ -228,7 +229,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if(_PROINST_ID!= value)
                 { 
 			        _PROINST_ID = value;
-			        _Modify_PROINST_ID = true; 
+			        if (!_Deserializing) _Modify_PROINST_ID = true; 
 			    } 
             }
 		}
@@ -261,7 +262,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if(_PRESONNAME!= value)
                 { 
 			        _PRESONNAME = value;
-			        _Modify_PRESONNAME = true; 
+			        if (!_Deserializing) _Modify_PRESONNAME = true; 
 			    } 
             }
 		}
@@ -294,7 +295,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if(_OTHER_NAME!= value)
                 { 
 			        _OTHER_NAME = value;
-			        _Modify_OTHER_NAME = true; 
+			        if (!_Deserializing) _Modify_OTHER_NAME = true; 
 			    } 
             }
 		}
@@ -311,6 +312,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_OTHER_NAME = value;
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 	}

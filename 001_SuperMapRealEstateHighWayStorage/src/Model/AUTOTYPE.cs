@@ -151,6 +151,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// 是否修改了属性备注
         /// </summary>
         private bool _Modify_AUTOTYPE_DESC;
+        private bool _Deserializing;
         #endregion Private Fields
 
         #region Interface Implementation
@@ -464,7 +465,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value) 
                 { 
                     _SERVERPART_ID = value; 
-                    _Modify_SERVERPART_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true; 
                 }
             }
         }
@@ -500,7 +501,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_ID != value) 
                 { 
                     _SERVERPARTSHOP_ID = value; 
-                    _Modify_SERVERPARTSHOP_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true; 
                 }
             }
         }
@@ -796,6 +797,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_AUTOTYPE_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion Interface Implementation
     }

@@ -127,6 +127,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// 是否修改了属性备注
         /// </summary>
         private bool _Modify_BEHAVIORRECORD_DESC;
+        private bool _Deserializing;
         #endregion Private Fields
 
         #region Interface Implementation
@@ -363,7 +364,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_VISIT_CHANNELS != value) 
                 { 
                     _VISIT_CHANNELS = value; 
-                    _Modify_VISIT_CHANNELS = true; 
+                    if (!_Deserializing) _Modify_VISIT_CHANNELS = true; 
                 }
             }
         }
@@ -399,7 +400,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TABLE_ID != value) 
                 { 
                     _TABLE_ID = value; 
-                    _Modify_TABLE_ID = true; 
+                    if (!_Deserializing) _Modify_TABLE_ID = true; 
                 }
             }
         }
@@ -433,7 +434,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TABLE_NAME != value) 
                 { 
                     _TABLE_NAME = value; 
-                    _Modify_TABLE_NAME = true; 
+                    if (!_Deserializing) _Modify_TABLE_NAME = true; 
                 }
             }
         }
@@ -469,7 +470,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OWNERUNIT_ID != value) 
                 { 
                     _OWNERUNIT_ID = value; 
-                    _Modify_OWNERUNIT_ID = true; 
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true; 
                 }
             }
         }
@@ -503,7 +504,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OWNERUNIT_NAME != value) 
                 { 
                     _OWNERUNIT_NAME = value; 
-                    _Modify_OWNERUNIT_NAME = true; 
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true; 
                 }
             }
         }
@@ -539,7 +540,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value) 
                 { 
                     _STAFF_ID = value; 
-                    _Modify_STAFF_ID = true; 
+                    if (!_Deserializing) _Modify_STAFF_ID = true; 
                 }
             }
         }
@@ -573,7 +574,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value) 
                 { 
                     _STAFF_NAME = value; 
-                    _Modify_STAFF_NAME = true; 
+                    if (!_Deserializing) _Modify_STAFF_NAME = true; 
                 }
             }
         }
@@ -609,7 +610,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value) 
                 { 
                     _OPERATE_DATE = value; 
-                    _Modify_OPERATE_DATE = true; 
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true; 
                 }
             }
         }
@@ -661,6 +662,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_BEHAVIORRECORD_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion Interface Implementation
     }

@@ -44,6 +44,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 
         private string _BUDGETAPPROVE_DESC;
         private bool _Modify_BUDGETAPPROVE_DESC;
+        private bool _Deserializing;
 
         #endregion
         #region  Property
@@ -230,7 +231,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -257,7 +258,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -321,6 +322,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_BUDGETAPPROVE_DESC; }
             set { _Modify_BUDGETAPPROVE_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// _BUDGETPROJECT_ID only when it is null or empty.
         /// </summary>
         private string _BUDGETPROJECT_ID_Encrypt;
+        private bool _Deserializing;
 		/// <summary>
 		/// 
 		/// </summary>
@@ -190,7 +191,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if ( ! (_SERVERPART_ID == value))
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
             }
         }
@@ -217,7 +218,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if ( ! (_SUBJECTCODE_VALID == value))
 				{
 					_SUBJECTCODE_VALID = value;
-					_Modify_SUBJECTCODE_VALID = true;
+					if (!_Deserializing) _Modify_SUBJECTCODE_VALID = true;
 				}
             }
         }
@@ -244,7 +245,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if ( ! (_STAFF_ID == value))
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
             }
         }
@@ -275,7 +276,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if ( ! (_STAFF_NAME == value))
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
             }
         }
@@ -454,5 +455,15 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// </summary>
 		[DataMember]
 		public bool Modify_BUDGETPROJECT_DESC { get { return _Modify_BUDGETPROJECT_DESC; } set { _Modify_BUDGETPROJECT_DESC=value; } } 
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

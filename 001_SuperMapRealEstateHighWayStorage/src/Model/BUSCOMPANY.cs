@@ -21,6 +21,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_BUSCOMPANY_TYPE;
         private string _PROVINCE_CODE;
         private bool _Modify_PROVINCE_CODE;
+        private bool _Deserializing;
         [DataMember]
         public string BUSCOMPANY_ID_Encrypt
         {
@@ -154,7 +155,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -169,6 +170,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_PROVINCE_CODE = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
 

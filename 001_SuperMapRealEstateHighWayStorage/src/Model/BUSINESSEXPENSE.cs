@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// must be recomputed on the next read.
         /// </summary>
         private string _BUSINESSEXPENSE_ID_Encrypt;
+        private bool _Deserializing;
 		/// <summary>
 		/// 业务费用ID
 		/// </summary>
@@ -212,7 +213,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if ( ! (_STAFF_ID == value))
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
             }
         }
@@ -239,7 +240,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if ( ! (_STAFF_NAME == value))
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
             }
         }
@@ -269,7 +270,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (! (_OPERATE_DATE.GetValueOrDefault() == value.GetValueOrDefault() && _OPERATE_DATE.HasValue == value.HasValue))
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
             }
         }
@@ -305,5 +306,15 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// </summary>
 		[DataMember]
 		public bool Modify_BUSINESSEXPENSE_DESC { get { return _Modify_BUSINESSEXPENSE_DESC; } set { _Modify_BUSINESSEXPENSE_DESC=value; } } 
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

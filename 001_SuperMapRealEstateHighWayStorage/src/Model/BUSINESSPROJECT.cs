@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class BUSINESSPROJECT : IBUSINESSPROJECT
     {
         private int? _BUSINESSPROJECT_ID;//内码；
+        private bool _Deserializing;
         ///<summary>
         ///内码
         ///</summary>
@@ -86,7 +87,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_ID; }
             set
             {
-                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; _Modify_SERVERPART_ID = true; }
+                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; if (!_Deserializing) _Modify_SERVERPART_ID = true; }
             }
         }
         private Boolean _Modify_SERVERPART_ID;//用于表示字段SERVERPART_ID值是否被修改的变量；
@@ -109,7 +110,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_NAME; }
             set
             {
-                if (_SERVERPART_NAME != value) { _SERVERPART_NAME = value; _Modify_SERVERPART_NAME = true; }
+                if (_SERVERPART_NAME != value) { _SERVERPART_NAME = value; if (!_Deserializing) _Modify_SERVERPART_NAME = true; }
             }
         }
         private Boolean _Modify_SERVERPART_NAME;//用于表示字段SERVERPART_NAME值是否被修改的变量；
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPARTSHOP_ID; }
             set
             {
-                if (_SERVERPARTSHOP_ID != value) { _SERVERPARTSHOP_ID = value; _Modify_SERVERPARTSHOP_ID = true; }
+                if (_SERVERPARTSHOP_ID != value) { _SERVERPARTSHOP_ID = value; if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true; }
             }
         }
         private Boolean _Modify_SERVERPARTSHOP_ID;//用于表示字段SERVERPARTSHOP_ID值是否被修改的变量；
@@ -155,7 +156,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPARTSHOP_NAME; }
             set
             {
-                if (_SERVERPARTSHOP_NAME != value) { _SERVERPARTSHOP_NAME = value; _Modify_SERVERPARTSHOP_NAME = true; }
+                if (_SERVERPARTSHOP_NAME != value) { _SERVERPARTSHOP_NAME = value; if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true; }
             }
         }
         private Boolean _Modify_SERVERPARTSHOP_NAME;//用于表示字段SERVERPARTSHOP_NAME值是否被修改的变量；
@@ -178,7 +179,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PROJECT_STARTDATE; }
             set
             {
-                if (_PROJECT_STARTDATE != value) { _PROJECT_STARTDATE = value; _Modify_PROJECT_STARTDATE = true; }
+                if (_PROJECT_STARTDATE != value) { _PROJECT_STARTDATE = value; if (!_Deserializing) _Modify_PROJECT_STARTDATE = true; }
             }
         }
         private Boolean _Modify_PROJECT_STARTDATE;//用于表示字段PROJECT_STARTDATE值是否被修改的变量；
@@ -201,7 +202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PROJECT_ENDDATE; }
             set
             {
-                if (_PROJECT_ENDDATE != value) { _PROJECT_ENDDATE = value; _Modify_PROJECT_ENDDATE = true; }
+                if (_PROJECT_ENDDATE != value) { _PROJECT_ENDDATE = value; if (!_Deserializing) _Modify_PROJECT_ENDDATE = true; }
             }
         }
         private Boolean _Modify_PROJECT_ENDDATE;//用于表示字段PROJECT_ENDDATE值是否被修改的变量；
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PROJECT_DAYS; }
             set
             {
-                if (_PROJECT_DAYS != value) { _PROJECT_DAYS = value; _Modify_PROJECT_DAYS = true; }
+                if (_PROJECT_DAYS != value) { _PROJECT_DAYS = value; if (!_Deserializing) _Modify_PROJECT_DAYS = true; }
             }
         }
         private Boolean _Modify_PROJECT_DAYS;//用于表示字段PROJECT_DAYS值是否被修改的变量；
@@ -293,7 +294,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OVERGUARANTEE_RATE; }
             set
             {
-                if (_OVERGUARANTEE_RATE != value) { _OVERGUARANTEE_RATE = value; _Modify_OVERGUARANTEE_RATE = true; }
+                if (_OVERGUARANTEE_RATE != value) { _OVERGUARANTEE_RATE = value; if (!_Deserializing) _Modify_OVERGUARANTEE_RATE = true; }
             }
         }
         private Boolean _Modify_OVERGUARANTEE_RATE;//用于表示字段OVERGUARANTEE_RATE值是否被修改的变量；
@@ -316,7 +317,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PERFORMANCE_BOND; }
             set
             {
-                if (_PERFORMANCE_BOND != value) { _PERFORMANCE_BOND = value; _Modify_PERFORMANCE_BOND = true; }
+                if (_PERFORMANCE_BOND != value) { _PERFORMANCE_BOND = value; if (!_Deserializing) _Modify_PERFORMANCE_BOND = true; }
             }
         }
         private Boolean _Modify_PERFORMANCE_BOND;//用于表示字段PERFORMANCE_BOND值是否被修改的变量；
@@ -385,7 +386,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SECURITY_DEPOSIT; }
             set
             {
-                if (_SECURITY_DEPOSIT != value) { _SECURITY_DEPOSIT = value; _Modify_SECURITY_DEPOSIT = true; }
+                if (_SECURITY_DEPOSIT != value) { _SECURITY_DEPOSIT = value; if (!_Deserializing) _Modify_SECURITY_DEPOSIT = true; }
             }
         }
         private Boolean _Modify_SECURITY_DEPOSIT;//用于表示字段SECURITY_DEPOSIT值是否被修改的变量；
@@ -408,7 +409,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SECURITY_STARTDATE; }
             set
             {
-                if (_SECURITY_STARTDATE != value) { _SECURITY_STARTDATE = value; _Modify_SECURITY_STARTDATE = true; }
+                if (_SECURITY_STARTDATE != value) { _SECURITY_STARTDATE = value; if (!_Deserializing) _Modify_SECURITY_STARTDATE = true; }
             }
         }
         private Boolean _Modify_SECURITY_STARTDATE;//用于表示字段SECURITY_STARTDATE值是否被修改的变量；
@@ -431,7 +432,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SECURITY_ENDDATE; }
             set
             {
-                if (_SECURITY_ENDDATE != value) { _SECURITY_ENDDATE = value; _Modify_SECURITY_ENDDATE = true; }
+                if (_SECURITY_ENDDATE != value) { _SECURITY_ENDDATE = value; if (!_Deserializing) _Modify_SECURITY_ENDDATE = true; }
             }
         }
         private Boolean _Modify_SECURITY_ENDDATE;//用于表示字段SECURITY_ENDDATE值是否被修改的变量；
@@ -454,7 +455,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _REGISTERCOMPACT_ID; }
             set
             {
-                if (_REGISTERCOMPACT_ID != value) { _REGISTERCOMPACT_ID = value; _Modify_REGISTERCOMPACT_ID = true; }
+                if (_REGISTERCOMPACT_ID != value) { _REGISTERCOMPACT_ID = value; if (!_Deserializing) _Modify_REGISTERCOMPACT_ID = true; }
             }
         }
         private Boolean _Modify_REGISTERCOMPACT_ID;//用于表示字段REGISTERCOMPACT_ID值是否被修改的变量；
@@ -523,7 +524,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _WATER_CHARGE; }
             set
             {
-                if (_WATER_CHARGE != value) { _WATER_CHARGE = value; _Modify_WATER_CHARGE = true; }
+                if (_WATER_CHARGE != value) { _WATER_CHARGE = value; if (!_Deserializing) _Modify_WATER_CHARGE = true; }
             }
         }
         private Boolean _Modify_WATER_CHARGE;//用于表示字段WATER_CHARGE值是否被修改的变量；
@@ -569,7 +570,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_ID; }
             set
             {
-                if (_STAFF_ID != value) { _STAFF_ID = value; _Modify_STAFF_ID = true; }
+                if (_STAFF_ID != value) { _STAFF_ID = value; if (!_Deserializing) _Modify_STAFF_ID = true; }
             }
         }
         private Boolean _Modify_STAFF_ID;//用于表示字段STAFF_ID值是否被修改的变量；
@@ -592,7 +593,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_NAME; }
             set
             {
-                if (_STAFF_NAME != value) { _STAFF_NAME = value; _Modify_STAFF_NAME = true; }
+                if (_STAFF_NAME != value) { _STAFF_NAME = value; if (!_Deserializing) _Modify_STAFF_NAME = true; }
             }
         }
         private Boolean _Modify_STAFF_NAME;//用于表示字段STAFF_NAME值是否被修改的变量；
@@ -615,7 +616,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OPERATE_DATE; }
             set
             {
-                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; _Modify_OPERATE_DATE = true; }
+                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; if (!_Deserializing) _Modify_OPERATE_DATE = true; }
             }
         }
         private Boolean _Modify_OPERATE_DATE;//用于表示字段OPERATE_DATE值是否被修改的变量；
@@ -638,7 +639,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PROJECT_VALID; }
             set
             {
-                if (_PROJECT_VALID != value) { _PROJECT_VALID = value; _Modify_PROJECT_VALID = true; }
+                if (_PROJECT_VALID != value) { _PROJECT_VALID = value; if (!_Deserializing) _Modify_PROJECT_VALID = true; }
             }
         }
         private Boolean _Modify_PROJECT_VALID;//用于表示字段PROJECT_VALID值是否被修改的变量；
@@ -696,6 +697,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_BUSINESSPROJECT_DESC; }
             set { _Modify_BUSINESSPROJECT_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -67,6 +67,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_OPERATE_NAME;
         private string _SERVERPART_CODE;
         private bool _Modify_SERVERPART_CODE;
+        private bool _Deserializing;
 
         #endregion
 
@@ -174,7 +175,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -304,7 +305,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORK_OLD != value)
                 {
                     _WORK_OLD = value;
-                    _Modify_WORK_OLD = true;
+                    if (!_Deserializing) _Modify_WORK_OLD = true;
                 }
             }
         }
@@ -360,7 +361,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKER_ADDRESS != value)
                 {
                     _WORKER_ADDRESS = value;
-                    _Modify_WORKER_ADDRESS = true;
+                    if (!_Deserializing) _Modify_WORKER_ADDRESS = true;
                 }
             }
         }
@@ -388,7 +389,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKER_OTHER != value)
                 {
                     _WORKER_OTHER = value;
-                    _Modify_WORKER_OTHER = true;
+                    if (!_Deserializing) _Modify_WORKER_OTHER = true;
                 }
             }
         }
@@ -416,7 +417,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKER_CODE != value)
                 {
                     _WORKER_CODE = value;
-                    _Modify_WORKER_CODE = true;
+                    if (!_Deserializing) _Modify_WORKER_CODE = true;
                 }
             }
         }
@@ -449,7 +450,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKER_VALID != value)
                 {
                     _WORKER_VALID = value;
-                    _Modify_WORKER_VALID = true;
+                    if (!_Deserializing) _Modify_WORKER_VALID = true;
                 }
             }
         }
@@ -535,7 +536,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_POST != value)
                 {
                     _POST = value;
-                    _Modify_POST = true;
+                    if (!_Deserializing) _Modify_POST = true;
                 }
             }
         }
@@ -563,7 +564,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PERSONCERT != value)
                 {
                     _PERSONCERT = value;
-                    _Modify_PERSONCERT = true;
+                    if (!_Deserializing) _Modify_PERSONCERT = true;
                 }
             }
         }
@@ -685,7 +686,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -713,7 +714,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_ID != value)
                 {
                     _OPERATE_ID = value;
-                    _Modify_OPERATE_ID = true;
+                    if (!_Deserializing) _Modify_OPERATE_ID = true;
                 }
             }
         }
@@ -744,7 +745,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_NAME != value)
                 {
                     _OPERATE_NAME = value;
-                    _Modify_OPERATE_NAME = true;
+                    if (!_Deserializing) _Modify_OPERATE_NAME = true;
                 }
             }
         }
@@ -775,7 +776,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -790,6 +791,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_SERVERPART_CODE = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 		#endregion
 	}

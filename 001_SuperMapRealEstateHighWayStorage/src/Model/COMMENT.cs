@@ -40,6 +40,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_OPERATE_DATE;
         private string _COMMENT_DESC;
         private bool _Modify_COMMENT_DESC;
+        private bool _Deserializing;
 
         #endregion
 
@@ -135,7 +136,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TABLE_ID != value)
                 {
                     _TABLE_ID = value;
-                    _Modify_TABLE_ID = true;
+                    if (!_Deserializing) _Modify_TABLE_ID = true;
                 }
             }
         }
@@ -168,7 +169,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TABLE_NAME != value)
                 {
                     _TABLE_NAME = value;
-                    _Modify_TABLE_NAME = true;
+                    if (!_Deserializing) _Modify_TABLE_NAME = true;
                 }
             }
         }
@@ -263,7 +264,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -294,7 +295,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -325,7 +326,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -371,6 +372,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_COMMENT_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 		#endregion
 	}

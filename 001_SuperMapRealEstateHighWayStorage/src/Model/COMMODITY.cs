@@ -102,6 +102,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private Boolean _Modify_OPERATE_DATE;
         private string _COMMODITY_SYMBOL;
         private Boolean _Modify_COMMODITY_SYMBOL;
+        private bool _Deserializing;
         #endregion
         #region 属性 public
         /// <summary>
@@ -153,7 +154,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_USERDEFINEDTYPE_ID != value)
                 {
                     _USERDEFINEDTYPE_ID = value;
-                    Modify_USERDEFINEDTYPE_ID = true;
+                    if (!_Deserializing) Modify_USERDEFINEDTYPE_ID = true;
                 }
             }
             get
@@ -924,7 +925,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) Modify_SUPPLIER_ID = true;
                 }
             }
             get
@@ -1011,7 +1012,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RETAIL_DUTY != value)
                 {
                     _RETAIL_DUTY = value;
-                    Modify_RETAIL_DUTY = true;
+                    if (!_Deserializing) Modify_RETAIL_DUTY = true;
                 }
             }
             get
@@ -1158,7 +1159,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) Modify_SERVERPART_ID = true;
                 }
             }
             get
@@ -1187,7 +1188,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) Modify_PROVINCE_CODE = true;
                 }
             }
             get
@@ -1303,7 +1304,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) Modify_OPERATE_DATE = true;
                 }
             }
             get
@@ -1348,6 +1349,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             set { this._Modify_COMMODITY_SYMBOL = value; }
             get { return this._Modify_COMMODITY_SYMBOL; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

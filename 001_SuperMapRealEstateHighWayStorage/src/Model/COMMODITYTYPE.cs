@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class COMMODITYTYPE : ICOMMODITYTYPE
     {
         private int? _COMMODITYTYPE_ID;//内码；
+        private bool _Deserializing;
         ///<summary>
         ///内码
         ///</summary>
@@ -247,7 +248,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PROVINCE_ID; }
             set
             {
-                if (_PROVINCE_ID != value) { _PROVINCE_ID = value; _Modify_PROVINCE_ID = true; }
+                if (_PROVINCE_ID != value) { _PROVINCE_ID = value; if (!_Deserializing) _Modify_PROVINCE_ID = true; }
             }
         }
         private Boolean _Modify_PROVINCE_ID;//用于表示字段PROVINCE_ID值是否被修改的变量；
@@ -270,7 +271,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PROVINCE_CODE; }
             set
             {
-                if (_PROVINCE_CODE != value) { _PROVINCE_CODE = value; _Modify_PROVINCE_CODE = true; }
+                if (_PROVINCE_CODE != value) { _PROVINCE_CODE = value; if (!_Deserializing) _Modify_PROVINCE_CODE = true; }
             }
         }
         private Boolean _Modify_PROVINCE_CODE;//用于表示字段PROVINCE_CODE值是否被修改的变量；
@@ -316,7 +317,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_ID; }
             set
             {
-                if (_STAFF_ID != value) { _STAFF_ID = value; _Modify_STAFF_ID = true; }
+                if (_STAFF_ID != value) { _STAFF_ID = value; if (!_Deserializing) _Modify_STAFF_ID = true; }
             }
         }
         private Boolean _Modify_STAFF_ID;//用于表示字段STAFF_ID值是否被修改的变量；
@@ -339,7 +340,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_NAME; }
             set
             {
-                if (_STAFF_NAME != value) { _STAFF_NAME = value; _Modify_STAFF_NAME = true; }
+                if (_STAFF_NAME != value) { _STAFF_NAME = value; if (!_Deserializing) _Modify_STAFF_NAME = true; }
             }
         }
         private Boolean _Modify_STAFF_NAME;//用于表示字段STAFF_NAME值是否被修改的变量；
@@ -362,7 +363,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OPERATE_DATE; }
             set
             {
-                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; _Modify_OPERATE_DATE = true; }
+                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; if (!_Deserializing) _Modify_OPERATE_DATE = true; }
             }
         }
         private Boolean _Modify_OPERATE_DATE;//用于表示字段OPERATE_DATE值是否被修改的变量；
@@ -374,6 +375,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_OPERATE_DATE; }
             set { _Modify_OPERATE_DATE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

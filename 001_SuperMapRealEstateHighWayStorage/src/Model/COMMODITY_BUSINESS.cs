@@ -73,6 +73,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_QUALIFICATION_ENDDATE;
         private short? _COMMODITY_QTYPE;
         private bool _Modify_COMMODITY_QTYPE;
+        private bool _Deserializing;
      
     
         #region Public property
@@ -526,7 +527,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._RETAIL_DUTY != value)
                 {
                     this._RETAIL_DUTY = value;
-                    this._Modify_RETAIL_DUTY = true;
+                    if (!_Deserializing) this._Modify_RETAIL_DUTY = true;
                 }
         
             }
@@ -584,7 +585,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
         
             }
@@ -613,7 +614,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
         
             }
@@ -647,7 +648,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
         
             }
@@ -734,7 +735,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
         
             }
@@ -763,7 +764,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SUPPLIER_ID != value)
                 {
                     this._SUPPLIER_ID = value;
-                    this._Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
                 }
         
             }
@@ -794,7 +795,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._QUALIFICATION_ID != value)
                 {
                     this._QUALIFICATION_ID = value;
-                    this._Modify_QUALIFICATION_ID = true;
+                    if (!_Deserializing) this._Modify_QUALIFICATION_ID = true;
                 }
         
             }
@@ -827,7 +828,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._QUALIFICATION_ENDDATE != value)
                 {
                     this._QUALIFICATION_ENDDATE = value;
-                    this._Modify_QUALIFICATION_ENDDATE = true;
+                    if (!_Deserializing) this._Modify_QUALIFICATION_ENDDATE = true;
                 }
         
             }
@@ -874,6 +875,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_COMMODITY_QTYPE = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
       
         #endregion

@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class COMMODITY_TEMP : ICOMMODITY_TEMP
     {
         private int? _COMMODITY_TEMP_ID;//商品临时表内码；
+        private bool _Deserializing;
         ///<summary>
         ///商品临时表内码
         ///</summary>
@@ -201,7 +202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_ID; }
             set
             {
-                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; _Modify_SERVERPART_ID = true; }
+                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; if (!_Deserializing) _Modify_SERVERPART_ID = true; }
             }
         }
         private Boolean _Modify_SERVERPART_ID;//用于表示字段SERVERPART_ID值是否被修改的变量；
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_NAME; }
             set
             {
-                if (_SERVERPART_NAME != value) { _SERVERPART_NAME = value; _Modify_SERVERPART_NAME = true; }
+                if (_SERVERPART_NAME != value) { _SERVERPART_NAME = value; if (!_Deserializing) _Modify_SERVERPART_NAME = true; }
             }
         }
         private Boolean _Modify_SERVERPART_NAME;//用于表示字段SERVERPART_NAME值是否被修改的变量；
@@ -270,7 +271,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _QUALIFICATION_ID; }
             set
             {
-                if (_QUALIFICATION_ID != value) { _QUALIFICATION_ID = value; _Modify_QUALIFICATION_ID = true; }
+                if (_QUALIFICATION_ID != value) { _QUALIFICATION_ID = value; if (!_Deserializing) _Modify_QUALIFICATION_ID = true; }
             }
         }
         private Boolean _Modify_QUALIFICATION_ID;//用于表示字段QUALIFICATION_ID值是否被修改的变量；
@@ -293,7 +294,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _QUALIFICATION_DATE; }
             set
             {
-                if (_QUALIFICATION_DATE != value) { _QUALIFICATION_DATE = value; _Modify_QUALIFICATION_DATE = true; }
+                if (_QUALIFICATION_DATE != value) { _QUALIFICATION_DATE = value; if (!_Deserializing) _Modify_QUALIFICATION_DATE = true; }
             }
         }
         private Boolean _Modify_QUALIFICATION_DATE;//用于表示字段QUALIFICATION_DATE值是否被修改的变量；
@@ -316,7 +317,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _QUALIFICATION_DELAYDATE; }
             set
             {
-                if (_QUALIFICATION_DELAYDATE != value) { _QUALIFICATION_DELAYDATE = value; _Modify_QUALIFICATION_DELAYDATE = true; }
+                if (_QUALIFICATION_DELAYDATE != value) { _QUALIFICATION_DELAYDATE = value; if (!_Deserializing) _Modify_QUALIFICATION_DELAYDATE = true; }
             }
         }
         private Boolean _Modify_QUALIFICATION_DELAYDATE;//用于表示字段QUALIFICATION_DELAYDATE值是否被修改的变量；
@@ -339,7 +340,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STATISTICS_DATE; }
             set
             {
-                if (_STATISTICS_DATE != value) { _STATISTICS_DATE = value; _Modify_STATISTICS_DATE = true; }
+                if (_STATISTICS_DATE != value) { _STATISTICS_DATE = value; if (!_Deserializing) _Modify_STATISTICS_DATE = true; }
             }
         }
         private Boolean _Modify_STATISTICS_DATE;//用于表示字段STATISTICS_DATE值是否被修改的变量；
@@ -385,7 +386,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_ID; }
             set
             {
-                if (_STAFF_ID != value) { _STAFF_ID = value; _Modify_STAFF_ID = true; }
+                if (_STAFF_ID != value) { _STAFF_ID = value; if (!_Deserializing) _Modify_STAFF_ID = true; }
             }
         }
         private Boolean _Modify_STAFF_ID;//用于表示字段STAFF_ID值是否被修改的变量；
@@ -408,7 +409,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_NAME; }
             set
             {
-                if (_STAFF_NAME != value) { _STAFF_NAME = value; _Modify_STAFF_NAME = true; }
+                if (_STAFF_NAME != value) { _STAFF_NAME = value; if (!_Deserializing) _Modify_STAFF_NAME = true; }
             }
         }
         private Boolean _Modify_STAFF_NAME;//用于表示字段STAFF_NAME值是否被修改的变量；
@@ -431,7 +432,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OPERATE_DATE; }
             set
             {
-                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; _Modify_OPERATE_DATE = true; }
+                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; if (!_Deserializing) _Modify_OPERATE_DATE = true; }
             }
         }
         private Boolean _Modify_OPERATE_DATE;//用于表示字段OPERATE_DATE值是否被修改的变量；
@@ -489,6 +490,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_COMMODITY_TEMP_DESC; }
             set { _Modify_COMMODITY_TEMP_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

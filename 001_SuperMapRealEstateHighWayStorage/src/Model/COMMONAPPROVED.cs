@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class COMMONAPPROVED : ICOMMONAPPROVED
     {
         private int? _COMMONAPPROVED_ID;//内码；
+        private bool _Deserializing;
         ///<summary>
         ///内码
         ///</summary>
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PASSPORT_NAME; }
             set
             {
-                if (_PASSPORT_NAME != value) { _PASSPORT_NAME = value; _Modify_PASSPORT_NAME = true; }
+                if (_PASSPORT_NAME != value) { _PASSPORT_NAME = value; if (!_Deserializing) _Modify_PASSPORT_NAME = true; }
             }
         }
         private Boolean _Modify_PASSPORT_NAME;//用于表示字段PASSPORT_NAME值是否被修改的变量；
@@ -155,7 +156,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PASSPORT_ID; }
             set
             {
-                if (_PASSPORT_ID != value) { _PASSPORT_ID = value; _Modify_PASSPORT_ID = true; }
+                if (_PASSPORT_ID != value) { _PASSPORT_ID = value; if (!_Deserializing) _Modify_PASSPORT_ID = true; }
             }
         }
         private Boolean _Modify_PASSPORT_ID;//用于表示字段PASSPORT_ID值是否被修改的变量；
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _TABLE_NAME; }
             set
             {
-                if (_TABLE_NAME != value) { _TABLE_NAME = value; _Modify_TABLE_NAME = true; }
+                if (_TABLE_NAME != value) { _TABLE_NAME = value; if (!_Deserializing) _Modify_TABLE_NAME = true; }
             }
         }
         private Boolean _Modify_TABLE_NAME;//用于表示字段TABLE_NAME值是否被修改的变量；
@@ -236,6 +237,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_TABLE_NAME; }
             set { _Modify_TABLE_NAME = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 
         private Nullable<short> _DEFAULTWARNING;
         private Boolean _Modify_DEFAULTWARNING;
+        private bool _Deserializing;
         [DataMember]
         public Nullable<short> DEFAULTWARNING
         {
@@ -214,7 +215,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         public String PLANDATE
         {
             get { return _PLANDATE; }
-            set { if (_PLANDATE != value) { _PLANDATE = value; Modify_PLANDATE = true; } }
+            set { if (_PLANDATE != value) { _PLANDATE = value; if (!_Deserializing) Modify_PLANDATE = true; } }
         }
         [DataMember]
         public Boolean Modify_PLANDATE { get { return _Modify_PLANDATE; } set { _Modify_PLANDATE = value; } }
@@ -236,7 +237,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         public String RESPONPART
         {
             get { return _RESPONPART; }
-            set { if (_RESPONPART != value) { _RESPONPART = value; Modify_RESPONPART = true; } }
+            set { if (_RESPONPART != value) { _RESPONPART = value; if (!_Deserializing) Modify_RESPONPART = true; } }
         }
         [DataMember]
         public Boolean Modify_RESPONPART { get { return _Modify_RESPONPART; } set { _Modify_RESPONPART = value; } }
@@ -291,7 +292,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         public String UNITADDRESS
         {
             get { return _UNITADDRESS; }
-            set { if (_UNITADDRESS != value) { _UNITADDRESS = value; Modify_UNITADDRESS = true; } }
+            set { if (_UNITADDRESS != value) { _UNITADDRESS = value; if (!_Deserializing) Modify_UNITADDRESS = true; } }
         }
         [DataMember]
         public Boolean Modify_UNITADDRESS { get { return _Modify_UNITADDRESS; } set { _Modify_UNITADDRESS = value; } }
@@ -313,10 +314,20 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         public String SIGNTYPE
         {
             get { return _SIGNTYPE; }
-            set { if (_SIGNTYPE != value) { _SIGNTYPE = value; Modify_SIGNTYPE = true; } }
+            set { if (_SIGNTYPE != value) { _SIGNTYPE = value; if (!_Deserializing) Modify_SIGNTYPE = true; } }
         }
         [DataMember]
         public Boolean Modify_SIGNTYPE { get { return _Modify_SIGNTYPE; } set { _Modify_SIGNTYPE = value; } }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
 
 	}
 }

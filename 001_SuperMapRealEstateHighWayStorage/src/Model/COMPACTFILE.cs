@@ -14,6 +14,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 
         private String _COMPACTFILE_DESC;
         private Boolean _Modify_COMPACTFILE_DESC;
+        private bool _Deserializing;
         [DataMember]
         public String COMPACTFILE_DESC
         {
@@ -44,7 +45,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _REGISTERCOMPACT_ID; }
             // Null and any ID compare as different, so detaching the file by setting null marks
             // the field.
-            set { if (_REGISTERCOMPACT_ID != value) { _REGISTERCOMPACT_ID = value; Modify_REGISTERCOMPACT_ID = true; } }
+            set { if (_REGISTERCOMPACT_ID != value) { _REGISTERCOMPACT_ID = value; if (!_Deserializing) Modify_REGISTERCOMPACT_ID = true; } }
         }
         [DataMember]
         public Boolean Modify_REGISTERCOMPACT_ID { get { return _Modify_REGISTERCOMPACT_ID; } set { _Modify_REGISTERCOMPACT_ID = value; } }
@@ -131,6 +132,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         }
         [DataMember]
         public Boolean Modify_COMPACTFILE_CREATEDATE { get { return _Modify_COMPACTFILE_CREATEDATE; } set { _Modify_COMPACTFILE_CREATEDATE = value; } }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
 
 	}
 }

@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 /// built yet, or was dropped after the id was assigned.
                 /// </summary>
                 private  string _COMPACTMERCHANT_ID_Encrypt;
+                private bool _Deserializing;
         [DataMember()]
         public string COMPACTMERCHANT_ID_Encrypt
         {
@@ -114,7 +115,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_PROINSTCOMPACT_ID != value)
                     {
                         _PROINSTCOMPACT_ID = value;
-                        _Modify_PROINSTCOMPACT_ID = true;
+                        if (!_Deserializing) _Modify_PROINSTCOMPACT_ID = true;
                     }
                 }
         }
@@ -158,7 +159,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_PROJECT_NAME != value)
                     {
                         _PROJECT_NAME = value;
-                        _Modify_PROJECT_NAME = true;
+                        if (!_Deserializing) _Modify_PROJECT_NAME = true;
                     }
                 }
         }
@@ -200,7 +201,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_SERVERPARTREGION != value)
                     {
                         _SERVERPARTREGION = value;
-                        _Modify_SERVERPARTREGION = true;
+                        if (!_Deserializing) _Modify_SERVERPARTREGION = true;
                     }
                 }
         }
@@ -351,7 +352,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_OPERATING_SCOPE != value)
                     {
                         _OPERATING_SCOPE = value;
-                        _Modify_OPERATING_SCOPE = true;
+                        if (!_Deserializing) _Modify_OPERATING_SCOPE = true;
                     }
                 }
         }
@@ -372,7 +373,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_OPERATING_SITE != value)
                     {
                         _OPERATING_SITE = value;
-                        _Modify_OPERATING_SITE = true;
+                        if (!_Deserializing) _Modify_OPERATING_SITE = true;
                     }
                 }
         }
@@ -393,7 +394,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_OPERATING_MODEL != value)
                     {
                         _OPERATING_MODEL = value;
-                        _Modify_OPERATING_MODEL = true;
+                        if (!_Deserializing) _Modify_OPERATING_MODEL = true;
                     }
                 }
         }
@@ -414,7 +415,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_SETTLEMENT_MODES != value)
                     {
                         _SETTLEMENT_MODES = value;
-                        _Modify_SETTLEMENT_MODES = true;
+                        if (!_Deserializing) _Modify_SETTLEMENT_MODES = true;
                     }
                 }
         }
@@ -438,7 +439,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_SERVERPARTSHOP_IDS != value)
                     {
                         _SERVERPARTSHOP_IDS = value;
-                        _Modify_SERVERPARTSHOP_IDS = true;
+                        if (!_Deserializing) _Modify_SERVERPARTSHOP_IDS = true;
                     }
                 }
         }
@@ -465,7 +466,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_SWITCH_DATE != value)
                     {
                         _SWITCH_DATE = value;
-                        _Modify_SWITCH_DATE = true;
+                        if (!_Deserializing) _Modify_SWITCH_DATE = true;
                     }
                 }
         }
@@ -486,7 +487,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_STAFF_ID != value)
                     {
                         _STAFF_ID = value;
-                        _Modify_STAFF_ID = true;
+                        if (!_Deserializing) _Modify_STAFF_ID = true;
                     }
                 }
         }
@@ -507,7 +508,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_STAFF_NAME != value)
                     {
                         _STAFF_NAME = value;
-                        _Modify_STAFF_NAME = true;
+                        if (!_Deserializing) _Modify_STAFF_NAME = true;
                     }
                 }
         }
@@ -528,7 +529,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_OPERATE_DATE != value)
                     {
                         _OPERATE_DATE = value;
-                        _Modify_OPERATE_DATE = true;
+                        if (!_Deserializing) _Modify_OPERATE_DATE = true;
                     }
                 }
         }
@@ -559,6 +560,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         { 
             get { return _Modify_COMPACTMERCHANT_DESC; }
             set { _Modify_COMPACTMERCHANT_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -16,6 +16,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 /// rebuilt from the id on the next read.
                 /// </summary>
                 private  string _CONTRACTTEMPLATE_ID_Encrypt;
+                private bool _Deserializing;
         [DataMember()]
         public string CONTRACTTEMPLATE_ID_Encrypt
         {
@@ -87,7 +88,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_PRODEF_ID != value)
                     {
                         _PRODEF_ID = value;
-                        _Modify_PRODEF_ID = true;
+                        if (!_Deserializing) _Modify_PRODEF_ID = true;
                     }
                 }
         }
@@ -129,7 +130,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_TEMPLATE_PATH != value)
                     {
                         _TEMPLATE_PATH = value;
-                        _Modify_TEMPLATE_PATH = true;
+                        if (!_Deserializing) _Modify_TEMPLATE_PATH = true;
                     }
                 }
         }
@@ -150,7 +151,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_TEMPLATE_NAME != value)
                     {
                         _TEMPLATE_NAME = value;
-                        _Modify_TEMPLATE_NAME = true;
+                        if (!_Deserializing) _Modify_TEMPLATE_NAME = true;
                     }
                 }
         }
@@ -172,7 +173,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_TEMPLATE_CREATEDATE != value)
                     {
                         _TEMPLATE_CREATEDATE = value;
-                        _Modify_TEMPLATE_CREATEDATE = true;
+                        if (!_Deserializing) _Modify_TEMPLATE_CREATEDATE = true;
                     }
                 }
         }
@@ -193,7 +194,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_STAFF_ID != value)
                     {
                         _STAFF_ID = value;
-                        _Modify_STAFF_ID = true;
+                        if (!_Deserializing) _Modify_STAFF_ID = true;
                     }
                 }
         }
@@ -214,7 +215,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_STAFF_NAME != value)
                     {
                         _STAFF_NAME = value;
-                        _Modify_STAFF_NAME = true;
+                        if (!_Deserializing) _Modify_STAFF_NAME = true;
                     }
                 }
         }
@@ -235,7 +236,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     if(_OPERATE_DATE != value)
                     {
                         _OPERATE_DATE = value;
-                        _Modify_OPERATE_DATE = true;
+                        if (!_Deserializing) _Modify_OPERATE_DATE = true;
                     }
                 }
         }
@@ -266,6 +267,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         { 
             get { return _Modify_CONTRACTTEMPLATE_DESC; }
             set { _Modify_CONTRACTTEMPLATE_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

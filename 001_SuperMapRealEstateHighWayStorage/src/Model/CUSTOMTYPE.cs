@@ -49,6 +49,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_CUSTOMTYPE_STATE;
         private string _CUSTOMTYPE_DESC;
         private bool _Modify_CUSTOMTYPE_DESC;
+        private bool _Deserializing;
 		/// <summary>
 		/// CUSTOMTYPE_ID
 		/// </summary>
@@ -343,7 +344,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -369,7 +370,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OWNERUNIT_ID != value)
 				{
 					_OWNERUNIT_ID = value;
-					_Modify_OWNERUNIT_ID = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
 				}
 			}
 		}
@@ -395,7 +396,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -421,7 +422,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -449,7 +450,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -522,6 +523,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// </summary>
 		public CUSTOMTYPE()
 		{
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

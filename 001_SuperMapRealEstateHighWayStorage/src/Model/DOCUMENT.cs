@@ -40,6 +40,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_OPERATE_DATE;
         private string _DOCUMENT_DESC;
         private bool _Modify_DOCUMENT_DESC;
+        private bool _Deserializing;
 		/// <summary>
 		/// DOCUMENT_ID
 		/// </summary>
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_READING_IDS != value)
 				{
 					_READING_IDS = value;
-					_Modify_READING_IDS = true;
+					if (!_Deserializing) _Modify_READING_IDS = true;
 				}
 			}
 		}
@@ -250,7 +251,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_READING_STAFF != value)
 				{
 					_READING_STAFF = value;
-					_Modify_READING_STAFF = true;
+					if (!_Deserializing) _Modify_READING_STAFF = true;
 				}
 			}
 		}
@@ -276,7 +277,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -302,7 +303,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -356,7 +357,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -401,6 +402,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// </summary>
 		public DOCUMENT()
 		{
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

@@ -29,6 +29,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// keeps returning a stale token.
         /// </summary>
         string _EXPENSEBILL_ID_Encrypt = null;
+        private bool _Deserializing;
 		/// <summary>
 		/// Both the token and the raw key are data members. DataContractSerializer applies members
 		/// in alphabetical order when no Order is given, so EXPENSEBILL_ID_Encrypt is applied after
@@ -190,7 +191,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -298,7 +299,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PAYEE_UNIT!=value)
 				{
 					_PAYEE_UNIT=value;
-					_Modify_PAYEE_UNIT=true;
+					if (!_Deserializing) _Modify_PAYEE_UNIT=true;
 				}
 			}
 		}
@@ -366,7 +367,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PAYMENT_LOWER!=value)
 				{
 					_PAYMENT_LOWER=value;
-					_Modify_PAYMENT_LOWER = true;
+					if (!_Deserializing) _Modify_PAYMENT_LOWER = true;
 				}
 			}
 		}
@@ -391,7 +392,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PAYMENT_CAP!=value)
 				{
 					_PAYMENT_CAP=value;
-					_Modify_PAYMENT_CAP=true;
+					if (!_Deserializing) _Modify_PAYMENT_CAP=true;
 				}
 			}
 		}
@@ -412,7 +413,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PAY_TYPE!=value)
 				{
 					_PAY_TYPE=value;
-					_Modify_PAY_TYPE=true;
+					if (!_Deserializing) _Modify_PAY_TYPE=true;
 				}
 			}
 		}
@@ -433,7 +434,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PAYMENT_DETAIL!=value)
 				{
 					_PAYMENT_DETAIL=value;
-					_Modify_PAYMENT_DETAIL=true;
+					if (!_Deserializing) _Modify_PAYMENT_DETAIL=true;
 				}
 			}
 		}
@@ -454,7 +455,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PREPAY_EXPENSE!=value)
 				{
 					_PREPAY_EXPENSE=value;
-					_Modify_PREPAY_EXPENSE = true;
+					if (!_Deserializing) _Modify_PREPAY_EXPENSE = true;
 				}
 			}
 		}
@@ -475,7 +476,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PREPAY_DATE!=value)
 				{
 					_PREPAY_DATE=value;
-					_Modify_PREPAY_DATE = true;
+					if (!_Deserializing) _Modify_PREPAY_DATE = true;
 				}
 			}
 		}
@@ -496,7 +497,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PAYMENT_RETURN!=value)
 				{
 					_PAYMENT_RETURN=value;
-					_Modify_PAYMENT_RETURN = true;
+					if (!_Deserializing) _Modify_PAYMENT_RETURN = true;
 				}
 			}
 		}
@@ -517,7 +518,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PAYMENT_COMPLEMENT!=value)
 				{
 					_PAYMENT_COMPLEMENT=value;
-					_Modify_PAYMENT_COMPLEMENT = true;
+					if (!_Deserializing) _Modify_PAYMENT_COMPLEMENT = true;
 				}
 			}
 		}
@@ -538,7 +539,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_SERVERPART_MANAGER!=value)
 				{
 					_SERVERPART_MANAGER=value;
-					_Modify_SERVERPART_MANAGER=true;
+					if (!_Deserializing) _Modify_SERVERPART_MANAGER=true;
 				}
 			}
 		}
@@ -559,7 +560,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_STAGNATE_MANAGER!=value)
 				{
 					_STAGNATE_MANAGER=value;
-					_Modify_STAGNATE_MANAGER=true;
+					if (!_Deserializing) _Modify_STAGNATE_MANAGER=true;
 				}
 			}
 		}
@@ -694,7 +695,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_PRINT_COUNT!=value)
 				{
 					_PRINT_COUNT=value;
-					_Modify_PRINT_COUNT = true;
+					if (!_Deserializing) _Modify_PRINT_COUNT = true;
 				}
 			}
 		}
@@ -725,6 +726,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		{
 			get{ return _Modify_EXPENSEBILL_DESC;}
 			set{ _Modify_EXPENSEBILL_DESC=value;}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

@@ -80,6 +80,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
       
         private System.Nullable<System.Int32> _OTHERBILL_COUNT;
         private System.Boolean _Modify_OTHERBILL_COUNT=false;      
+        private bool _Deserializing;
       
 		#endregion	
 	
@@ -100,7 +101,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                       _OTHERBILL_AMOUNT = value;
                       // The flag is only ever raised here, never cleared; setting the same value
                       // again keeps whatever the flag already holds.
-                      _Modify_OTHERBILL_AMOUNT = true;
+                      if (!_Deserializing) _Modify_OTHERBILL_AMOUNT = true;
                    }
             }
             get
@@ -310,7 +311,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_SUBSIDY_STANDARD != value)
 	               {
                       _SUBSIDY_STANDARD = value;
-                      _Modify_SUBSIDY_STANDARD = true;
+                      if (!_Deserializing) _Modify_SUBSIDY_STANDARD = true;
                    }
             }
             get
@@ -491,7 +492,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_START_DATE != value)
 	               {
                       _START_DATE = value;
-                      _Modify_START_DATE = true;
+                      if (!_Deserializing) _Modify_START_DATE = true;
                    }
             }
             get
@@ -524,7 +525,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_START_PLACE != value)
 	               {
                       _START_PLACE = value;
-                      _Modify_START_PLACE = true;
+                      if (!_Deserializing) _Modify_START_PLACE = true;
                    }
             }
             get
@@ -623,7 +624,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_VEHICLE_TYPE != value)
 	               {
                       _VEHICLE_TYPE = value;
-                      _Modify_VEHICLE_TYPE = true;
+                      if (!_Deserializing) _Modify_VEHICLE_TYPE = true;
                    }
             }
             get
@@ -725,7 +726,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_SUBSIDY_POPULATION != value)
 	               {
                       _SUBSIDY_POPULATION = value;
-                      _Modify_SUBSIDY_POPULATION = true;
+                      if (!_Deserializing) _Modify_SUBSIDY_POPULATION = true;
                    }
             }
             get
@@ -758,7 +759,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_SUBSIDY_DAY != value)
 	               {
                       _SUBSIDY_DAY = value;
-                      _Modify_SUBSIDY_DAY = true;
+                      if (!_Deserializing) _Modify_SUBSIDY_DAY = true;
                    }
             }
             get
@@ -793,7 +794,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                       // The subsidy amount is not derived from the standard, the number of people
                       // and the days; it holds only what is assigned.
                       _SUBSIDY_AMOUNT = value;
-                      _Modify_SUBSIDY_AMOUNT = true;
+                      if (!_Deserializing) _Modify_SUBSIDY_AMOUNT = true;
                    }
             }
             get
@@ -826,7 +827,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_OTHER_COST != value)
 	               {
                       _OTHER_COST = value;
-                      _Modify_OTHER_COST = true;
+                      if (!_Deserializing) _Modify_OTHER_COST = true;
                    }
             }
             get
@@ -859,7 +860,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_OTHERBILL_COUNT != value)
 	               {
                       _OTHERBILL_COUNT = value;
-                      _Modify_OTHERBILL_COUNT = true;
+                      if (!_Deserializing) _Modify_OTHERBILL_COUNT = true;
                    }
             }
             get
@@ -878,6 +879,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 return _Modify_OTHERBILL_COUNT;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
 		#endregion				

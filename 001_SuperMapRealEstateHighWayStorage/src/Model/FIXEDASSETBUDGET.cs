@@ -34,6 +34,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
       
         private System.String _FIXEDASSETBUDGET_DESC;
         private System.Boolean _Modify_FIXEDASSETBUDGET_DESC=false;      
+        private bool _Deserializing;
       
 		#endregion	
 	
@@ -191,7 +192,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_PURCHASE_COUNT != value)
 	               {
                       _PURCHASE_COUNT = value;
-                      _Modify_PURCHASE_COUNT = true;
+                      if (!_Deserializing) _Modify_PURCHASE_COUNT = true;
                    }
             }
             get
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_PURCHASE_DATE != value)
 	               {
                       _PURCHASE_DATE = value;
-                      _Modify_PURCHASE_DATE = true;
+                      if (!_Deserializing) _Modify_PURCHASE_DATE = true;
                    }
             }
             get
@@ -259,7 +260,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             	   if (_PURCHASE_PRICE != value)
 	               {
                       _PURCHASE_PRICE = value;
-                      _Modify_PURCHASE_PRICE = true;
+                      if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                    }
             }
             get
@@ -311,6 +312,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 return _Modify_FIXEDASSETBUDGET_DESC;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
 		#endregion				

@@ -14,6 +14,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
       /// </summary>            
       
       private string _FUNDREFUNDCONFIRM_ID_Encrypt;
+      private bool _Deserializing;
       /// <summary>
       /// Encrypted view of FUNDREFUNDCONFIRM_ID, kept in a separate field so the ID can be exposed
       /// in encrypted form while the plain value stays in _FUNDREFUNDCONFIRM_ID. Both are data
@@ -229,7 +230,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_SYSRECEIVABLE_ACCOUNTS != value)
           {
             _SYSRECEIVABLE_ACCOUNTS = value;
-            _Modify_SYSRECEIVABLE_ACCOUNTS = true;
+            if (!_Deserializing) _Modify_SYSRECEIVABLE_ACCOUNTS = true;
           }
         }        
       }
@@ -257,7 +258,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_SYSRECEIVABLE_ACCOUNTS_YEAR != value)
           {
             _SYSRECEIVABLE_ACCOUNTS_YEAR = value;
-            _Modify_SYSRECEIVABLE_ACCOUNTS_YEAR = true;
+            if (!_Deserializing) _Modify_SYSRECEIVABLE_ACCOUNTS_YEAR = true;
           }
         }        
       }
@@ -285,7 +286,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_STANDARD_REVENUE != value)
           {
             _STANDARD_REVENUE = value;
-            _Modify_STANDARD_REVENUE = true;
+            if (!_Deserializing) _Modify_STANDARD_REVENUE = true;
           }
         }        
       }
@@ -313,7 +314,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_STANDARD_ACCOUNTS != value)
           {
             _STANDARD_ACCOUNTS = value;
-            _Modify_STANDARD_ACCOUNTS = true;
+            if (!_Deserializing) _Modify_STANDARD_ACCOUNTS = true;
           }
         }        
       }
@@ -425,7 +426,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_RECEIVABLE_ACCOUNTS != value)
           {
             _RECEIVABLE_ACCOUNTS = value;
-            _Modify_RECEIVABLE_ACCOUNTS = true;
+            if (!_Deserializing) _Modify_RECEIVABLE_ACCOUNTS = true;
           }
         }        
       }
@@ -453,7 +454,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_WATER_CONSUMPTION != value)
           {
             _WATER_CONSUMPTION = value;
-            _Modify_WATER_CONSUMPTION = true;
+            if (!_Deserializing) _Modify_WATER_CONSUMPTION = true;
           }
         }        
       }
@@ -481,7 +482,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_WATER_FEES != value)
           {
             _WATER_FEES = value;
-            _Modify_WATER_FEES = true;
+            if (!_Deserializing) _Modify_WATER_FEES = true;
           }
         }        
       }
@@ -565,7 +566,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_STAFF_ID != value)
           {
             _STAFF_ID = value;
-            _Modify_STAFF_ID = true;
+            if (!_Deserializing) _Modify_STAFF_ID = true;
           }
         }        
       }
@@ -595,7 +596,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_STAFF_NAME != value)
           {
             _STAFF_NAME = value;
-            _Modify_STAFF_NAME = true;
+            if (!_Deserializing) _Modify_STAFF_NAME = true;
           }
         }        
       }
@@ -625,7 +626,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
           if (_OPERATE_DATE != value)
           {
             _OPERATE_DATE = value;
-            _Modify_OPERATE_DATE = true;
+            if (!_Deserializing) _Modify_OPERATE_DATE = true;
           }
         }        
       }
@@ -693,6 +694,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
       {
         get { return _Modify_FUNDREFUNDCONFIRM_DESC; }
         set { _Modify_FUNDREFUNDCONFIRM_DESC = value; }
+      }
+      [OnDeserializing]
+      private void OnDeserializingMethod(StreamingContext context)
+      {
+          _Deserializing = true;
+      }
+      [OnDeserialized]
+      private void OnDeserializedMethod(StreamingContext context)
+      {
+          _Deserializing = false;
       }
   }
 }

@@ -47,6 +47,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private bool _Modify_OPERATE_DATE;
 		private string _FUNDREFUNDSPLIT_DESC;
 		private bool _Modify_FUNDREFUNDSPLIT_DESC;
+		private bool _Deserializing;
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		public string FUNDREFUNDSPLIT_ID_Encrypt
@@ -405,7 +406,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OVERGUARANTEE_RATE != value)
                 {
                     _OVERGUARANTEE_RATE = value;
-                    _Modify_OVERGUARANTEE_RATE = true;
+                    if (!_Deserializing) _Modify_OVERGUARANTEE_RATE = true;
 				}
 			}
 		}
@@ -469,7 +470,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -501,7 +502,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -533,7 +534,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -580,6 +581,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				_Modify_FUNDREFUNDSPLIT_DESC = value;
 			}
+		}
+		[System.Runtime.Serialization.OnDeserializing]
+		private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[System.Runtime.Serialization.OnDeserialized]
+		private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

@@ -47,6 +47,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private bool _Modify_FUNDSUPERVISION_VALID;
 		private string _FUNDSUPERVISION_DESC;
 		private bool _Modify_FUNDSUPERVISION_DESC;
+		private bool _Deserializing;
 		/// <summary>
         /// 监管ID
         /// </summary>
@@ -200,7 +201,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -234,7 +235,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_YESTERDAY_INVENTORY != value)
                 {
                     _YESTERDAY_INVENTORY = value;
-                    _Modify_YESTERDAY_INVENTORY = true;
+                    if (!_Deserializing) _Modify_YESTERDAY_INVENTORY = true;
 				}
 			}
 		}
@@ -455,7 +456,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -488,7 +489,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -519,7 +520,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -602,6 +603,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				_Modify_FUNDSUPERVISION_DESC = value;
 			}
+		}
+		[System.Runtime.Serialization.OnDeserializing]
+		private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[System.Runtime.Serialization.OnDeserialized]
+		private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

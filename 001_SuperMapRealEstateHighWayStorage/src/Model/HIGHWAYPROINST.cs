@@ -72,6 +72,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private String _HIGHWAYPROINST_DESC;
 		
 		private bool _Modify_HIGHWAYPROINST_DESC;
+		private bool _Deserializing;
 		
 		
 		/// <summary>
@@ -167,7 +168,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                if(this._Proinst_ID != value)
 					{
 		                this._Proinst_ID = value;
-		                this._Modify_Proinst_ID = true;
+		                if (!_Deserializing) this._Modify_Proinst_ID = true;
 						}
                 
             }
@@ -270,7 +271,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                if(this._Staff_Id != value)
 					{
 		                this._Staff_Id = value;
-		                this._Modify_Staff_Id = true;
+		                if (!_Deserializing) this._Modify_Staff_Id = true;
 						}
                 
             }
@@ -303,7 +304,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                if(this._Staff_Name != value)
 					{
 		                this._Staff_Name = value;
-		                this._Modify_Staff_Name = true;
+		                if (!_Deserializing) this._Modify_Staff_Name = true;
 						}
                 
             }
@@ -488,6 +489,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				this._Modify_HIGHWAYPROINST_DESC = value;
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		
 	

@@ -52,6 +52,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private Nullable<System.Int16> _HOTKEYSET_VALID;
 		
 		private bool _Modify_HOTKEYSET_VALID;
+		private bool _Deserializing;
 		
 		
 		[DataMember]
@@ -137,7 +138,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                if(this._SERVERPART_ID != value)
 					{
 		                this._SERVERPART_ID = value;
-		                this._Modify_SERVERPART_ID = true;
+		                if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 						}
                 
             }
@@ -323,6 +324,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				this._Modify_HOTKEYSET_VALID = value;
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		
 	

@@ -36,6 +36,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_VEHICLEBUDGET_PRICE = false;
         private string _VEHICLEBUDGET_DESC;
         private bool _Modify_VEHICLEBUDGET_DESC = false;
+        private bool _Deserializing;
 
         /// <summary>
 		/// 续办执照
@@ -50,7 +51,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _RENEW_LICENSE != value)
                 {
 				    _RENEW_LICENSE= value;               
-				    _Modify_RENEW_LICENSE=true;
+				    if (!_Deserializing) _Modify_RENEW_LICENSE=true;
                  }
 			}
 		}
@@ -78,7 +79,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _RENEW_BRAND_OUTPUT != value)
                 {
 				    _RENEW_BRAND_OUTPUT= value;               
-				    _Modify_RENEW_BRAND_OUTPUT=true;
+				    if (!_Deserializing) _Modify_RENEW_BRAND_OUTPUT=true;
                  }
 			}
 		}
@@ -109,7 +110,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			         (_PURCHASE_DATE != null && value != null && _PURCHASE_DATE.Value.Ticks != value.Value.Ticks)) 
                 {
 				    _PURCHASE_DATE= value;               
-				    _Modify_PURCHASE_DATE=true;
+				    if (!_Deserializing) _Modify_PURCHASE_DATE=true;
                  }
 			}
 		}
@@ -138,7 +139,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _PURCHASE_COST != value)
                 {
 				    _PURCHASE_COST= value;               
-				    _Modify_PURCHASE_COST=true;
+				    if (!_Deserializing) _Modify_PURCHASE_COST=true;
                  }
 			}
 		}
@@ -164,7 +165,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _TRAVEL_MILEAGE != value)
                 {
 				    _TRAVEL_MILEAGE= value;               
-				    _Modify_TRAVEL_MILEAGE=true;
+				    if (!_Deserializing) _Modify_TRAVEL_MILEAGE=true;
                  }
 			}
 		}
@@ -190,7 +191,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _VEHICLEBUDGET_PRICE != value)
                 {
 				    _VEHICLEBUDGET_PRICE= value;               
-				    _Modify_VEHICLEBUDGET_PRICE=true;
+				    if (!_Deserializing) _Modify_VEHICLEBUDGET_PRICE=true;
                  }
 			}
 		}
@@ -216,7 +217,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _VEHICLEBUDGET_DESC != value)
                 {
 				    _VEHICLEBUDGET_DESC= value;               
-				    _Modify_VEHICLEBUDGET_DESC=true;
+				    if (!_Deserializing) _Modify_VEHICLEBUDGET_DESC=true;
                  }
 			}
 		}
@@ -282,7 +283,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _VEHICLEBUDGET_ID != value)
                 {
 				    _VEHICLEBUDGET_ID= value;               
-				    _Modify_VEHICLEBUDGET_ID=true;
+				    if (!_Deserializing) _Modify_VEHICLEBUDGET_ID=true;
                  }
                     // The cache is cleared on every assignment, even when the value is unchanged,
                     // so the next read of VEHICLEBUDGET_ID_Encrypt re-encrypts from the current
@@ -408,7 +409,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _UNBUSINESS_FEE != value)
                 {
 				    _UNBUSINESS_FEE= value;               
-				    _Modify_UNBUSINESS_FEE=true;
+				    if (!_Deserializing) _Modify_UNBUSINESS_FEE=true;
                  }
 			}
 		}
@@ -466,7 +467,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if( _VEHICLE_USAGE != value)
                 {
 				    _VEHICLE_USAGE= value;               
-				    _Modify_VEHICLE_USAGE=true;
+				    if (!_Deserializing) _Modify_VEHICLE_USAGE=true;
                  }
 			}
 		}
@@ -480,6 +481,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			set{
 			        _Modify_VEHICLE_USAGE=value;
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 	}
@@ -496,6 +507,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// string is derived from it on demand.
         /// </summary>
         private string _VEHICLEOWNER_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 内码
         /// </summary>
@@ -541,7 +553,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_VEHICLEOWNER_ID != value)
                 {
                     _VEHICLEOWNER_ID = value;
-                    _Modify_VEHICLEOWNER_ID = true;
+                    if (!_Deserializing) _Modify_VEHICLEOWNER_ID = true;
                 }
                 // Clearing here keeps the encrypted form from going stale after the id changes
                 // through this setter.
@@ -610,7 +622,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PROVINCE_NAME != value)
                 {
                     _PROVINCE_NAME = value;
-                    _Modify_PROVINCE_NAME = true;
+                    if (!_Deserializing) _Modify_PROVINCE_NAME = true;
                 }
             }
         }
@@ -659,6 +671,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_CITY_NAME = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion Model
     }

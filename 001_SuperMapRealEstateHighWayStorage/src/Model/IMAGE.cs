@@ -41,6 +41,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private bool _Modify_IMAGE_DATE;
 		private Nullable<int> _ISVALID;
 		private bool _Modify_ISVALID;
+		private bool _Deserializing;
 
         #endregion  
 
@@ -201,7 +202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_Table_ID != value)
 				{
 					_Table_ID = value;
-					_Modify_Table_ID = true;
+					if (!_Deserializing) _Modify_Table_ID = true;
 				}
 			}
 		}
@@ -229,7 +230,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_Table_Name != value)
 				{
 					_Table_Name = value;
-					_Modify_Table_Name = true;
+					if (!_Deserializing) _Modify_Table_Name = true;
 				}
 			}
 		}
@@ -417,6 +418,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				_Modify_ISVALID = value;
 			}
 		}
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
 
         #endregion
     }

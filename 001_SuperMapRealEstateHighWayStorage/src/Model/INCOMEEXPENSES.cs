@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// from.
         /// </summary>
         private string _INCOMEEXPENSESE_ID_Encrypt;
+        private bool _Deserializing;
         
         /// <summary>
         /// 收支管理ID
@@ -344,7 +345,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._YESTERDAY_INVENTORY != value)
                 {
                     this._YESTERDAY_INVENTORY = value;
-                    this._Modify_YESTERDAY_INVENTORY = true;
+                    if (!_Deserializing) this._Modify_YESTERDAY_INVENTORY = true;
                 }
             }
         }
@@ -712,7 +713,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -754,7 +755,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -798,7 +799,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -861,6 +862,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 this._Modify_INCOMEEXPENSESE_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

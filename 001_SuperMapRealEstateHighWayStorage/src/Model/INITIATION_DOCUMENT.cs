@@ -22,6 +22,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// </summary>
         private System.String _I_DOCUMENT_DESC;
         private bool _Modify_I_DOCUMENT_DESC;
+        private bool _Deserializing;
         /// <summary>
         /// 公文描述
         /// </summary>
@@ -223,7 +224,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if(_PROINST_ID != value)
                 {
                     _PROINST_ID = value;
-                    this._Modify_PROINST_ID = true;
+                    if (!_Deserializing) this._Modify_PROINST_ID = true;
                 }
             }
         }
@@ -601,7 +602,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if(_STAFF_UNIT_NAME != value)
                 {
                     _STAFF_UNIT_NAME = value;
-                    this._Modify_STAFF_UNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_UNIT_NAME = true;
                 }
             }
         }
@@ -633,7 +634,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if(_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -661,7 +662,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if(_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -689,7 +690,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if(_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -701,6 +702,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_OPERATE_DATE; }
             set { _Modify_OPERATE_DATE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     #endregion
         

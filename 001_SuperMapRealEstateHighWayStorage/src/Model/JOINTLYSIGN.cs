@@ -22,6 +22,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private System.String _JOINTLYSIGN_ID_Encrypt;
         private System.Int32? _JOINTLYSIGN_ID;
         private bool _Modify_JOINTLYSIGN_ID;
+        private bool _Deserializing;
         [DataMember]
         public System.String JOINTLYSIGN_ID_Encrypt
         {
@@ -118,7 +119,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if(_TENDER_ID != value)
                 {
                     _TENDER_ID = value;
-                    this._Modify_TENDER_ID = true;
+                    if (!_Deserializing) this._Modify_TENDER_ID = true;
                 }
             }
         }
@@ -237,7 +238,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if(_USER_IDS != value)
                 {
                     _USER_IDS = value;
-                    this._Modify_USER_IDS = true;
+                    if (!_Deserializing) this._Modify_USER_IDS = true;
                 }
             }
         }
@@ -265,7 +266,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if(_USER_NAMES != value)
                 {
                     _USER_NAMES = value;
-                    this._Modify_USER_NAMES = true;
+                    if (!_Deserializing) this._Modify_USER_NAMES = true;
                 }
             }
         }
@@ -305,6 +306,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_JOINTLYSIGN_DESC; }
             set { _Modify_JOINTLYSIGN_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     #endregion
 

@@ -14,6 +14,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// assigned, so the getter below rebuilds it from the current id on next read.
         /// </summary>
         private string _LABORCOSTBUDGET_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// _LABORCOSTBUDGET_ID_Encrypt
         /// </summary>
@@ -295,7 +296,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SECONDSEASON_BUDGET != value)
                 {
                     _SECONDSEASON_BUDGET = value;
-                    _Modify_SECONDSEASON_BUDGET = true;
+                    if (!_Deserializing) _Modify_SECONDSEASON_BUDGET = true;
                 }
             }
         }
@@ -331,7 +332,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_THIRDSEASON_BUDGET != value)
                 {
                     _THIRDSEASON_BUDGET = value;
-                    _Modify_THIRDSEASON_BUDGET = true;
+                    if (!_Deserializing) _Modify_THIRDSEASON_BUDGET = true;
                 }
             }
         }
@@ -405,7 +406,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     // The total is stored as given and is not computed from the four quarterly
                     // figures, so the class does not keep them consistent.
                     _TOTAL_BUDGET = value;
-                    _Modify_TOTAL_BUDGET = true;
+                    if (!_Deserializing) _Modify_TOTAL_BUDGET = true;
                 }
             }
         }
@@ -459,6 +460,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_LABORCOSTBUDGET_DESC; }
             set { _Modify_LABORCOSTBUDGET_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -14,6 +14,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// getter rebuilds it from the current id after the id changes.
         /// </summary>
         private string _MATERIAL_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// _MATERIAL_ID_Encrypt
         /// </summary>
@@ -336,7 +337,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -374,7 +375,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPREGION != value)
                 {
                     _SHOPREGION = value;
-                    _Modify_SHOPREGION = true;
+                    if (!_Deserializing) _Modify_SHOPREGION = true;
                 }
             }
         }
@@ -538,6 +539,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_MATERIAL_DEPRECIATION; }
             set { _Modify_MATERIAL_DEPRECIATION = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// the caller decides when a field counts as saved.
         /// </summary>
         private Nullable<DateTime> _OPERATE_DATE;
+        private bool _Deserializing;
         /// <summary>
         /// 业务日期 OPERATE_DATE。
         /// </summary>
@@ -36,7 +37,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -277,7 +278,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -407,7 +408,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -688,7 +689,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TAXPAYER_IDENTIFYCODE != value)
                 {
                     _TAXPAYER_IDENTIFYCODE = value;
-                    _Modify_TAXPAYER_IDENTIFYCODE = true;
+                    if (!_Deserializing) _Modify_TAXPAYER_IDENTIFYCODE = true;
                 }
             }
         }
@@ -930,7 +931,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -989,6 +990,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_MERCHANTS_MOBILEPHONE = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         
         #endregion

@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// recomputed from _MERCHANTSENTRY_ID when read.
         /// </summary>
         private string _MERCHANTSENTRY_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 进场编号加密 MERCHANTSENTRY_ID_Encrypt。
         /// </summary>
@@ -281,7 +282,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_USING_STARTDATE != value)
                 {
                     _USING_STARTDATE = value;
-                    _Modify_USING_STARTDATE = true;
+                    if (!_Deserializing) _Modify_USING_STARTDATE = true;
                 }
             }
         }
@@ -320,7 +321,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_USING_ENDDATE != value)
                 {
                     _USING_ENDDATE = value;
-                    _Modify_USING_ENDDATE = true;
+                    if (!_Deserializing) _Modify_USING_ENDDATE = true;
                 }
             }
         }
@@ -359,7 +360,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -402,7 +403,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -441,7 +442,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -500,6 +501,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_MERCHANTSENTRY_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

@@ -58,6 +58,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_AMOUNT_LOWER;
         private string _AMOUNT_CAP;
         private bool _Modify_AMOUNT_CAP;
+        private bool _Deserializing;
         #endregion
 
         #region 属性成员
@@ -209,7 +210,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_UPDATE_STAFF_ID != value)
                 {
                     _UPDATE_STAFF_ID = value;
-                    _Modify_UPDATE_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -234,7 +235,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_UPDATE_STAFF_NAME != value)
                 {
                     _UPDATE_STAFF_NAME = value;
-                    _Modify_UPDATE_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -259,7 +260,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_UPDATE_DATE != value)
                 {
                     _UPDATE_DATE = value;
-                    _Modify_UPDATE_DATE = true;
+                    if (!_Deserializing) _Modify_UPDATE_DATE = true;
                 }
             }
         }
@@ -437,7 +438,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PAYMENT_STATE != value)
                 {
                     _PAYMENT_STATE = value;
-                    _Modify_PAYMENT_STATE = true;
+                    if (!_Deserializing) _Modify_PAYMENT_STATE = true;
                 }
             }
         }
@@ -462,7 +463,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -487,7 +488,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -512,7 +513,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -537,7 +538,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPSHORTNAME != value)
                 {
                     _SHOPSHORTNAME = value;
-                    _Modify_SHOPSHORTNAME = true;
+                    if (!_Deserializing) _Modify_SHOPSHORTNAME = true;
                 }
             }
         }
@@ -562,7 +563,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_START_DATE != value)
                 {
                     _START_DATE = value;
-                    _Modify_START_DATE = true;
+                    if (!_Deserializing) _Modify_START_DATE = true;
                 }
             }
         }
@@ -678,6 +679,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_AMOUNT_CAP; }
             set { _Modify_AMOUNT_CAP = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

@@ -19,6 +19,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// never goes stale after an id change made through that property.
         /// </summary>
         private string _METERDETAIL_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 属性名：METERDETAIL_ID_Encrypt，加密后的METERDETAIL_ID
         /// </summary>
@@ -152,7 +153,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 if (_SERVERPARTSHOP_ID != value)
                 {
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                     _SERVERPARTSHOP_ID = value;
                 }
             }
@@ -184,7 +185,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 // as a change, and so does changing null to "".
                 if (_SHOPNAME != value)
                 {
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                     _SHOPNAME = value;
                 }
             }
@@ -214,7 +215,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 if (_SHOPSHORTNAME != value)
                 {
-                    _Modify_SHOPSHORTNAME = true;
+                    if (!_Deserializing) _Modify_SHOPSHORTNAME = true;
                     _SHOPSHORTNAME = value;
                 }
             }
@@ -244,7 +245,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 if (_SHOPREGION != value)
                 {
-                    _Modify_SHOPREGION = true;
+                    if (!_Deserializing) _Modify_SHOPREGION = true;
                     _SHOPREGION = value;
                 }
             }
@@ -371,7 +372,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 if (_USE_COUNT != value)
                 {
-                    _Modify_USE_COUNT = true;
+                    if (!_Deserializing) _Modify_USE_COUNT = true;
                     _USE_COUNT = value;
                 }
             }
@@ -401,7 +402,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 if (_PRICE != value)
                 {
-                    _Modify_PRICE = true;
+                    if (!_Deserializing) _Modify_PRICE = true;
                     _PRICE = value;
                 }
             }
@@ -619,7 +620,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 if (_UPDATE_STAFF_ID != value)
                 {
-                    _Modify_UPDATE_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_UPDATE_STAFF_ID = true;
                     _UPDATE_STAFF_ID = value;
                 }
             }
@@ -649,7 +650,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 if (_UPDATE_STAFF_NAME != value)
                 {
-                    _Modify_UPDATE_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_UPDATE_STAFF_NAME = true;
                     _UPDATE_STAFF_NAME = value;
                 }
             }
@@ -679,7 +680,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 if (_UPDATE_DATE != value)
                 {
-                    _Modify_UPDATE_DATE = true;
+                    if (!_Deserializing) _Modify_UPDATE_DATE = true;
                     _UPDATE_DATE = value;
                 }
             }
@@ -695,6 +696,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_UPDATE_DATE; }
             set { _Modify_UPDATE_DATE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

@@ -107,6 +107,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 
         private string _MNANGEMENT_DESC;
         private bool _Modify_MNANGEMENT_DESC;
+        private bool _Deserializing;
 
        #endregion
 		#region 公共属性
@@ -535,7 +536,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._PROJECT_NAME != value)
                 {
                     this._PROJECT_NAME = value;
-                    this._Modify_PROJECT_NAME = true;
+                    if (!_Deserializing) this._Modify_PROJECT_NAME = true;
                 }
             }
         }
@@ -562,7 +563,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._PROJEC_SYNOPSIS != value)
                 {
                     this._PROJEC_SYNOPSIS = value;
-                    this._Modify_PROJEC_SYNOPSIS = true;
+                    if (!_Deserializing) this._Modify_PROJEC_SYNOPSIS = true;
                 }
             }
         }
@@ -589,7 +590,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SHOP_LOCATION != value)
                 {
                     this._SHOP_LOCATION = value;
-                    this._Modify_SHOP_LOCATION = true;
+                    if (!_Deserializing) this._Modify_SHOP_LOCATION = true;
                 }
             }
         }
@@ -699,7 +700,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._RENT_LOW != value)
                 {
                     this._RENT_LOW = value;
-                    this._Modify_RENT_LOW = true;
+                    if (!_Deserializing) this._Modify_RENT_LOW = true;
                 }
             }
         }
@@ -728,7 +729,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._RENT_CAP != value)
                 {
                     this._RENT_CAP = value;
-                    this._Modify_RENT_CAP = true;
+                    if (!_Deserializing) this._Modify_RENT_CAP = true;
                 }
             }
         }
@@ -838,7 +839,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -865,7 +866,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -894,7 +895,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -934,6 +935,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return this._Modify_MNANGEMENT_DESC; }
             set { this._Modify_MNANGEMENT_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
 	}

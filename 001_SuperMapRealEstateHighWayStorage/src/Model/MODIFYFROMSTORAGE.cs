@@ -35,6 +35,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 
         private string _Field_Value;
         private bool _Modify_Field_Value;
+        private bool _Deserializing;
 
        #endregion
 		#region 公共属性
@@ -176,7 +177,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._Table_Name != value)
                 {
                     this._Table_Name = value;
-                    this._Modify_Table_Name = true;
+                    if (!_Deserializing) this._Modify_Table_Name = true;
                 }
             }
         }
@@ -245,6 +246,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return this._Modify_Field_Value; }
             set { this._Modify_Field_Value = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
 	}

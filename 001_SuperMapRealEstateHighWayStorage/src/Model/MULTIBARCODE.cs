@@ -46,6 +46,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private bool _Modify_STAFF_NAME;
 		private string _MULTIBARCODE_DESC;
 		private bool _Modify_MULTIBARCODE_DESC;
+		private bool _Deserializing;
         #endregion
 
         #region data member
@@ -272,7 +273,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -317,7 +318,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((_OPERATE_DATE == null && value != null) || (_OPERATE_DATE != null && value == null) || (_OPERATE_DATE != null && value != null && _OPERATE_DATE.Value != value.Value))
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -359,7 +360,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -380,7 +381,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -412,6 +413,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			get { return _Modify_MULTIBARCODE_DESC; }
 			set { _Modify_MULTIBARCODE_DESC = value; } 
 		}
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         #endregion
     }
 }

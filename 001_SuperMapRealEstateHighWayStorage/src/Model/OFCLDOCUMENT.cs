@@ -38,6 +38,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         }
         
         private string _OFCLDOCUMENT_ID_Encrypt = null;
+        private bool _Deserializing;
 
         /// <summary>
         ///官方文书ID
@@ -55,7 +56,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OFCLDOCUMENT_ID != value)
                 {
                     _OFCLDOCUMENT_ID = value;
-                    _Modify_OFCLDOCUMENT_ID = true;
+                    if (!_Deserializing) _Modify_OFCLDOCUMENT_ID = true;
                 }
                 // The cached encrypted key is cleared on every ID assignment, whether or not the
                 // value changed, so the encrypted form always reflects the ID last set.
@@ -266,7 +267,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OFCLDOCUMENT_DESC != value)
                 {
                     _OFCLDOCUMENT_DESC = value;
-                    _Modify_OFCLDOCUMENT_DESC = true;
+                    if (!_Deserializing) _Modify_OFCLDOCUMENT_DESC = true;
                 }
             }
         }
@@ -277,6 +278,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         public bool Modify_OFCLDOCUMENT_DESC { get { return _Modify_OFCLDOCUMENT_DESC; } set { _Modify_OFCLDOCUMENT_DESC = value; } }
 
         private bool _Modify_OFCLDOCUMENT_DESC = false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
 
     }
 }

@@ -29,6 +29,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private bool _Modify_OPERATE_DESC;
 		private string _OPERATE_TYPE;
 		private bool _Modify_OPERATE_TYPE;
+		private bool _Deserializing;
         #endregion
 
         #region data member
@@ -70,7 +71,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATELOG_ID != value)
 				{
 					_OPERATELOG_ID = value;
-					_Modify_OPERATELOG_ID = true;
+					if (!_Deserializing) _Modify_OPERATELOG_ID = true;
 				}
                 // Always drops the cached encrypted key, even when the value is unchanged, so it
                 // cannot go stale.
@@ -94,7 +95,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TABLE_NAME != value)
 				{
 					_TABLE_NAME = value;
-					_Modify_TABLE_NAME = true;
+					if (!_Deserializing) _Modify_TABLE_NAME = true;
 				}
 			}
 		}
@@ -115,7 +116,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TABLE_ID != value)
 				{
 					_TABLE_ID = value;
-					_Modify_TABLE_ID = true;
+					if (!_Deserializing) _Modify_TABLE_ID = true;
 				}
 			}
 		}
@@ -159,7 +160,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((_OPERATEDATE == null && value != null) || (_OPERATEDATE != null && value == null) || (_OPERATEDATE != null && value != null && _OPERATEDATE.Value != value.Value))
 				{
 					_OPERATEDATE = value;
-					_Modify_OPERATEDATE = true;
+					if (!_Deserializing) _Modify_OPERATEDATE = true;
 				}
 			}
 		}
@@ -180,7 +181,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DESC != value)
 				{
 					_OPERATE_DESC = value;
-					_Modify_OPERATE_DESC = true;
+					if (!_Deserializing) _Modify_OPERATE_DESC = true;
 				}
 			}
 		}
@@ -201,7 +202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_TYPE != value)
 				{
 					_OPERATE_TYPE = value;
-					_Modify_OPERATE_TYPE = true;
+					if (!_Deserializing) _Modify_OPERATE_TYPE = true;
 				}
 			}
 		}
@@ -212,6 +213,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			get { return _Modify_OPERATE_TYPE; }
 			set { _Modify_OPERATE_TYPE = value; } 
 		}
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         #endregion
     }
 }

@@ -39,6 +39,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private bool _Modify_WYZRYD;
 		private string _PAYCOMPACTDETAIL_DESC;
 		private bool _Modify_PAYCOMPACTDETAIL_DESC;
+		private bool _Deserializing;
         #endregion
 
         #region data member
@@ -83,7 +84,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PAYCOMPACTDETAIL_ID != value)
 				{
 					_PAYCOMPACTDETAIL_ID = value;
-					_Modify_PAYCOMPACTDETAIL_ID = true;
+					if (!_Deserializing) _Modify_PAYCOMPACTDETAIL_ID = true;
 				}
                 // Reset on every assignment so the encrypted form is recomputed from the new key
                 // on the next read.
@@ -130,7 +131,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((_PAYDATE == null && value != null) || (_PAYDATE != null && value == null) || (_PAYDATE != null && value != null && _PAYDATE.Value != value.Value))
 				{
 					_PAYDATE = value;
-					_Modify_PAYDATE = true;
+					if (!_Deserializing) _Modify_PAYDATE = true;
 				}
 			}
 		}
@@ -178,7 +179,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TICKETDATE != value)
 				{
 					_TICKETDATE = value;
-					_Modify_TICKETDATE = true;
+					if (!_Deserializing) _Modify_TICKETDATE = true;
 				}
 			}
 		}
@@ -199,7 +200,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TICKETCODE != value)
 				{
 					_TICKETCODE = value;
-					_Modify_TICKETCODE = true;
+					if (!_Deserializing) _Modify_TICKETCODE = true;
 				}
 			}
 		}
@@ -304,7 +305,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WYZRYD != value)
 				{
 					_WYZRYD = value;
-					_Modify_WYZRYD = true;
+					if (!_Deserializing) _Modify_WYZRYD = true;
 				}
 			}
 		}
@@ -325,7 +326,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PAYCOMPACTDETAIL_DESC != value)
 				{
 					_PAYCOMPACTDETAIL_DESC = value;
-					_Modify_PAYCOMPACTDETAIL_DESC = true;
+					if (!_Deserializing) _Modify_PAYCOMPACTDETAIL_DESC = true;
 				}
 			}
 		}
@@ -336,6 +337,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			get { return _Modify_PAYCOMPACTDETAIL_DESC; }
 			set { _Modify_PAYCOMPACTDETAIL_DESC = value; } 
 		}
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         #endregion
     }
 }

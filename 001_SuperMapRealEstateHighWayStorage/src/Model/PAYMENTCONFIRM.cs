@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private string _PAYMENTCONFIRM_ID_Encrypt;
 		private Nullable<int> _PAYMENTCONFIRM_ID;
 		private bool _Modify_PAYMENTCONFIRM_ID;
+		private bool _Deserializing;
 		[DataMember]
 		public string PAYMENTCONFIRM_ID_Encrypt
 		{
@@ -68,7 +69,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENTCONFIRM_ID != value )
 				{
 					_PAYMENTCONFIRM_ID = value;
-					_Modify_PAYMENTCONFIRM_ID = true;
+					if (!_Deserializing) _Modify_PAYMENTCONFIRM_ID = true;
 				}
 				// The cache is cleared even when the value is unchanged, so the next read of
 				// PAYMENTCONFIRM_ID_Encrypt recomputes from the current key. Without this step, an
@@ -110,7 +111,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _REVENUECONFIRM_ID != value )
 				{
 					_REVENUECONFIRM_ID = value;
-					_Modify_REVENUECONFIRM_ID = true;
+					if (!_Deserializing) _Modify_REVENUECONFIRM_ID = true;
 				}
 			}
 		}
@@ -202,7 +203,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENT_DATE != value )
 				{
 					_PAYMENT_DATE = value;
-					_Modify_PAYMENT_DATE = true;
+					if (!_Deserializing) _Modify_PAYMENT_DATE = true;
 				}
 			}
 		}
@@ -262,7 +263,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _WATER_FEES != value )
 				{
 					_WATER_FEES = value;
-					_Modify_WATER_FEES = true;
+					if (!_Deserializing) _Modify_WATER_FEES = true;
 				}
 			}
 		}
@@ -292,7 +293,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _WATER_BLANCE != value )
 				{
 					_WATER_BLANCE = value;
-					_Modify_WATER_BLANCE = true;
+					if (!_Deserializing) _Modify_WATER_BLANCE = true;
 				}
 			}
 		}
@@ -382,7 +383,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _STAFF_ID != value )
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -414,7 +415,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _STAFF_NAME != value )
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -474,7 +475,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENT_COMPANY != value )
 				{
 					_PAYMENT_COMPANY = value;
-					_Modify_PAYMENT_COMPANY = true;
+					if (!_Deserializing) _Modify_PAYMENT_COMPANY = true;
 				}
 			}
 		}
@@ -508,7 +509,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENTCONFIRM_VALID != value )
 				{
 					_PAYMENTCONFIRM_VALID = value;
-					_Modify_PAYMENTCONFIRM_VALID = true;
+					if (!_Deserializing) _Modify_PAYMENTCONFIRM_VALID = true;
 				}
 			}
 		}
@@ -538,7 +539,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENTCONFIRM_DESC != value )
 				{
 					_PAYMENTCONFIRM_DESC = value;
-					_Modify_PAYMENTCONFIRM_DESC = true;
+					if (!_Deserializing) _Modify_PAYMENTCONFIRM_DESC = true;
 				}
 			}
 		}
@@ -553,6 +554,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{ 
 				_Modify_PAYMENTCONFIRM_DESC = value; 
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private string _PAYMENTCONFIRMDETAIL_ID_Encrypt;
 		private Nullable<int> _PAYMENTCONFIRMDETAIL_ID;
 		private bool _Modify_PAYMENTCONFIRMDETAIL_ID;
+		private bool _Deserializing;
 		[DataMember]
 		public string PAYMENTCONFIRMDETAIL_ID_Encrypt
 		{
@@ -62,7 +63,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENTCONFIRMDETAIL_ID != value )
 				{
 					_PAYMENTCONFIRMDETAIL_ID = value;
-					_Modify_PAYMENTCONFIRMDETAIL_ID = true;
+					if (!_Deserializing) _Modify_PAYMENTCONFIRMDETAIL_ID = true;
 				}
 				// The cache is always invalidated, even on an equal value, so the encrypted form
 				// cannot go stale after a key assignment.
@@ -98,7 +99,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENTCONFIRM_ID != value )
 				{
 					_PAYMENTCONFIRM_ID = value;
-					_Modify_PAYMENTCONFIRM_ID = true;
+					if (!_Deserializing) _Modify_PAYMENTCONFIRM_ID = true;
 				}
 			}
 		}
@@ -190,7 +191,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENT_DATE != value )
 				{
 					_PAYMENT_DATE = value;
-					_Modify_PAYMENT_DATE = true;
+					if (!_Deserializing) _Modify_PAYMENT_DATE = true;
 				}
 			}
 		}
@@ -220,7 +221,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _WATER_FEES != value )
 				{
 					_WATER_FEES = value;
-					_Modify_WATER_FEES = true;
+					if (!_Deserializing) _Modify_WATER_FEES = true;
 				}
 			}
 		}
@@ -280,7 +281,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _STAFF_ID != value )
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -312,7 +313,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _STAFF_NAME != value )
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -372,7 +373,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENT_COMPANY != value )
 				{
 					_PAYMENT_COMPANY = value;
-					_Modify_PAYMENT_COMPANY = true;
+					if (!_Deserializing) _Modify_PAYMENT_COMPANY = true;
 				}
 			}
 		}
@@ -402,7 +403,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENTCONFIRM_VALID != value )
 				{
 					_PAYMENTCONFIRM_VALID = value;
-					_Modify_PAYMENTCONFIRM_VALID = true;
+					if (!_Deserializing) _Modify_PAYMENTCONFIRM_VALID = true;
 				}
 			}
 		}
@@ -432,7 +433,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if( _PAYMENTCONFIRM_DESC != value )
 				{
 					_PAYMENTCONFIRM_DESC = value;
-					_Modify_PAYMENTCONFIRM_DESC = true;
+					if (!_Deserializing) _Modify_PAYMENTCONFIRM_DESC = true;
 				}
 			}
 		}
@@ -447,6 +448,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{ 
 				_Modify_PAYMENTCONFIRM_DESC = value; 
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

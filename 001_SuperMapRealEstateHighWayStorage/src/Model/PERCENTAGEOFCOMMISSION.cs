@@ -6,6 +6,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 	{		
 		private Nullable<double> _MINMANAGEMENTFEE;
 		private bool _Modify_MINMANAGEMENTFEE;
+		private bool _Deserializing;
 		[DataMember]
 		public Nullable<double> MINMANAGEMENTFEE
 		{
@@ -81,7 +82,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_PERCENTAGEOFCOMMISSION_ID!=value)
 				{
 					_PERCENTAGEOFCOMMISSION_ID=value ;
-					_Modify_PERCENTAGEOFCOMMISSION_ID = true;
+					if (!_Deserializing) _Modify_PERCENTAGEOFCOMMISSION_ID = true;
 				}
 				// The cached encrypted key is dropped on every set, even an unchanged one, so the
 				// next read re-encrypts from the current ID.
@@ -106,7 +107,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_REGISTERCOMPACT_ID!=value)
 				{
 					_REGISTERCOMPACT_ID=value ;
-					_Modify_REGISTERCOMPACT_ID = true;
+					if (!_Deserializing) _Modify_REGISTERCOMPACT_ID = true;
 				}
 			}
 		}
@@ -157,7 +158,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_STARTDATE!= value)
 				{
 					_STARTDATE = value;
-					_Modify_STARTDATE = true;
+					if (!_Deserializing) _Modify_STARTDATE = true;
 				}
 			}
 		}
@@ -254,7 +255,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_NATUREDAY!=value)
 				{
 					_NATUREDAY=value ;
-					_Modify_NATUREDAY = true;
+					if (!_Deserializing) _Modify_NATUREDAY = true;
 				}
 			}
 		}
@@ -276,7 +277,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SMOKERATIO!=value)
 				{
 					_SMOKERATIO=value ;
-					_Modify_SMOKERATIO = true;
+					if (!_Deserializing) _Modify_SMOKERATIO = true;
 				}
 			}
 		}
@@ -311,6 +312,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		{
 			get { return _Modify_MINTURNOVER; }
 			set {  _Modify_MINTURNOVER=value; }
+		}
+		[System.Runtime.Serialization.OnDeserializing]
+		private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[System.Runtime.Serialization.OnDeserialized]
+		private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

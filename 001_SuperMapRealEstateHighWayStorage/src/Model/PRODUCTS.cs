@@ -114,6 +114,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         
 		private string _BARCODE;
 		private bool _Modify_BARCODE;
+		private bool _Deserializing;
 	
         #endregion
 		
@@ -197,7 +198,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         			this._PRODUCTS_ID = value;
         			// Assigning the original value back does not lower the flag. Setting 5 to 7
         			// and then back to 5 still reports the field as modified.
-        			this._Modify_PRODUCTS_ID = true;
+        			if (!_Deserializing) this._Modify_PRODUCTS_ID = true;
         		}
         		// The cache is dropped on every assignment, including an unchanged one, so the
         		// next read of PRODUCTS_ID_Encrypt recomputes from the current key. Moving this
@@ -279,7 +280,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._SHOPID != value)
         		{
         			this._SHOPID = value;
-        			this._Modify_SHOPID = true;
+        			if (!_Deserializing) this._Modify_SHOPID = true;
         		}
         	}
         }
@@ -390,7 +391,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._TYPEID != value)
         		{
         			this._TYPEID = value;
-        			this._Modify_TYPEID = true;
+        			if (!_Deserializing) this._Modify_TYPEID = true;
         		}
         	}
         }
@@ -463,7 +464,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._PRODUCTNAME != value)
         		{
         			this._PRODUCTNAME = value;
-        			this._Modify_PRODUCTNAME = true;
+        			if (!_Deserializing) this._Modify_PRODUCTNAME = true;
         		}
         	}
         }
@@ -500,7 +501,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._PRODUCTCODE != value)
         		{
         			this._PRODUCTCODE = value;
-        			this._Modify_PRODUCTCODE = true;
+        			if (!_Deserializing) this._Modify_PRODUCTCODE = true;
         		}
         	}
         }
@@ -536,7 +537,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._SHORTDESCRIPTION != value)
         		{
         			this._SHORTDESCRIPTION = value;
-        			this._Modify_SHORTDESCRIPTION = true;
+        			if (!_Deserializing) this._Modify_SHORTDESCRIPTION = true;
         		}
         	}
         }
@@ -577,7 +578,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._SALESTATUS != value)
         		{
         			this._SALESTATUS = value;
-        			this._Modify_SALESTATUS = true;
+        			if (!_Deserializing) this._Modify_SALESTATUS = true;
         		}
         	}
         }
@@ -875,7 +876,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._VISTICOUNTS != value)
         		{
         			this._VISTICOUNTS = value;
-        			this._Modify_VISTICOUNTS = true;
+        			if (!_Deserializing) this._Modify_VISTICOUNTS = true;
         		}
         	}
         }
@@ -911,7 +912,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._SALECOUNTS != value)
         		{
         			this._SALECOUNTS = value;
-        			this._Modify_SALECOUNTS = true;
+        			if (!_Deserializing) this._Modify_SALECOUNTS = true;
         		}
         	}
         }
@@ -983,7 +984,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._WEIGHT != value)
         		{
         			this._WEIGHT = value;
-        			this._Modify_WEIGHT = true;
+        			if (!_Deserializing) this._Modify_WEIGHT = true;
         		}
         	}
         }
@@ -1019,7 +1020,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._VOLUME != value)
         		{
         			this._VOLUME = value;
-        			this._Modify_VOLUME = true;
+        			if (!_Deserializing) this._Modify_VOLUME = true;
         		}
         	}
         }
@@ -1057,7 +1058,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         		if(this._QUANTITY != value)
         		{
         			this._QUANTITY = value;
-        			this._Modify_QUANTITY = true;
+        			if (!_Deserializing) this._Modify_QUANTITY = true;
         		}
         	}
         }
@@ -1229,6 +1230,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         	{
         		this._Modify_BARCODE = value;
         	}
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         
     	#endregion

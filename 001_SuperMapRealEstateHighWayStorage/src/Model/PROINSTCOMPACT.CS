@@ -120,6 +120,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_SECONDPART_MOBILE;
         private string _SECONDPART_AGENT;
         private bool _Modify_SECONDPART_AGENT;
+        private bool _Deserializing;
 
         [DataMember]
         public Nullable<int> MNANGEMENT_ID
@@ -163,7 +164,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_OBLIGOR != value)
                 {
                     this._SECONDPART_OBLIGOR = value;
-                    this._Modify_SECONDPART_OBLIGOR = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_OBLIGOR = true;
                 }
             }
         }
@@ -193,7 +194,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_LINKMAN != value)
                 {
                     this._SECONDPART_LINKMAN = value;
-                    this._Modify_SECONDPART_LINKMAN = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_LINKMAN = true;
                 }
             }
         }
@@ -223,7 +224,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_ADDRESS != value)
                 {
                     this._SECONDPART_ADDRESS = value;
-                    this._Modify_SECONDPART_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_ADDRESS = true;
                 }
             }
         }
@@ -313,7 +314,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((this._UPLOADDATE != value) && (((this._UPLOADDATE == null) || (value == null)) || (this._UPLOADDATE.Value != value.Value)))
                 {
                     this._UPLOADDATE = value;
-                    this._Modify_UPLOADDATE = true;
+                    if (!_Deserializing) this._Modify_UPLOADDATE = true;
                 }
             }
         }
@@ -523,7 +524,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECURITYDEPOSIT != value)
                 {
                     this._SECURITYDEPOSIT = value;
-                    this._Modify_SECURITYDEPOSIT = true;
+                    if (!_Deserializing) this._Modify_SECURITYDEPOSIT = true;
                 }
             }
         }
@@ -553,7 +554,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SAFETYRISKMORTGAGE != value)
                 {
                     this._SAFETYRISKMORTGAGE = value;
-                    this._Modify_SAFETYRISKMORTGAGE = true;
+                    if (!_Deserializing) this._Modify_SAFETYRISKMORTGAGE = true;
                 }
             }
         }
@@ -613,7 +614,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_NAME != value)
                 {
                     this._THREEPART_NAME = value;
-                    this._Modify_THREEPART_NAME = true;
+                    if (!_Deserializing) this._Modify_THREEPART_NAME = true;
                 }
             }
         }
@@ -643,7 +644,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_TEL != value)
                 {
                     this._THREEPART_TEL = value;
-                    this._Modify_THREEPART_TEL = true;
+                    if (!_Deserializing) this._Modify_THREEPART_TEL = true;
                 }
             }
         }
@@ -673,7 +674,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_MOBILE != value)
                 {
                     this._THREEPART_MOBILE = value;
-                    this._Modify_THREEPART_MOBILE = true;
+                    if (!_Deserializing) this._Modify_THREEPART_MOBILE = true;
                 }
             }
         }
@@ -703,7 +704,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_ADDRESS != value)
                 {
                     this._THREEPART_ADDRESS = value;
-                    this._Modify_THREEPART_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_THREEPART_ADDRESS = true;
                 }
             }
         }
@@ -733,7 +734,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_LINKMAN != value)
                 {
                     this._THREEPART_LINKMAN = value;
-                    this._Modify_THREEPART_LINKMAN = true;
+                    if (!_Deserializing) this._Modify_THREEPART_LINKMAN = true;
                 }
             }
         }
@@ -853,7 +854,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTREGION != value)
                 {
                     this._SERVERPARTREGION = value;
-                    this._Modify_SERVERPARTREGION = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTREGION = true;
                 }
             }
         }
@@ -973,7 +974,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SMERCHANTS_ID != value)
                 {
                     this._SMERCHANTS_ID = value;
-                    this._Modify_SMERCHANTS_ID = true;
+                    if (!_Deserializing) this._Modify_SMERCHANTS_ID = true;
                 }
             }
         }
@@ -1003,7 +1004,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SRTMERCHANTS_ID != value)
                 {
                     this._SRTMERCHANTS_ID = value;
-                    this._Modify_SRTMERCHANTS_ID = true;
+                    if (!_Deserializing) this._Modify_SRTMERCHANTS_ID = true;
                 }
             }
         }
@@ -1033,7 +1034,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -1063,7 +1064,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -1093,7 +1094,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -1123,7 +1124,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._REPAIR_TIME != value)
                 {
                     this._REPAIR_TIME = value;
-                    this._Modify_REPAIR_TIME = true;
+                    if (!_Deserializing) this._Modify_REPAIR_TIME = true;
                 }
             }
         }
@@ -1208,7 +1209,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._PROINSTCOMPACT_ID != value)
                 {
                     this._PROINSTCOMPACT_ID = value;
-                    this._Modify_PROINSTCOMPACT_ID = true;
+                    if (!_Deserializing) this._Modify_PROINSTCOMPACT_ID = true;
                 }
                 this._PROINSTCOMPACT_ID_Encrypt = null;
             }
@@ -1509,7 +1510,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_OBLIGOR_TEXT != value)
                 {
                     this._SECONDPART_OBLIGOR_TEXT = value;
-                    this._Modify_SECONDPART_OBLIGOR_TEXT = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_OBLIGOR_TEXT = true;
                 }
             }
         }
@@ -1599,7 +1600,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._ORGANIZER != value)
                 {
                     this._ORGANIZER = value;
-                    this._Modify_ORGANIZER = true;
+                    if (!_Deserializing) this._Modify_ORGANIZER = true;
                 }
             }
         }
@@ -1629,7 +1630,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._ORGANIZER_TEL != value)
                 {
                     this._ORGANIZER_TEL = value;
-                    this._Modify_ORGANIZER_TEL = true;
+                    if (!_Deserializing) this._Modify_ORGANIZER_TEL = true;
                 }
             }
         }
@@ -1659,7 +1660,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._ORGANIZER_LINKMAN != value)
                 {
                     this._ORGANIZER_LINKMAN = value;
-                    this._Modify_ORGANIZER_LINKMAN = true;
+                    if (!_Deserializing) this._Modify_ORGANIZER_LINKMAN = true;
                 }
             }
         }
@@ -1689,7 +1690,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._ORGANIZER_MOBILE != value)
                 {
                     this._ORGANIZER_MOBILE = value;
-                    this._Modify_ORGANIZER_MOBILE = true;
+                    if (!_Deserializing) this._Modify_ORGANIZER_MOBILE = true;
                 }
             }
         }
@@ -1719,7 +1720,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_NAME != value)
                 {
                     this._SECONDPART_NAME = value;
-                    this._Modify_SECONDPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_NAME = true;
                 }
             }
         }
@@ -1749,7 +1750,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_TEL != value)
                 {
                     this._SECONDPART_TEL = value;
-                    this._Modify_SECONDPART_TEL = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_TEL = true;
                 }
             }
         }
@@ -1779,7 +1780,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_MOBILE != value)
                 {
                     this._SECONDPART_MOBILE = value;
-                    this._Modify_SECONDPART_MOBILE = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_MOBILE = true;
                 }
             }
         }
@@ -1809,7 +1810,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_AGENT != value)
                 {
                     this._SECONDPART_AGENT = value;
-                    this._Modify_SECONDPART_AGENT = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_AGENT = true;
                 }
             }
         }
@@ -1825,6 +1826,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 this._Modify_SECONDPART_AGENT = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -20,6 +20,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
          /// PUBLICITY_ID_Encrypt, so the two fields must stay in step.
          /// </summary>
          private System.Nullable<int> _PUBLICITY_ID = null;
+         private bool _Deserializing;
         
         /// <summary>
         /// 公示ID
@@ -74,7 +75,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITY_ID != value)
                 {
                     _PUBLICITY_ID = value;
-                    _Modify_PUBLICITY_ID = true;
+                    if (!_Deserializing) _Modify_PUBLICITY_ID = true;
                 }
                 // The cache is cleared on every assignment, even one that does not change the
                 // value, so the encrypted form is always rebuilt from the current plain ID and
@@ -125,7 +126,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -166,7 +167,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -205,7 +206,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITY_TITTLE != value)
                 {
                     _PUBLICITY_TITTLE = value;
-                    _Modify_PUBLICITY_TITTLE = true;
+                    if (!_Deserializing) _Modify_PUBLICITY_TITTLE = true;
                 }
             }
         }
@@ -244,7 +245,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITY_CONTENT != value)
                 {
                     _PUBLICITY_CONTENT = value;
-                    _Modify_PUBLICITY_CONTENT = true;
+                    if (!_Deserializing) _Modify_PUBLICITY_CONTENT = true;
                 }
             }
         }
@@ -285,7 +286,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITY_TYPE != value)
                 {
                     _PUBLICITY_TYPE = value;
-                    _Modify_PUBLICITY_TYPE = true;
+                    if (!_Deserializing) _Modify_PUBLICITY_TYPE = true;
                 }
             }
         }
@@ -327,7 +328,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READING_IDS != value)
                 {
                     _READING_IDS = value;
-                    _Modify_READING_IDS = true;
+                    if (!_Deserializing) _Modify_READING_IDS = true;
                 }
             }
         }
@@ -368,7 +369,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READING_STAFF != value)
                 {
                     _READING_STAFF = value;
-                    _Modify_READING_STAFF = true;
+                    if (!_Deserializing) _Modify_READING_STAFF = true;
                 }
             }
         }
@@ -409,7 +410,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITY_STATE != value)
                 {
                     _PUBLICITY_STATE = value;
-                    _Modify_PUBLICITY_STATE = true;
+                    if (!_Deserializing) _Modify_PUBLICITY_STATE = true;
                 }
             }
         }
@@ -448,7 +449,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -487,7 +488,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -528,7 +529,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -567,7 +568,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITY_DESC != value)
                 {
                     _PUBLICITY_DESC = value;
-                    _Modify_PUBLICITY_DESC = true;
+                    if (!_Deserializing) _Modify_PUBLICITY_DESC = true;
                 }
             }
         }
@@ -608,7 +609,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_THUMBUP_COUNT != value)
                 {
                     _THUMBUP_COUNT = value;
-                    _Modify_THUMBUP_COUNT = true;
+                    if (!_Deserializing) _Modify_THUMBUP_COUNT = true;
                 }
             }
         }
@@ -667,6 +668,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_COMMENT_COUNT = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
                 
         

@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private string _PUBLICITYREADING_ID_Encrypt  = null;
 
          private System.Nullable<int> _PUBLICITYREADING_ID = null;
+         private bool _Deserializing;
         
         /// <summary>
         /// 公示阅读ID
@@ -64,7 +65,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITYREADING_ID != value)
                 {
                     _PUBLICITYREADING_ID = value;
-                    _Modify_PUBLICITYREADING_ID = true;
+                    if (!_Deserializing) _Modify_PUBLICITYREADING_ID = true;
                 }
                 // This runs on every assignment, so the next read of PUBLICITYREADING_ID_Encrypt
                 // encrypts the current ID.
@@ -106,7 +107,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -147,7 +148,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITYREADING_TYPE != value)
                 {
                     _PUBLICITYREADING_TYPE = value;
-                    _Modify_PUBLICITYREADING_TYPE = true;
+                    if (!_Deserializing) _Modify_PUBLICITYREADING_TYPE = true;
                 }
             }
         }
@@ -225,7 +226,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -302,7 +303,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITYREADING_DESC != value)
                 {
                     _PUBLICITYREADING_DESC = value;
-                    _Modify_PUBLICITYREADING_DESC = true;
+                    if (!_Deserializing) _Modify_PUBLICITYREADING_DESC = true;
                 }
             }
         }
@@ -341,7 +342,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -382,7 +383,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PUBLICITY_ID != value)
                 {
                     _PUBLICITY_ID = value;
-                    _Modify_PUBLICITY_ID = true;
+                    if (!_Deserializing) _Modify_PUBLICITY_ID = true;
                 }
             }
         }
@@ -402,6 +403,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_PUBLICITY_ID = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
                 
         

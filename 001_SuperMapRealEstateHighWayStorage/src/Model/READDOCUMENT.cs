@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// rebuilt on the next read.
         /// </summary>
         private string _READDOCUMENT_ID_Encrypt;
+        private bool _Deserializing;
         [DataMember]
         public string READDOCUMENT_ID_Encrypt
         {
@@ -68,7 +69,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READDOCUMENT_ID != value)
                 {
                     _READDOCUMENT_ID = value;
-                    _Modify_READDOCUMENT_ID = true;
+                    if (!_Deserializing) _Modify_READDOCUMENT_ID = true;
                 }
                 // Runs even when the value is unchanged, so every assignment forces the encrypted
                 // form to be rebuilt on the next read. Without it, the old cipher text would still
@@ -145,7 +146,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -182,7 +183,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -213,7 +214,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READING_ID != value)
                 {
                     _READING_ID = value;
-                    _Modify_READING_ID = true;
+                    if (!_Deserializing) _Modify_READING_ID = true;
                 }
             }
         }
@@ -244,7 +245,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READING_STAFF != value)
                 {
                     _READING_STAFF = value;
-                    _Modify_READING_STAFF = true;
+                    if (!_Deserializing) _Modify_READING_STAFF = true;
                 }
             }
         }
@@ -277,7 +278,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READDATE != value)
                 {
                     _READDATE = value;
-                    _Modify_READDATE = true;
+                    if (!_Deserializing) _Modify_READDATE = true;
                 }
             }
         }
@@ -308,7 +309,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -339,7 +340,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -370,7 +371,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -435,7 +436,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SUGGESTION != value)
                 {
                     _SUGGESTION = value;
-                    _Modify_SUGGESTION = true;
+                    if (!_Deserializing) _Modify_SUGGESTION = true;
                 }
             }
         }
@@ -466,7 +467,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READDOCUMENT_DESC != value)
                 {
                     _READDOCUMENT_DESC = value;
-                    _Modify_READDOCUMENT_DESC = true;
+                    if (!_Deserializing) _Modify_READDOCUMENT_DESC = true;
                 }
             }
         }
@@ -500,7 +501,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READING_IDS != value)
                 {
                     _READING_IDS = value;
-                    _Modify_READING_IDS = true;
+                    if (!_Deserializing) _Modify_READING_IDS = true;
                 }
             }
         }
@@ -531,7 +532,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_IDS != value)
                 {
                     _SERVERPART_IDS = value;
-                    _Modify_SERVERPART_IDS = true;
+                    if (!_Deserializing) _Modify_SERVERPART_IDS = true;
                 }
             }
         }
@@ -562,7 +563,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PREVIEWDATE != value)
                 {
                     _PREVIEWDATE = value;
-                    _Modify_PREVIEWDATE = true;
+                    if (!_Deserializing) _Modify_PREVIEWDATE = true;
                 }
             }
         }
@@ -599,7 +600,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PRESCRIPTION != value)
                 {
                     _PRESCRIPTION = value;
-                    _Modify_PRESCRIPTION = true;
+                    if (!_Deserializing) _Modify_PRESCRIPTION = true;
                 }
             }
         }
@@ -701,7 +702,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_USERTYPE_ID != value)
                 {
                     _USERTYPE_ID = value;
-                    _Modify_USERTYPE_ID = true;
+                    if (!_Deserializing) _Modify_USERTYPE_ID = true;
                 }
             }
         }
@@ -718,6 +719,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_USERTYPE_ID = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

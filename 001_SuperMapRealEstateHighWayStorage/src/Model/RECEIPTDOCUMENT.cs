@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// id on the next read.
         /// </summary>
         private string _RECEIPTDOCUMENT_ID_Encrypt;
+        private bool _Deserializing;
         [DataMember]
         public string RECEIPTDOCUMENT_ID_Encrypt
         {
@@ -64,7 +65,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RECEIPTDOCUMENT_ID != value)
                 {
                     _RECEIPTDOCUMENT_ID = value;
-                    _Modify_RECEIPTDOCUMENT_ID = true;
+                    if (!_Deserializing) _Modify_RECEIPTDOCUMENT_ID = true;
                 }
                 // Always drops the cached cipher text, even on an unchanged value, so the
                 // encrypted form never lags behind the id.
@@ -106,7 +107,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PROINST_ID != value)
                 {
                     _PROINST_ID = value;
-                    _Modify_PROINST_ID = true;
+                    if (!_Deserializing) _Modify_PROINST_ID = true;
                 }
             }
         }
@@ -207,7 +208,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_READDATE != value)
                 {
                     _READDATE = value;
-                    _Modify_READDATE = true;
+                    if (!_Deserializing) _Modify_READDATE = true;
                 }
             }
         }
@@ -238,7 +239,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_UINT_NAME != value)
                 {
                     _UINT_NAME = value;
-                    _Modify_UINT_NAME = true;
+                    if (!_Deserializing) _Modify_UINT_NAME = true;
                 }
             }
         }
@@ -400,7 +401,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_UINT != value)
                 {
                     _STAFF_UINT = value;
-                    _Modify_STAFF_UINT = true;
+                    if (!_Deserializing) _Modify_STAFF_UINT = true;
                 }
             }
         }
@@ -431,7 +432,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -465,7 +466,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -482,6 +483,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_STAFF_ID = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

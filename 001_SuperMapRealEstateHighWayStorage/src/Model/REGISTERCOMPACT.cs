@@ -178,6 +178,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private bool _Modify_SAFETYRISKMORTGAGE_ENDDATE;
         private string _COMPACT_DPDESC;
         private bool _Modify_COMPACT_DPDESC;
+        private bool _Deserializing;
 
         [DataMember]
         public int? SERVERPART_TYPE
@@ -196,7 +197,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._SERVERPART_TYPE = value;
-                    this._Modify_SERVERPART_TYPE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_TYPE = true;
                 }
             }
         }
@@ -237,7 +238,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._PROPERTY_FEE = value;
-                    this._Modify_PROPERTY_FEE = true;
+                    if (!_Deserializing) this._Modify_PROPERTY_FEE = true;
                 }
             }
         }
@@ -388,7 +389,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._SETTLEMENT_CYCLE = value;
-                    this._Modify_SETTLEMENT_CYCLE = true;
+                    if (!_Deserializing) this._Modify_SETTLEMENT_CYCLE = true;
                 }
             }
         }
@@ -605,7 +606,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._REPAIR_TIME = value;
-                    this._Modify_REPAIR_TIME = true;
+                    if (!_Deserializing) this._Modify_REPAIR_TIME = true;
                 }
             }
         }
@@ -690,7 +691,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._REGISTERCOMPACT_ID = value;
-                    this._Modify_REGISTERCOMPACT_ID = true;
+                    if (!_Deserializing) this._Modify_REGISTERCOMPACT_ID = true;
                 }
                 // The cache is cleared on every assignment, even an unchanged one. This keeps
                 // REGISTERCOMPACT_ID_Encrypt from returning text that encodes an older id. The
@@ -1088,7 +1089,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._ORGANIZER != value)
                 {
                     this._ORGANIZER = value;
-                    this._Modify_ORGANIZER = true;
+                    if (!_Deserializing) this._Modify_ORGANIZER = true;
                 }
             }
         }
@@ -1119,7 +1120,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._ORGANIZER_TEL != value)
                 {
                     this._ORGANIZER_TEL = value;
-                    this._Modify_ORGANIZER_TEL = true;
+                    if (!_Deserializing) this._Modify_ORGANIZER_TEL = true;
                 }
             }
         }
@@ -1150,7 +1151,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._ORGANIZER_LINKMAN != value)
                 {
                     this._ORGANIZER_LINKMAN = value;
-                    this._Modify_ORGANIZER_LINKMAN = true;
+                    if (!_Deserializing) this._Modify_ORGANIZER_LINKMAN = true;
                 }
             }
         }
@@ -1181,7 +1182,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._ORGANIZER_MOBILE != value)
                 {
                     this._ORGANIZER_MOBILE = value;
-                    this._Modify_ORGANIZER_MOBILE = true;
+                    if (!_Deserializing) this._Modify_ORGANIZER_MOBILE = true;
                 }
             }
         }
@@ -1212,7 +1213,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_NAME != value)
                 {
                     this._SECONDPART_NAME = value;
-                    this._Modify_SECONDPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_NAME = true;
                 }
             }
         }
@@ -1243,7 +1244,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_TEL != value)
                 {
                     this._SECONDPART_TEL = value;
-                    this._Modify_SECONDPART_TEL = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_TEL = true;
                 }
             }
         }
@@ -1274,7 +1275,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_MOBILE != value)
                 {
                     this._SECONDPART_MOBILE = value;
-                    this._Modify_SECONDPART_MOBILE = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_MOBILE = true;
                 }
             }
         }
@@ -1305,7 +1306,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_AGENT != value)
                 {
                     this._SECONDPART_AGENT = value;
-                    this._Modify_SECONDPART_AGENT = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_AGENT = true;
                 }
             }
         }
@@ -1336,7 +1337,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_OBLIGOR != value)
                 {
                     this._SECONDPART_OBLIGOR = value;
-                    this._Modify_SECONDPART_OBLIGOR = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_OBLIGOR = true;
                 }
             }
         }
@@ -1370,7 +1371,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.HasValue == nullable2.HasValue) && (!nullable.HasValue || (nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()))))
                 {
                     this._UPLOADDATE = value;
-                    this._Modify_UPLOADDATE = true;
+                    if (!_Deserializing) this._Modify_UPLOADDATE = true;
                 }
             }
         }
@@ -1403,7 +1404,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._SAFETYRISKMORTGAGE = value;
-                    this._Modify_SAFETYRISKMORTGAGE = true;
+                    if (!_Deserializing) this._Modify_SAFETYRISKMORTGAGE = true;
                 }
             }
         }
@@ -1436,7 +1437,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.HasValue == nullable2.HasValue) && (!nullable.HasValue || (nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()))))
                 {
                     this._SAFETYRISKMORTGAGE_STARTDATE = value;
-                    this._Modify_SAFETYRISKMORTGAGE_STARTDATE = true;
+                    if (!_Deserializing) this._Modify_SAFETYRISKMORTGAGE_STARTDATE = true;
                 }
             }
         }
@@ -1467,7 +1468,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_NAME != value)
                 {
                     this._THREEPART_NAME = value;
-                    this._Modify_THREEPART_NAME = true;
+                    if (!_Deserializing) this._Modify_THREEPART_NAME = true;
                 }
             }
         }
@@ -1498,7 +1499,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_TEL != value)
                 {
                     this._THREEPART_TEL = value;
-                    this._Modify_THREEPART_TEL = true;
+                    if (!_Deserializing) this._Modify_THREEPART_TEL = true;
                 }
             }
         }
@@ -1529,7 +1530,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_MOBILE != value)
                 {
                     this._THREEPART_MOBILE = value;
-                    this._Modify_THREEPART_MOBILE = true;
+                    if (!_Deserializing) this._Modify_THREEPART_MOBILE = true;
                 }
             }
         }
@@ -1560,7 +1561,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_ADDRESS != value)
                 {
                     this._THREEPART_ADDRESS = value;
-                    this._Modify_THREEPART_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_THREEPART_ADDRESS = true;
                 }
             }
         }
@@ -1591,7 +1592,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._THREEPART_LINKMAN != value)
                 {
                     this._THREEPART_LINKMAN = value;
-                    this._Modify_THREEPART_LINKMAN = true;
+                    if (!_Deserializing) this._Modify_THREEPART_LINKMAN = true;
                 }
             }
         }
@@ -1624,7 +1625,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._USER_ID = value;
-                    this._Modify_USER_ID = true;
+                    if (!_Deserializing) this._Modify_USER_ID = true;
                 }
             }
         }
@@ -1657,7 +1658,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -1788,7 +1789,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._PASSPORT_NAME != value)
                 {
                     this._PASSPORT_NAME = value;
-                    this._Modify_PASSPORT_NAME = true;
+                    if (!_Deserializing) this._Modify_PASSPORT_NAME = true;
                 }
             }
         }
@@ -1819,7 +1820,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -1850,7 +1851,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._REGION_PART != value)
                 {
                     this._REGION_PART = value;
-                    this._Modify_REGION_PART = true;
+                    if (!_Deserializing) this._Modify_REGION_PART = true;
                 }
             }
         }
@@ -1883,7 +1884,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._OPERATING_AREA = value;
-                    this._Modify_OPERATING_AREA = true;
+                    if (!_Deserializing) this._Modify_OPERATING_AREA = true;
                 }
             }
         }
@@ -1914,7 +1915,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._OPERATING_SITE != value)
                 {
                     this._OPERATING_SITE = value;
-                    this._Modify_OPERATING_SITE = true;
+                    if (!_Deserializing) this._Modify_OPERATING_SITE = true;
                 }
             }
         }
@@ -1945,7 +1946,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._OPERATING_SCOPE != value)
                 {
                     this._OPERATING_SCOPE = value;
-                    this._Modify_OPERATING_SCOPE = true;
+                    if (!_Deserializing) this._Modify_OPERATING_SCOPE = true;
                 }
             }
         }
@@ -1978,7 +1979,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._WATER_CHARGE = value;
-                    this._Modify_WATER_CHARGE = true;
+                    if (!_Deserializing) this._Modify_WATER_CHARGE = true;
                 }
             }
         }
@@ -2042,7 +2043,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._OTHER_SCHARGE != value)
                 {
                     this._OTHER_SCHARGE = value;
-                    this._Modify_OTHER_SCHARGE = true;
+                    if (!_Deserializing) this._Modify_OTHER_SCHARGE = true;
                 }
             }
         }
@@ -2075,7 +2076,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._PROINSTCOMPACT_ID = value;
-                    this._Modify_PROINSTCOMPACT_ID = true;
+                    if (!_Deserializing) this._Modify_PROINSTCOMPACT_ID = true;
                 }
             }
         }
@@ -2169,7 +2170,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTREGION != value)
                 {
                     this._SERVERPARTREGION = value;
-                    this._Modify_SERVERPARTREGION = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTREGION = true;
                 }
             }
         }
@@ -2264,7 +2265,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._SETTLEMENT_MODES = value;
-                    this._Modify_SETTLEMENT_MODES = true;
+                    if (!_Deserializing) this._Modify_SETTLEMENT_MODES = true;
                 }
             }
         }
@@ -2295,7 +2296,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._RECKONER_NAME != value)
                 {
                     this._RECKONER_NAME = value;
-                    this._Modify_RECKONER_NAME = true;
+                    if (!_Deserializing) this._Modify_RECKONER_NAME = true;
                 }
             }
         }
@@ -2328,7 +2329,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._REGISTERCOMPACT_HOSTID = value;
-                    this._Modify_REGISTERCOMPACT_HOSTID = true;
+                    if (!_Deserializing) this._Modify_REGISTERCOMPACT_HOSTID = true;
                 }
             }
         }
@@ -2359,7 +2360,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_LINKMAN != value)
                 {
                     this._SECONDPART_LINKMAN = value;
-                    this._Modify_SECONDPART_LINKMAN = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_LINKMAN = true;
                 }
             }
         }
@@ -2390,7 +2391,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SECONDPART_ADDRESS != value)
                 {
                     this._SECONDPART_ADDRESS = value;
-                    this._Modify_SECONDPART_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_SECONDPART_ADDRESS = true;
                 }
             }
         }
@@ -2491,7 +2492,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.HasValue == nullable2.HasValue) && (!nullable.HasValue || (nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()))))
                 {
                     this._SECURITYDEPOSIT_STARTDATE = value;
-                    this._Modify_SECURITYDEPOSIT_STARTDATE = true;
+                    if (!_Deserializing) this._Modify_SECURITYDEPOSIT_STARTDATE = true;
                 }
             }
         }
@@ -2524,7 +2525,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.HasValue == nullable2.HasValue) && (!nullable.HasValue || (nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()))))
                 {
                     this._SECURITYDEPOSIT_ENDDATE = value;
-                    this._Modify_SECURITYDEPOSIT_ENDDATE = true;
+                    if (!_Deserializing) this._Modify_SECURITYDEPOSIT_ENDDATE = true;
                 }
             }
         }
@@ -2724,7 +2725,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
                 {
                     this._SECURITYDEPOSIT = value;
-                    this._Modify_SECURITYDEPOSIT = true;
+                    if (!_Deserializing) this._Modify_SECURITYDEPOSIT = true;
                 }
             }
         }
@@ -2791,7 +2792,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (!((nullable.HasValue == nullable2.HasValue) && (!nullable.HasValue || (nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()))))
                 {
                     this._SAFETYRISKMORTGAGE_ENDDATE = value;
-                    this._Modify_SAFETYRISKMORTGAGE_ENDDATE = true;
+                    if (!_Deserializing) this._Modify_SAFETYRISKMORTGAGE_ENDDATE = true;
                 }
             }
         }
@@ -2842,6 +2843,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 this._Modify_COMPACT_DPDESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -58,6 +58,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		///关联的 省级公司。数据库字段信息:NUMBER(15,0)
 		///</summary>
 		private bool _Modify_PROVINCE_CODE = false;
+		private bool _Deserializing;
 
 		#region REGISTERCOMPACTSHOP
 
@@ -121,7 +122,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ( this._REGISTERCOMPACTSHOP_ID != value)
                 {
                     this._REGISTERCOMPACTSHOP_ID = value;
-                    this._Modify_REGISTERCOMPACTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_REGISTERCOMPACTSHOP_ID = true;
                 }
 
                 // The cache is cleared even when the value is unchanged, so the next read of
@@ -161,7 +162,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._REGISTERCOMPACT_ID != value)
 			    {
 			        this._REGISTERCOMPACT_ID = value;
-			        this._Modify_REGISTERCOMPACT_ID = true;
+			        if (!_Deserializing) this._Modify_REGISTERCOMPACT_ID = true;
 			    }
 			}
 		}
@@ -194,7 +195,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._SERVERPARTSHOP_ID != value)
 			    {
 			        this._SERVERPARTSHOP_ID = value;
-			        this._Modify_SERVERPARTSHOP_ID = true;
+			        if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
 			    }
 			}
 		}
@@ -227,7 +228,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._SERVERPART_ID != value)
 			    {
 			        this._SERVERPART_ID = value;
-			        this._Modify_SERVERPART_ID = true;
+			        if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 			    }
 			}
 		}
@@ -260,7 +261,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._PROVINCE_CODE != value)
 			    {
 			        this._PROVINCE_CODE = value;
-			        this._Modify_PROVINCE_CODE = true;
+			        if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
 			    }
 			}
 		}
@@ -281,6 +282,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    this._Modify_PROVINCE_CODE = value;
 			}
         }
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 
 		#endregion
 	}

@@ -211,6 +211,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		///操作时间。数据库字段信息:TIMESTAMP(6)
 		///</summary>
 		private bool _Modify_OPERATE_DATE = false;
+		private bool _Deserializing;
 
 		#region REVENUECONFIRM
 
@@ -228,7 +229,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._REVENUE_VALID != value)
 			    {
 			        this._REVENUE_VALID = value;
-			        this._Modify_REVENUE_VALID = true;
+			        if (!_Deserializing) this._Modify_REVENUE_VALID = true;
 			    }
 			}
 		}
@@ -267,7 +268,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			        this._REVENUECONFIRM_DESC = value;
 			        // Length is not checked against the NVARCHAR2(200) column here, so an overlong
 			        // value is accepted until it reaches the database.
-			        this._Modify_REVENUECONFIRM_DESC = true;
+			        if (!_Deserializing) this._Modify_REVENUECONFIRM_DESC = true;
 			    }
 			}
 		}
@@ -348,7 +349,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ( this._REVENUECONFIRM_ID != value)
                 {
                     this._REVENUECONFIRM_ID = value;
-                    this._Modify_REVENUECONFIRM_ID = true;
+                    if (!_Deserializing) this._Modify_REVENUECONFIRM_ID = true;
                 }
 
                 // The cache is cleared on every assignment, even an unchanged one, so a stale
@@ -385,7 +386,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._REVENUESPLIT_ID != value)
 			    {
 			        this._REVENUESPLIT_ID = value;
-			        this._Modify_REVENUESPLIT_ID = true;
+			        if (!_Deserializing) this._Modify_REVENUESPLIT_ID = true;
 			    }
 			}
 		}
@@ -523,7 +524,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._SYSRECEIVABLE_ACCOUNTS != value)
 			    {
 			        this._SYSRECEIVABLE_ACCOUNTS = value;
-			        this._Modify_SYSRECEIVABLE_ACCOUNTS = true;
+			        if (!_Deserializing) this._Modify_SYSRECEIVABLE_ACCOUNTS = true;
 			    }
 			}
 		}
@@ -558,7 +559,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._SYSRECEIVABLE_ACCOUNTS_YEAR != value)
 			    {
 			        this._SYSRECEIVABLE_ACCOUNTS_YEAR = value;
-			        this._Modify_SYSRECEIVABLE_ACCOUNTS_YEAR = true;
+			        if (!_Deserializing) this._Modify_SYSRECEIVABLE_ACCOUNTS_YEAR = true;
 			    }
 			}
 		}
@@ -591,7 +592,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._STANDARD_REVENUE != value)
 			    {
 			        this._STANDARD_REVENUE = value;
-			        this._Modify_STANDARD_REVENUE = true;
+			        if (!_Deserializing) this._Modify_STANDARD_REVENUE = true;
 			    }
 			}
 		}
@@ -624,7 +625,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._STANDARD_ACCOUNTS != value)
 			    {
 			        this._STANDARD_ACCOUNTS = value;
-			        this._Modify_STANDARD_ACCOUNTS = true;
+			        if (!_Deserializing) this._Modify_STANDARD_ACCOUNTS = true;
 			    }
 			}
 		}
@@ -760,7 +761,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._RECEIVABLE_ACCOUNTS != value)
 			    {
 			        this._RECEIVABLE_ACCOUNTS = value;
-			        this._Modify_RECEIVABLE_ACCOUNTS = true;
+			        if (!_Deserializing) this._Modify_RECEIVABLE_ACCOUNTS = true;
 			    }
 			}
 		}
@@ -795,7 +796,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._WATER_CONSUMPTION != value)
 			    {
 			        this._WATER_CONSUMPTION = value;
-			        this._Modify_WATER_CONSUMPTION = true;
+			        if (!_Deserializing) this._Modify_WATER_CONSUMPTION = true;
 			    }
 			}
 		}
@@ -828,7 +829,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._WATER_FEES != value)
 			    {
 			        this._WATER_FEES = value;
-			        this._Modify_WATER_FEES = true;
+			        if (!_Deserializing) this._Modify_WATER_FEES = true;
 			    }
 			}
 		}
@@ -931,7 +932,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._STAFF_ID != value)
 			    {
 			        this._STAFF_ID = value;
-			        this._Modify_STAFF_ID = true;
+			        if (!_Deserializing) this._Modify_STAFF_ID = true;
 			    }
 			}
 		}
@@ -966,7 +967,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._STAFF_NAME != value)
 			    {
 			        this._STAFF_NAME = value;
-			        this._Modify_STAFF_NAME = true;
+			        if (!_Deserializing) this._Modify_STAFF_NAME = true;
 			    }
 			}
 		}
@@ -1002,7 +1003,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    if (this._OPERATE_DATE != value)
 			    {
 			        this._OPERATE_DATE = value;
-			        this._Modify_OPERATE_DATE = true;
+			        if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 			    }
 			}
 		}
@@ -1025,6 +1026,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			    this._Modify_OPERATE_DATE = value;
 			}
         }
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 
 		#endregion
 	}

@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// setter.
 		/// </summary>
 		private bool _Modify_STAFF_NAME;
+		private bool _Deserializing;
 		/// <summary>
 		/// 对应DB字段REVENUESPLIT.STAFF_NAME
 		/// STAFF_NAME
@@ -36,7 +37,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME = value;
-					this._Modify_STAFF_NAME = true;
+					if (!_Deserializing) this._Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -79,7 +80,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE = true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -117,7 +118,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._REVENUESPLIT_DESC != value)
 				{
 					this._REVENUESPLIT_DESC = value;
-					this._Modify_REVENUESPLIT_DESC = true;
+					if (!_Deserializing) this._Modify_REVENUESPLIT_DESC = true;
 				}
 			}
 		}
@@ -212,7 +213,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._REVENUESPLIT_ID != value)
 				{
 					this._REVENUESPLIT_ID = value;
-					this._Modify_REVENUESPLIT_ID = true;
+					if (!_Deserializing) this._Modify_REVENUESPLIT_ID = true;
 				}
 			// Runs on every assignment, even an unchanged one, so the next read of
 			// REVENUESPLIT_ID_Encrypt re-encrypts the current key.
@@ -559,7 +560,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._OVERGUARANTEE_RATE != value)
 				{
 					this._OVERGUARANTEE_RATE = value;
-					this._Modify_OVERGUARANTEE_RATE = true;
+					if (!_Deserializing) this._Modify_OVERGUARANTEE_RATE = true;
 				}
 			}
 		}
@@ -635,7 +636,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._STAFF_ID != value)
 				{
 					this._STAFF_ID = value;
-					this._Modify_STAFF_ID = true;
+					if (!_Deserializing) this._Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -659,6 +660,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// </summary>
 		public REVENUESPLIT()
 		{
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// on first read.
 		/// </summary>
 		private string _ROADCOMPANYBUDGET_ID_Encrypt;
+		private bool _Deserializing;
         /// <summary>
         /// [POST]得到加密后的字段
         /// [POST]得到加密后的字段<see cref="SuperMap.RealEstate.HighWay.Storage.Interface.IROADCOMPANYBUDGET"/>
@@ -75,7 +76,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._ROADCOMPANYBUDGET_ID != value)
 				{
 					this._ROADCOMPANYBUDGET_ID = value;
-					this._Modify_ROADCOMPANYBUDGET_ID = true;
+					if (!_Deserializing) this._Modify_ROADCOMPANYBUDGET_ID = true;
 				}
 			// Cleared even when the value is unchanged, which forces re-encryption of the current
 			// key on the next read.
@@ -195,7 +196,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._PROJECT_STARTDATE != value)
 				{
 					this._PROJECT_STARTDATE = value;
-					this._Modify_PROJECT_STARTDATE = true;
+					if (!_Deserializing) this._Modify_PROJECT_STARTDATE = true;
 				}
 			}
 		}
@@ -233,7 +234,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._PROJECT_ENDDATE != value)
 				{
 					this._PROJECT_ENDDATE = value;
-					this._Modify_PROJECT_ENDDATE = true;
+					if (!_Deserializing) this._Modify_PROJECT_ENDDATE = true;
 				}
 			}
 		}
@@ -311,7 +312,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._ROADCOMPANYBUDGET_DESC != value)
 				{
 					this._ROADCOMPANYBUDGET_DESC = value;
-					this._Modify_ROADCOMPANYBUDGET_DESC = true;
+					if (!_Deserializing) this._Modify_ROADCOMPANYBUDGET_DESC = true;
 				}
 			}
 		}
@@ -335,6 +336,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// </summary>
 		public ROADCOMPANYBUDGET()
 		{
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

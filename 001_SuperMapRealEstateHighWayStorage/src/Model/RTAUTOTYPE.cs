@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// RTAUTOTYPE_ID is assigned.
 		/// </summary>
 		private string _RTAUTOTYPE_ID_Encrypt;
+		private bool _Deserializing;
         /// <summary>
         /// [POST]得到加密后的字段
         /// [POST]得到加密后的字段<see cref="SuperMap.RealEstate.HighWay.Storage.Interface.IRTAUTOTYPE"/>
@@ -74,7 +75,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._RTAUTOTYPE_ID != value)
 				{
 					this._RTAUTOTYPE_ID = value;
-					this._Modify_RTAUTOTYPE_ID = true;
+					if (!_Deserializing) this._Modify_RTAUTOTYPE_ID = true;
 				}
 			// Runs on every assignment, unchanged or not. Because RTAUTOTYPE_ID deserializes
 			// before RTAUTOTYPE_ID_Encrypt, the encrypted value sent alongside still decides the
@@ -196,7 +197,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._SERVERPART_ID != value)
 				{
 					this._SERVERPART_ID = value;
-					this._Modify_SERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -234,7 +235,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._SERVERPARTSHOP_ID != value)
 				{
 					this._SERVERPARTSHOP_ID = value;
-					this._Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -272,7 +273,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._RTAUTOTYPE_DESC != value)
 				{
 					this._RTAUTOTYPE_DESC = value;
-					this._Modify_RTAUTOTYPE_DESC = true;
+					if (!_Deserializing) this._Modify_RTAUTOTYPE_DESC = true;
 				}
 			}
 		}
@@ -296,6 +297,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// </summary>
 		public RTAUTOTYPE()
 		{
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

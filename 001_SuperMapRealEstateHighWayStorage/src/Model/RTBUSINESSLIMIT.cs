@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// cleared whenever the plain ID is assigned, so the two never drift apart for long.
         /// </summary>
         private string _RTBUSINESSLIMIT_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 隶属ID Encrypt
         /// </summary>
@@ -80,7 +81,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTBUSINESSLIMIT_ID != value)
                 {
                     _RTBUSINESSLIMIT_ID = value;
-                    _Modify_RTBUSINESSLIMIT_ID = true;
+                    if (!_Deserializing) _Modify_RTBUSINESSLIMIT_ID = true;
                 }
                 // Runs even when the value did not change, so any encrypted text set earlier is
                 // dropped and recomputed from the current ID on the next read.
@@ -243,7 +244,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -284,7 +285,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -322,7 +323,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -360,7 +361,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -398,7 +399,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -436,7 +437,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -474,7 +475,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTBUSINESSLIMIT_STATE != value)
                 {
                     _RTBUSINESSLIMIT_STATE = value;
-                    _Modify_RTBUSINESSLIMIT_STATE = true;
+                    if (!_Deserializing) _Modify_RTBUSINESSLIMIT_STATE = true;
                 }
             }
         }
@@ -512,7 +513,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -550,7 +551,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -590,7 +591,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -632,7 +633,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTBUSINESSLIMIT_DESC != value)
                 {
                     _RTBUSINESSLIMIT_DESC = value;
-                    _Modify_RTBUSINESSLIMIT_DESC = true;
+                    if (!_Deserializing) _Modify_RTBUSINESSLIMIT_DESC = true;
                 }
             }
         }
@@ -651,6 +652,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_RTBUSINESSLIMIT_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

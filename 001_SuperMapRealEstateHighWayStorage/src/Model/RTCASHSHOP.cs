@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// records: lazy on read and dropped on every ID assignment.
         /// </summary>
         private string _RTCASHSHOP_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 受理纽带主键 Encrypt
         /// </summary>
@@ -66,7 +67,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTCASHSHOP_ID != value)
                 {
                     _RTCASHSHOP_ID = value;
-                    _Modify_RTCASHSHOP_ID = true;
+                    if (!_Deserializing) _Modify_RTCASHSHOP_ID = true;
                 }
                 // Cleared unconditionally, so a stale encrypted key cannot outlive a reassignment,
                 // even one to the same number.
@@ -150,7 +151,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -169,6 +170,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_SERVERPARTSHOP_ID = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

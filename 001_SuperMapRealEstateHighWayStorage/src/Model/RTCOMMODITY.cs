@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// until the ID is assigned again.
         /// </summary>
         private string _RTCOMMODITY_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 纽带主键 Encrypt
         /// </summary>
@@ -66,7 +67,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTCOMMODITY_ID != value)
                 {
                     _RTCOMMODITY_ID = value;
-                    _Modify_RTCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_RTCOMMODITY_ID = true;
                 }
                 // Always invalidated, even when the ID is unchanged, so the next read re-encrypts
                 // the current value.
@@ -191,7 +192,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTCOMMODITY_DESC != value)
                 {
                     _RTCOMMODITY_DESC = value;
-                    _Modify_RTCOMMODITY_DESC = true;
+                    if (!_Deserializing) _Modify_RTCOMMODITY_DESC = true;
                 }
             }
         }
@@ -210,6 +211,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_RTCOMMODITY_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

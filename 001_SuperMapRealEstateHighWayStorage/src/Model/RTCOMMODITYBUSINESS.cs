@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// assignment.
         /// </summary>
         private string _RTCOMMODITYBUSINESS_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 业务纽带编号 Encrypt
         /// </summary>
@@ -66,7 +67,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTCOMMODITYBUSINESS_ID != value)
                 {
                     _RTCOMMODITYBUSINESS_ID = value;
-                    _Modify_RTCOMMODITYBUSINESS_ID = true;
+                    if (!_Deserializing) _Modify_RTCOMMODITYBUSINESS_ID = true;
                 }
                 // Unconditional invalidation keeps the encrypted key matching the plain ID after
                 // any assignment.
@@ -312,7 +313,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -350,7 +351,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -394,7 +395,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_VALID_STATUS != value)
                 {
                     _VALID_STATUS = value;
-                    _Modify_VALID_STATUS = true;
+                    if (!_Deserializing) _Modify_VALID_STATUS = true;
                 }
             }
         }
@@ -415,6 +416,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_VALID_STATUS = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

@@ -43,6 +43,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
             }
         }
         private string _RTCOMMODITYSERVERPART_ID_Encrypt;
+        private bool _Deserializing;
         
         /// <summary>
         /// 网点商品关系编号（主键）{ RTCOMMODITYSERVERPART_ID }
@@ -61,7 +62,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTCOMMODITYSERVERPART_ID != value)
                 {
                     _RTCOMMODITYSERVERPART_ID = value;
-                    _Modify_RTCOMMODITYSERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_RTCOMMODITYSERVERPART_ID = true;
                 }
                 _RTCOMMODITYSERVERPART_ID_Encrypt = null;
             }
@@ -93,7 +94,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -128,6 +129,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
         [DataMember]
         public bool Modify_COMMODITYTYPE_ID{ get{ return _Modify_COMMODITYTYPE_ID;} set{ _Modify_COMMODITYTYPE_ID=value;}}
         private bool _Modify_COMMODITYTYPE_ID = false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         
         #endregion
     }

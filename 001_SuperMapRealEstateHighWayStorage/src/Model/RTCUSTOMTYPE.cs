@@ -42,6 +42,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
             }
         }
         private string _RTCUSTOMTYPE_ID_Encrypt;
+        private bool _Deserializing;
         
         /// <summary>
         /// 业态商品类型关系编号（主键）{ RTCUSTOMTYPE_ID }
@@ -60,7 +61,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTCUSTOMTYPE_ID != value)
                 {
                     _RTCUSTOMTYPE_ID = value;
-                    _Modify_RTCUSTOMTYPE_ID = true;
+                    if (!_Deserializing) _Modify_RTCUSTOMTYPE_ID = true;
                 }
                 _RTCUSTOMTYPE_ID_Encrypt = null;
             }
@@ -143,7 +144,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -151,6 +152,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
         [DataMember]
         public bool Modify_OPERATE_DATE{ get{ return _Modify_OPERATE_DATE;} set{ _Modify_OPERATE_DATE=value;}}
         private bool _Modify_OPERATE_DATE = false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         
         #endregion
     }

@@ -42,6 +42,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
             }
         }
         private string _RTMERCHANTS_ID_Encrypt;
+        private bool _Deserializing;
         
         /// <summary>
         /// 商家编号（流水表）（主键）{ RTMERCHANTS_ID }
@@ -60,7 +61,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMERCHANTS_ID != value)
                 {
                     _RTMERCHANTS_ID = value;
-                    _Modify_RTMERCHANTS_ID = true;
+                    if (!_Deserializing) _Modify_RTMERCHANTS_ID = true;
                 }
                 _RTMERCHANTS_ID_Encrypt = null;
             }
@@ -143,7 +144,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_Operation_Type != value)
                 {
                     _Operation_Type = value;
-                    _Modify_Operation_Type = true;
+                    if (!_Deserializing) _Modify_Operation_Type = true;
                 }
             }
         }
@@ -168,7 +169,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_PRODEF_ID != value)
                 {
                     _PRODEF_ID = value;
-                    _Modify_PRODEF_ID = true;
+                    if (!_Deserializing) _Modify_PRODEF_ID = true;
                 }
             }
         }
@@ -270,7 +271,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMERCHANTS_LINKMAN != value)
                 {
                     _RTMERCHANTS_LINKMAN = value;
-                    _Modify_RTMERCHANTS_LINKMAN = true;
+                    if (!_Deserializing) _Modify_RTMERCHANTS_LINKMAN = true;
                 }
             }
         }
@@ -295,7 +296,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMERCHANTS_TELEPHONE != value)
                 {
                     _RTMERCHANTS_TELEPHONE = value;
-                    _Modify_RTMERCHANTS_TELEPHONE = true;
+                    if (!_Deserializing) _Modify_RTMERCHANTS_TELEPHONE = true;
                 }
             }
         }
@@ -320,7 +321,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMERCHANTS_MOBILEPHONE != value)
                 {
                     _RTMERCHANTS_MOBILEPHONE = value;
-                    _Modify_RTMERCHANTS_MOBILEPHONE = true;
+                    if (!_Deserializing) _Modify_RTMERCHANTS_MOBILEPHONE = true;
                 }
             }
         }
@@ -345,7 +346,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMERCHANTS_EMAIL != value)
                 {
                     _RTMERCHANTS_EMAIL = value;
-                    _Modify_RTMERCHANTS_EMAIL = true;
+                    if (!_Deserializing) _Modify_RTMERCHANTS_EMAIL = true;
                 }
             }
         }
@@ -370,7 +371,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMERCHANTS_ADDRESS != value)
                 {
                     _RTMERCHANTS_ADDRESS = value;
-                    _Modify_RTMERCHANTS_ADDRESS = true;
+                    if (!_Deserializing) _Modify_RTMERCHANTS_ADDRESS = true;
                 }
             }
         }
@@ -396,7 +397,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMERCHANTS_STATE != value)
                 {
                     _RTMERCHANTS_STATE = value;
-                    _Modify_RTMERCHANTS_STATE = true;
+                    if (!_Deserializing) _Modify_RTMERCHANTS_STATE = true;
                 }
             }
         }
@@ -423,7 +424,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -448,7 +449,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -474,7 +475,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -499,7 +500,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -525,7 +526,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -552,7 +553,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMERCHANTS_DESC != value)
                 {
                     _RTMERCHANTS_DESC = value;
-                    _Modify_RTMERCHANTS_DESC = true;
+                    if (!_Deserializing) _Modify_RTMERCHANTS_DESC = true;
                 }
             }
         }
@@ -560,6 +561,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
         [DataMember]
         public bool Modify_RTMERCHANTS_DESC{ get{ return _Modify_RTMERCHANTS_DESC;} set{ _Modify_RTMERCHANTS_DESC=value;}}
         private bool _Modify_RTMERCHANTS_DESC = false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         #endregion
     }
 }

@@ -42,6 +42,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
             }
         }
         private string _RTMULTIBARCODE_ID_Encrypt;
+        private bool _Deserializing;
         
         /// <summary>
         /// 商品多条码关系编号（主键）{ RTMULTIBARCODE_ID }
@@ -60,7 +61,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMULTIBARCODE_ID != value)
                 {
                     _RTMULTIBARCODE_ID = value;
-                    _Modify_RTMULTIBARCODE_ID = true;
+                    if (!_Deserializing) _Modify_RTMULTIBARCODE_ID = true;
                 }
                 _RTMULTIBARCODE_ID_Encrypt = null;
             }
@@ -167,7 +168,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
                 if (_RTMULTIBARCODE_DESC != value)
                 {
                     _RTMULTIBARCODE_DESC = value;
-                    _Modify_RTMULTIBARCODE_DESC = true;
+                    if (!_Deserializing) _Modify_RTMULTIBARCODE_DESC = true;
                 }
             }
         }
@@ -175,6 +176,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model {
         [DataMember]
         public bool Modify_RTMULTIBARCODE_DESC{ get{ return _Modify_RTMULTIBARCODE_DESC;} set{ _Modify_RTMULTIBARCODE_DESC=value;}}
         private bool _Modify_RTMULTIBARCODE_DESC = false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         #endregion
     }
 }

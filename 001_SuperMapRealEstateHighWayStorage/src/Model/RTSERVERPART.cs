@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class RTSERVERPART : IRTSERVERPART, IModifyRTSERVERPART
     {
         private int? _RTSERVERPART_ID;//服务区附属表内码；
+        private bool _Deserializing;
         ///<summary>
         ///服务区附属表内码
         ///</summary>
@@ -21,7 +22,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _RTSERVERPART_ID; }
             set
             {
-                if (_RTSERVERPART_ID != value) { _RTSERVERPART_ID = value; _Modify_RTSERVERPART_ID = true; }
+                if (_RTSERVERPART_ID != value) { _RTSERVERPART_ID = value; if (!_Deserializing) _Modify_RTSERVERPART_ID = true; }
                 _RTSERVERPART_ID_Encrypt = null;
             }
         }
@@ -63,7 +64,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_ID; }
             set
             {
-                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; _Modify_SERVERPART_ID = true; }
+                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; if (!_Deserializing) _Modify_SERVERPART_ID = true; }
             }
         }
         private Boolean _Modify_SERVERPART_ID;//用于表示字段SERVERPART_ID值是否被修改的变量；
@@ -86,7 +87,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_ADDRESS; }
             set
             {
-                if (_SERVERPART_ADDRESS != value) { _SERVERPART_ADDRESS = value; _Modify_SERVERPART_ADDRESS = true; }
+                if (_SERVERPART_ADDRESS != value) { _SERVERPART_ADDRESS = value; if (!_Deserializing) _Modify_SERVERPART_ADDRESS = true; }
             }
         }
         private Boolean _Modify_SERVERPART_ADDRESS;//用于表示字段SERVERPART_ADDRESS值是否被修改的变量；
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SELLERCOUNT; }
             set
             {
-                if (_SELLERCOUNT != value) { _SELLERCOUNT = value; _Modify_SELLERCOUNT = true; }
+                if (_SELLERCOUNT != value) { _SELLERCOUNT = value; if (!_Deserializing) _Modify_SELLERCOUNT = true; }
             }
         }
         private Boolean _Modify_SELLERCOUNT;//用于表示字段SELLERCOUNT值是否被修改的变量；
@@ -155,7 +156,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_X; }
             set
             {
-                if (_SERVERPART_X != value) { _SERVERPART_X = value; _Modify_SERVERPART_X = true; }
+                if (_SERVERPART_X != value) { _SERVERPART_X = value; if (!_Deserializing) _Modify_SERVERPART_X = true; }
             }
         }
         private Boolean _Modify_SERVERPART_X;//用于表示字段SERVERPART_X值是否被修改的变量；
@@ -178,7 +179,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_Y; }
             set
             {
-                if (_SERVERPART_Y != value) { _SERVERPART_Y = value; _Modify_SERVERPART_Y = true; }
+                if (_SERVERPART_Y != value) { _SERVERPART_Y = value; if (!_Deserializing) _Modify_SERVERPART_Y = true; }
             }
         }
         private Boolean _Modify_SERVERPART_Y;//用于表示字段SERVERPART_Y值是否被修改的变量；
@@ -201,7 +202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_TEL; }
             set
             {
-                if (_SERVERPART_TEL != value) { _SERVERPART_TEL = value; _Modify_SERVERPART_TEL = true; }
+                if (_SERVERPART_TEL != value) { _SERVERPART_TEL = value; if (!_Deserializing) _Modify_SERVERPART_TEL = true; }
             }
         }
         private Boolean _Modify_SERVERPART_TEL;//用于表示字段SERVERPART_TEL值是否被修改的变量；
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STARTDATE; }
             set
             {
-                if (_STARTDATE != value) { _STARTDATE = value; _Modify_STARTDATE = true; }
+                if (_STARTDATE != value) { _STARTDATE = value; if (!_Deserializing) _Modify_STARTDATE = true; }
             }
         }
         private Boolean _Modify_STARTDATE;//用于表示字段STARTDATE值是否被修改的变量；
@@ -247,7 +248,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_AREA; }
             set
             {
-                if (_SERVERPART_AREA != value) { _SERVERPART_AREA = value; _Modify_SERVERPART_AREA = true; }
+                if (_SERVERPART_AREA != value) { _SERVERPART_AREA = value; if (!_Deserializing) _Modify_SERVERPART_AREA = true; }
             }
         }
         private Boolean _Modify_SERVERPART_AREA;//用于表示字段SERVERPART_AREA值是否被修改的变量；
@@ -316,7 +317,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SHAREAREA; }
             set
             {
-                if (_SHAREAREA != value) { _SHAREAREA = value; _Modify_SHAREAREA = true; }
+                if (_SHAREAREA != value) { _SHAREAREA = value; if (!_Deserializing) _Modify_SHAREAREA = true; }
             }
         }
         private Boolean _Modify_SHAREAREA;//用于表示字段SHAREAREA值是否被修改的变量；
@@ -339,7 +340,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _TOTALPARKING; }
             set
             {
-                if (_TOTALPARKING != value) { _TOTALPARKING = value; _Modify_TOTALPARKING = true; }
+                if (_TOTALPARKING != value) { _TOTALPARKING = value; if (!_Deserializing) _Modify_TOTALPARKING = true; }
             }
         }
         private Boolean _Modify_TOTALPARKING;//用于表示字段TOTALPARKING值是否被修改的变量；
@@ -362,7 +363,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OWNEDCOMPANY; }
             set
             {
-                if (_OWNEDCOMPANY != value) { _OWNEDCOMPANY = value; _Modify_OWNEDCOMPANY = true; }
+                if (_OWNEDCOMPANY != value) { _OWNEDCOMPANY = value; if (!_Deserializing) _Modify_OWNEDCOMPANY = true; }
             }
         }
         private Boolean _Modify_OWNEDCOMPANY;//用于表示字段OWNEDCOMPANY值是否被修改的变量；
@@ -408,7 +409,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_ID; }
             set
             {
-                if (_STAFF_ID != value) { _STAFF_ID = value; _Modify_STAFF_ID = true; }
+                if (_STAFF_ID != value) { _STAFF_ID = value; if (!_Deserializing) _Modify_STAFF_ID = true; }
             }
         }
         private Boolean _Modify_STAFF_ID;//用于表示字段STAFF_ID值是否被修改的变量；
@@ -431,7 +432,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_NAME; }
             set
             {
-                if (_STAFF_NAME != value) { _STAFF_NAME = value; _Modify_STAFF_NAME = true; }
+                if (_STAFF_NAME != value) { _STAFF_NAME = value; if (!_Deserializing) _Modify_STAFF_NAME = true; }
             }
         }
         private Boolean _Modify_STAFF_NAME;//用于表示字段STAFF_NAME值是否被修改的变量；
@@ -454,7 +455,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OPERATE_DATE; }
             set
             {
-                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; _Modify_OPERATE_DATE = true; }
+                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; if (!_Deserializing) _Modify_OPERATE_DATE = true; }
             }
         }
         private Boolean _Modify_OPERATE_DATE;//用于表示字段OPERATE_DATE值是否被修改的变量；
@@ -477,7 +478,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_INFO; }
             set
             {
-                if (_SERVERPART_INFO != value) { _SERVERPART_INFO = value; _Modify_SERVERPART_INFO = true; }
+                if (_SERVERPART_INFO != value) { _SERVERPART_INFO = value; if (!_Deserializing) _Modify_SERVERPART_INFO = true; }
             }
         }
         private Boolean _Modify_SERVERPART_INFO;//用于表示字段SERVERPART_INFO值是否被修改的变量；
@@ -523,7 +524,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _TAXPAYER_IDENTIFYCODE; }
             set
             {
-                if (_TAXPAYER_IDENTIFYCODE != value) { _TAXPAYER_IDENTIFYCODE = value; _Modify_TAXPAYER_IDENTIFYCODE = true; }
+                if (_TAXPAYER_IDENTIFYCODE != value) { _TAXPAYER_IDENTIFYCODE = value; if (!_Deserializing) _Modify_TAXPAYER_IDENTIFYCODE = true; }
             }
         }
         private Boolean _Modify_TAXPAYER_IDENTIFYCODE;//用于表示字段TAXPAYER_IDENTIFYCODE值是否被修改的变量；
@@ -546,7 +547,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _WATERINTAKE_TYPE; }
             set
             {
-                if (_WATERINTAKE_TYPE != value) { _WATERINTAKE_TYPE = value; _Modify_WATERINTAKE_TYPE = true; }
+                if (_WATERINTAKE_TYPE != value) { _WATERINTAKE_TYPE = value; if (!_Deserializing) _Modify_WATERINTAKE_TYPE = true; }
             }
         }
         private Boolean _Modify_WATERINTAKE_TYPE;//用于表示字段WATERINTAKE_TYPE值是否被修改的变量；
@@ -569,7 +570,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SEWAGEDISPOSAL_TYPE; }
             set
             {
-                if (_SEWAGEDISPOSAL_TYPE != value) { _SEWAGEDISPOSAL_TYPE = value; _Modify_SEWAGEDISPOSAL_TYPE = true; }
+                if (_SEWAGEDISPOSAL_TYPE != value) { _SEWAGEDISPOSAL_TYPE = value; if (!_Deserializing) _Modify_SEWAGEDISPOSAL_TYPE = true; }
             }
         }
         private Boolean _Modify_SEWAGEDISPOSAL_TYPE;//用于表示字段SEWAGEDISPOSAL_TYPE值是否被修改的变量；
@@ -604,6 +605,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_BUSINESS_REGION; }
             set { _Modify_BUSINESS_REGION = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// 加密的RTSERVERPARTSHOP_ID
         /// </summary>
         string _RTSERVERPARTSHOP_ID_Encrypt = null;
+        private bool _Deserializing;
         /// <summary>
         /// 加密的RTSERVERPARTSHOP_ID
         /// </summary>
@@ -78,7 +79,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     _RTSERVERPARTSHOP_ID = value;
                     // The flag is only ever raised here, never cleared; resetting it after a save
                     // is left to whoever sets Modify_RTSERVERPARTSHOP_ID to false.
-                    _Modify_RTSERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_RTSERVERPARTSHOP_ID = true;
                 }
 
                 // The token cache is dropped on every assignment, even an unchanged one, so the
@@ -131,7 +132,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (tempValue != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -175,7 +176,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -218,7 +219,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (tempValue != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -317,7 +318,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (tempValue != value)
                 {
                     _ROYALTYRATE = value;
-                    _Modify_ROYALTYRATE = true;
+                    if (!_Deserializing) _Modify_ROYALTYRATE = true;
                 }
             }
         }
@@ -683,7 +684,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TOPPERSON != value)
                 {
                     _TOPPERSON = value;
-                    _Modify_TOPPERSON = true;
+                    if (!_Deserializing) _Modify_TOPPERSON = true;
                 }
             }
         }
@@ -727,7 +728,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TOPPERSON_MOBILE != value)
                 {
                     _TOPPERSON_MOBILE = value;
-                    _Modify_TOPPERSON_MOBILE = true;
+                    if (!_Deserializing) _Modify_TOPPERSON_MOBILE = true;
                 }
             }
         }
@@ -856,7 +857,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (tempValue != value)
                 {
                     _REGISTERCOMPACT_ID = value;
-                    _Modify_REGISTERCOMPACT_ID = true;
+                    if (!_Deserializing) _Modify_REGISTERCOMPACT_ID = true;
                 }
             }
         }
@@ -898,7 +899,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_REGISTERCOMPACT_NAME != value)
                 {
                     _REGISTERCOMPACT_NAME = value;
-                    _Modify_REGISTERCOMPACT_NAME = true;
+                    if (!_Deserializing) _Modify_REGISTERCOMPACT_NAME = true;
                 }
             }
         }
@@ -943,7 +944,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (tempValue != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -985,7 +986,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -1036,7 +1037,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (tempValue != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -1078,7 +1079,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTSERVERPARTSHOP_DESC != value)
                 {
                     _RTSERVERPARTSHOP_DESC = value;
-                    _Modify_RTSERVERPARTSHOP_DESC = true;
+                    if (!_Deserializing) _Modify_RTSERVERPARTSHOP_DESC = true;
                 }
             }
         }
@@ -1103,6 +1104,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_RTSERVERPARTSHOP_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
 		

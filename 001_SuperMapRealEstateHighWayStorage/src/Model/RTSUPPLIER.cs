@@ -14,6 +14,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// 加密的RTSUPPLIER_ID
         /// </summary>
         string _RTSUPPLIER_ID_Encrypt = null;
+        private bool _Deserializing;
         /// <summary>
         /// 加密的RTSUPPLIER_ID
         /// </summary>
@@ -65,7 +66,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (tempValue != value)
                 {
                     _RTSUPPLIER_ID = value;
-                    _Modify_RTSUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_RTSUPPLIER_ID = true;
                 }
 
                 // The token cache is cleared on every assignment, even an unchanged one, so the
@@ -114,7 +115,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (tempValue != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -201,7 +202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_RTSUPPLIER_DESC != value)
                 {
                     _RTSUPPLIER_DESC = value;
-                    _Modify_RTSUPPLIER_DESC = true;
+                    if (!_Deserializing) _Modify_RTSUPPLIER_DESC = true;
                 }
             }
         }
@@ -226,6 +227,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_RTSUPPLIER_DESC = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
 		

@@ -63,13 +63,14 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._RTUSERDEFINEDTYPE_ID != value)
 				{
 					this._RTUSERDEFINEDTYPE_ID = value;
-					this._Modify_RTUSERDEFINEDTYPE_ID = true;
+					if (!_Deserializing) this._Modify_RTUSERDEFINEDTYPE_ID = true;
 				}
                 this._RTUSERDEFINEDTYPE_ID_Encrypt = null;
 			}
 		}
 		private string _RTUSERDEFINEDTYPE_ID_Encrypt;
 		private int? _RTUSERDEFINEDTYPE_ID;
+		private bool _Deserializing;
 		/// <summary>
 		/// Change flags are only ever raised by the setters and never lowered by them. They are
 		/// public data members so they travel with the record, and the holder must clear them after
@@ -105,7 +106,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._USERDEFINEDTYPE_ID != value)
 				{
 					this._USERDEFINEDTYPE_ID = value;
-					this._Modify_USERDEFINEDTYPE_ID = true;
+					if (!_Deserializing) this._Modify_USERDEFINEDTYPE_ID = true;
 				}
 			}
 		}
@@ -171,7 +172,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._SERVERPART_ID != value)
 				{
 					this._SERVERPART_ID = value;
-					this._Modify_SERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -206,7 +207,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._SCANCODE_ORDER != value)
 				{
 					this._SCANCODE_ORDER = value;
-					this._Modify_SCANCODE_ORDER = true;
+					if (!_Deserializing) this._Modify_SCANCODE_ORDER = true;
 				}
 			}
 		}
@@ -239,7 +240,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._STAFF_ID != value)
 				{
 					this._STAFF_ID = value;
-					this._Modify_STAFF_ID = true;
+					if (!_Deserializing) this._Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -274,7 +275,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME = value;
-					this._Modify_STAFF_NAME = true;
+					if (!_Deserializing) this._Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -309,7 +310,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE = true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -342,7 +343,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._RTUSERDEFINEDTYPE_DESC != value)
 				{
 					this._RTUSERDEFINEDTYPE_DESC = value;
-					this._Modify_RTUSERDEFINEDTYPE_DESC = true;
+					if (!_Deserializing) this._Modify_RTUSERDEFINEDTYPE_DESC = true;
 				}
 			}
 		}
@@ -360,5 +361,15 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			}
 		}
 		private bool _Modify_RTUSERDEFINEDTYPE_DESC;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

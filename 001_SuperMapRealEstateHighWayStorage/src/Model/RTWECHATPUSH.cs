@@ -57,13 +57,14 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._RTWECHATPUSH_ID != value)
 				{
 					this._RTWECHATPUSH_ID = value;
-					this._Modify_RTWECHATPUSH_ID = true;
+					if (!_Deserializing) this._Modify_RTWECHATPUSH_ID = true;
 				}
                 this._RTWECHATPUSH_ID_Encrypt = null;
 			}
 		}
 		private string _RTWECHATPUSH_ID_Encrypt;
 		private int? _RTWECHATPUSH_ID;
+		private bool _Deserializing;
 		/// <summary>
 		/// The setters only ever raise the change flags. The flags are serialized with the record
 		/// and must be reset by the holder once the changes are stored.
@@ -98,7 +99,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._WECHAT_OPENID != value)
 				{
 					this._WECHAT_OPENID = value;
-					this._Modify_WECHAT_OPENID = true;
+					if (!_Deserializing) this._Modify_WECHAT_OPENID = true;
 				}
 			}
 		}
@@ -131,7 +132,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._NICK_NAME != value)
 				{
 					this._NICK_NAME = value;
-					this._Modify_NICK_NAME = true;
+					if (!_Deserializing) this._Modify_NICK_NAME = true;
 				}
 			}
 		}
@@ -199,7 +200,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._USER_NAME != value)
 				{
 					this._USER_NAME = value;
-					this._Modify_USER_NAME = true;
+					if (!_Deserializing) this._Modify_USER_NAME = true;
 				}
 			}
 		}
@@ -300,7 +301,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._STORES_COUNT != value)
 				{
 					this._STORES_COUNT = value;
-					this._Modify_STORES_COUNT = true;
+					if (!_Deserializing) this._Modify_STORES_COUNT = true;
 				}
 			}
 		}
@@ -335,7 +336,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._PROVINCE_CODES != value)
 				{
 					this._PROVINCE_CODES = value;
-					this._Modify_PROVINCE_CODES = true;
+					if (!_Deserializing) this._Modify_PROVINCE_CODES = true;
 				}
 			}
 		}
@@ -370,7 +371,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._SERVERPART_IDS != value)
 				{
 					this._SERVERPART_IDS = value;
-					this._Modify_SERVERPART_IDS = true;
+					if (!_Deserializing) this._Modify_SERVERPART_IDS = true;
 				}
 			}
 		}
@@ -403,7 +404,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._SERVERPARTSHOP_IDS != value)
 				{
 					this._SERVERPARTSHOP_IDS = value;
-					this._Modify_SERVERPARTSHOP_IDS = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_IDS = true;
 				}
 			}
 		}
@@ -438,7 +439,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._VERIFICATION_CODE != value)
 				{
 					this._VERIFICATION_CODE = value;
-					this._Modify_VERIFICATION_CODE = true;
+					if (!_Deserializing) this._Modify_VERIFICATION_CODE = true;
 				}
 			}
 		}
@@ -471,7 +472,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._PUSH_MODULE != value)
 				{
 					this._PUSH_MODULE = value;
-					this._Modify_PUSH_MODULE = true;
+					if (!_Deserializing) this._Modify_PUSH_MODULE = true;
 				}
 			}
 		}
@@ -506,7 +507,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._PUSH_TIME != value)
 				{
 					this._PUSH_TIME = value;
-					this._Modify_PUSH_TIME = true;
+					if (!_Deserializing) this._Modify_PUSH_TIME = true;
 				}
 			}
 		}
@@ -539,7 +540,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._PUSH_TITLE != value)
 				{
 					this._PUSH_TITLE = value;
-					this._Modify_PUSH_TITLE = true;
+					if (!_Deserializing) this._Modify_PUSH_TITLE = true;
 				}
 			}
 		}
@@ -572,7 +573,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._PUSH_LASTCONTENT != value)
 				{
 					this._PUSH_LASTCONTENT = value;
-					this._Modify_PUSH_LASTCONTENT = true;
+					if (!_Deserializing) this._Modify_PUSH_LASTCONTENT = true;
 				}
 			}
 		}
@@ -606,7 +607,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._RTWECHATPUSH_STATE != value)
 				{
 					this._RTWECHATPUSH_STATE = value;
-					this._Modify_RTWECHATPUSH_STATE = true;
+					if (!_Deserializing) this._Modify_RTWECHATPUSH_STATE = true;
 				}
 			}
 		}
@@ -638,7 +639,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE = true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -671,7 +672,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._RTWECHATPUSH_DESC != value)
 				{
 					this._RTWECHATPUSH_DESC = value;
-					this._Modify_RTWECHATPUSH_DESC = true;
+					if (!_Deserializing) this._Modify_RTWECHATPUSH_DESC = true;
 				}
 			}
 		}
@@ -689,5 +690,15 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			}
 		}
 		private bool _Modify_RTWECHATPUSH_DESC;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

@@ -26,11 +26,12 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._STATE != value)
 				{
 					this._STATE = value;
-					this._Modify_STATE = true;
+					if (!_Deserializing) this._Modify_STATE = true;
 				}
 			}
 		}
 		private short? _STATE;
+		private bool _Deserializing;
 		/// <summary>
 		/// The change flag is raised by the setter and is never lowered by it. The holder must
 		/// reset it after storing.
@@ -94,7 +95,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._SALEOFF_ID != value)
 				{
 					this._SALEOFF_ID = value;
-					this._Modify_SALEOFF_ID = true;
+					if (!_Deserializing) this._Modify_SALEOFF_ID = true;
 				}
                 this._SALEOFF_ID_Encrypt = null;
 			}
@@ -129,7 +130,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._SALEOFF_CONTENT != value)
 				{
 					this._SALEOFF_CONTENT = value;
-					this._Modify_SALEOFF_CONTENT = true;
+					if (!_Deserializing) this._Modify_SALEOFF_CONTENT = true;
 				}
 			}
 		}
@@ -164,7 +165,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(this._STARTDATE != value)
 				{
 					this._STARTDATE = value;
-					this._Modify_STARTDATE = true;
+					if (!_Deserializing) this._Modify_STARTDATE = true;
 				}
 			}
 		}
@@ -215,5 +216,15 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			}
 		}
 		private bool _Modify_ENDDATE;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class SALEOFFDETAIL : ISALEOFFDETAIL, IModifySALEOFFDETAIL
     {
         private int? _SALEOFFDETAIL_ID;//内码；
+        private bool _Deserializing;
         ///<summary>
         ///内码
         ///</summary>
@@ -21,7 +22,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SALEOFFDETAIL_ID; }
             set
             {
-                if (_SALEOFFDETAIL_ID != value) { _SALEOFFDETAIL_ID = value; _Modify_SALEOFFDETAIL_ID = true; }
+                if (_SALEOFFDETAIL_ID != value) { _SALEOFFDETAIL_ID = value; if (!_Deserializing) _Modify_SALEOFFDETAIL_ID = true; }
                 _SALEOFFDETAIL_ID_Encrypt = null;
             }
         }
@@ -86,7 +87,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STARTDATE; }
             set
             {
-                if (_STARTDATE != value) { _STARTDATE = value; _Modify_STARTDATE = true; }
+                if (_STARTDATE != value) { _STARTDATE = value; if (!_Deserializing) _Modify_STARTDATE = true; }
             }
         }
         private Boolean _Modify_STARTDATE;//用于表示字段STARTDATE值是否被修改的变量；
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _ORIPRICE; }
             set
             {
-                if (_ORIPRICE != value) { _ORIPRICE = value; _Modify_ORIPRICE = true; }
+                if (_ORIPRICE != value) { _ORIPRICE = value; if (!_Deserializing) _Modify_ORIPRICE = true; }
             }
         }
         private Boolean _Modify_ORIPRICE;//用于表示字段ORIPRICE值是否被修改的变量；
@@ -155,7 +156,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OFFPRICE; }
             set
             {
-                if (_OFFPRICE != value) { _OFFPRICE = value; _Modify_OFFPRICE = true; }
+                if (_OFFPRICE != value) { _OFFPRICE = value; if (!_Deserializing) _Modify_OFFPRICE = true; }
             }
         }
         private Boolean _Modify_OFFPRICE;//用于表示字段OFFPRICE值是否被修改的变量；
@@ -178,7 +179,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SALEOFF_ID; }
             set
             {
-                if (_SALEOFF_ID != value) { _SALEOFF_ID = value; _Modify_SALEOFF_ID = true; }
+                if (_SALEOFF_ID != value) { _SALEOFF_ID = value; if (!_Deserializing) _Modify_SALEOFF_ID = true; }
             }
         }
         private Boolean _Modify_SALEOFF_ID;//用于表示字段SALEOFF_ID值是否被修改的变量；
@@ -190,6 +191,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_SALEOFF_ID; }
             set { _Modify_SALEOFF_ID = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

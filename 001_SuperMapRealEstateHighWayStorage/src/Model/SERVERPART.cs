@@ -20,6 +20,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		/// SERVERPART_ID is assigned.
 		/// </summary>
 		private string _SERVERPART_ID_Encrypt;
+		private bool _Deserializing;
 		/// <summary>
 		/// 服务区信息
 		/// </summary>
@@ -85,7 +86,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				// same id again leaves Modify_SERVERPART_ID as it was.
 				if (_SERVERPART_ID != value){
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 				// Runs on every assignment, even an unchanged one, so the next read of
 				// SERVERPART_ID_Encrypt always re-encrypts from the current id. Moving this inside
@@ -125,7 +126,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				// between them does.
 				if (_SERVERPART_NAME != value){
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -152,7 +153,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_ADDRESS != value){
 					_SERVERPART_ADDRESS = value;
-					_Modify_SERVERPART_ADDRESS = true;
+					if (!_Deserializing) _Modify_SERVERPART_ADDRESS = true;
 				}
 			}
 		}
@@ -179,7 +180,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_INDEX != value){
 					_SERVERPART_INDEX = value;
-					_Modify_SERVERPART_INDEX = true;
+					if (!_Deserializing) _Modify_SERVERPART_INDEX = true;
 				}
 			}
 		}
@@ -233,7 +234,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SELLERCOUNT != value){
 					_SELLERCOUNT = value;
-					_Modify_SELLERCOUNT = true;
+					if (!_Deserializing) _Modify_SELLERCOUNT = true;
 				}
 			}
 		}
@@ -262,7 +263,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				// modified every time, even when it already holds NaN.
 				if (_SERVERPART_AREA != value){
 					_SERVERPART_AREA = value;
-					_Modify_SERVERPART_AREA = true;
+					if (!_Deserializing) _Modify_SERVERPART_AREA = true;
 				}
 			}
 		}
@@ -292,7 +293,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				// place.
 				if (_SERVERPART_X != value){
 					_SERVERPART_X = value;
-					_Modify_SERVERPART_X = true;
+					if (!_Deserializing) _Modify_SERVERPART_X = true;
 				}
 			}
 		}
@@ -319,7 +320,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_Y != value){
 					_SERVERPART_Y = value;
-					_Modify_SERVERPART_Y = true;
+					if (!_Deserializing) _Modify_SERVERPART_Y = true;
 				}
 			}
 		}
@@ -346,7 +347,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_TEL != value){
 					_SERVERPART_TEL = value;
-					_Modify_SERVERPART_TEL = true;
+					if (!_Deserializing) _Modify_SERVERPART_TEL = true;
 				}
 			}
 		}
@@ -373,7 +374,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_INFO != value){
 					_SERVERPART_INFO = value;
-					_Modify_SERVERPART_INFO = true;
+					if (!_Deserializing) _Modify_SERVERPART_INFO = true;
 				}
 			}
 		}
@@ -400,7 +401,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_PROVINCE_CODE != value){
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 			}
 		}
@@ -481,7 +482,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_CODE != value){
 					_SERVERPART_CODE = value;
-					_Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -535,7 +536,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_IPADDRESS != value){
 					_SERVERPART_IPADDRESS = value;
-					_Modify_SERVERPART_IPADDRESS = true;
+					if (!_Deserializing) _Modify_SERVERPART_IPADDRESS = true;
 				}
 			}
 		}
@@ -562,7 +563,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_TYPE != value){
 					_SERVERPART_TYPE = value;
-					_Modify_SERVERPART_TYPE = true;
+					if (!_Deserializing) _Modify_SERVERPART_TYPE = true;
 				}
 			}
 		}
@@ -650,7 +651,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				// previous Kind.
 				if (_STARTDATE != value){
 					_STARTDATE = value;
-					_Modify_STARTDATE = true;
+					if (!_Deserializing) _Modify_STARTDATE = true;
 				}
 			}
 		}
@@ -677,7 +678,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_OWNEDCOMPANY != value){
 					_OWNEDCOMPANY = value;
-					_Modify_OWNEDCOMPANY = true;
+					if (!_Deserializing) _Modify_OWNEDCOMPANY = true;
 				}
 			}
 		}
@@ -758,7 +759,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SHAREAREA != value){
 					_SHAREAREA = value;
-					_Modify_SHAREAREA = true;
+					if (!_Deserializing) _Modify_SHAREAREA = true;
 				}
 			}
 		}
@@ -785,7 +786,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_TOTALPARKING != value){
 					_TOTALPARKING = value;
-					_Modify_TOTALPARKING = true;
+					if (!_Deserializing) _Modify_TOTALPARKING = true;
 				}
 			}
 		}
@@ -839,7 +840,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SHORTNAME != value){
 					_SHORTNAME = value;
-					_Modify_SHORTNAME = true;
+					if (!_Deserializing) _Modify_SHORTNAME = true;
 				}
 			}
 		}
@@ -866,7 +867,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_REGIONTYPE_ID != value){
 					_REGIONTYPE_ID = value;
-					_Modify_REGIONTYPE_ID = true;
+					if (!_Deserializing) _Modify_REGIONTYPE_ID = true;
 				}
 			}
 		}
@@ -896,7 +897,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_STATISTIC_TYPE != value){
 					_STATISTIC_TYPE = value;
-					_Modify_STATISTIC_TYPE = true;
+					if (!_Deserializing) _Modify_STATISTIC_TYPE = true;
 				}
 			}
 		}
@@ -923,7 +924,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_PROVINCE_NAME != value){
 					_PROVINCE_NAME = value;
-					_Modify_PROVINCE_NAME = true;
+					if (!_Deserializing) _Modify_PROVINCE_NAME = true;
 				}
 			}
 		}
@@ -950,7 +951,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SPREGIONTYPE_ID != value){
 					_SPREGIONTYPE_ID = value;
-					_Modify_SPREGIONTYPE_ID = true;
+					if (!_Deserializing) _Modify_SPREGIONTYPE_ID = true;
 				}
 			}
 		}
@@ -977,7 +978,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SPREGIONTYPE_NAME != value){
 					_SPREGIONTYPE_NAME = value;
-					_Modify_SPREGIONTYPE_NAME = true;
+					if (!_Deserializing) _Modify_SPREGIONTYPE_NAME = true;
 				}
 			}
 		}
@@ -1004,7 +1005,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SPREGIONTYPE_INDEX != value){
 					_SPREGIONTYPE_INDEX = value;
-					_Modify_SPREGIONTYPE_INDEX = true;
+					if (!_Deserializing) _Modify_SPREGIONTYPE_INDEX = true;
 				}
 			}
 		}
@@ -1031,7 +1032,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_REGIONTYPE_NAME != value){
 					_REGIONTYPE_NAME = value;
-					_Modify_REGIONTYPE_NAME = true;
+					if (!_Deserializing) _Modify_REGIONTYPE_NAME = true;
 				}
 			}
 		}
@@ -1058,7 +1059,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_STATISTICS_TYPE != value){
 					_STATISTICS_TYPE = value;
-					_Modify_STATISTICS_TYPE = true;
+					if (!_Deserializing) _Modify_STATISTICS_TYPE = true;
 				}
 			}
 		}
@@ -1085,7 +1086,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_STAFF_ID != value){
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -1112,7 +1113,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_STAFF_NAME != value){
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -1142,7 +1143,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				// out.
 				if (_OPERATE_DATE != value){
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -1169,7 +1170,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_SERVERPART_DESC != value){
 					_SERVERPART_DESC = value;
-					_Modify_SERVERPART_DESC = true;
+					if (!_Deserializing) _Modify_SERVERPART_DESC = true;
 				}
 			}
 		}
@@ -1196,7 +1197,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_OWNERUNIT_ID != value){
 					_OWNERUNIT_ID = value;
-					_Modify_OWNERUNIT_ID = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
 				}
 			}
 		}
@@ -1223,7 +1224,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				if (_OWNERUNIT_NAME != value){
 					_OWNERUNIT_NAME = value;
-					_Modify_OWNERUNIT_NAME = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
 				}
 			}
 		}
@@ -1236,6 +1237,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		public bool Modify_OWNERUNIT_NAME{
 			get{ return _Modify_OWNERUNIT_NAME; }
 			set{_Modify_OWNERUNIT_NAME = value;}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion
 	}

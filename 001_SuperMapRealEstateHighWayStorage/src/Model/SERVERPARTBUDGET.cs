@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class SERVERPARTBUDGET : ISERVERPARTBUDGET, IModifySERVERPARTBUDGET
     {
         private int? _SERVERPARTBUDGET_ID;//内码；
+        private bool _Deserializing;
         ///<summary>
         ///内码
         ///</summary>
@@ -21,7 +22,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPARTBUDGET_ID; }
             set
             {
-                if (_SERVERPARTBUDGET_ID != value) { _SERVERPARTBUDGET_ID = value; _Modify_SERVERPARTBUDGET_ID = true; }
+                if (_SERVERPARTBUDGET_ID != value) { _SERVERPARTBUDGET_ID = value; if (!_Deserializing) _Modify_SERVERPARTBUDGET_ID = true; }
                 _SERVERPARTBUDGET_ID_Encrypt = null;
             }
         }
@@ -201,7 +202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _YEARONYEAR; }
             set
             {
-                if (_YEARONYEAR != value) { _YEARONYEAR = value; _Modify_YEARONYEAR = true; }
+                if (_YEARONYEAR != value) { _YEARONYEAR = value; if (!_Deserializing) _Modify_YEARONYEAR = true; }
             }
         }
         private Boolean _Modify_YEARONYEAR;//用于表示字段YEARONYEAR值是否被修改的变量；
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPARTBUDGET_DESC; }
             set
             {
-                if (_SERVERPARTBUDGET_DESC != value) { _SERVERPARTBUDGET_DESC = value; _Modify_SERVERPARTBUDGET_DESC = true; }
+                if (_SERVERPARTBUDGET_DESC != value) { _SERVERPARTBUDGET_DESC = value; if (!_Deserializing) _Modify_SERVERPARTBUDGET_DESC = true; }
             }
         }
         private Boolean _Modify_SERVERPARTBUDGET_DESC;//用于表示字段SERVERPARTBUDGET_DESC值是否被修改的变量；
@@ -236,6 +237,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_SERVERPARTBUDGET_DESC; }
             set { _Modify_SERVERPARTBUDGET_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class SERVERPARTINFO : ISERVERPARTINFO, IModifySERVERPARTINFO
     {
         private int? _SERVERPARTINFO_ID;//服务区详情表内码；
+        private bool _Deserializing;
         ///<summary>
         ///服务区详情表内码
         ///</summary>
@@ -21,7 +22,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPARTINFO_ID; }
             set
             {
-                if (_SERVERPARTINFO_ID != value) { _SERVERPARTINFO_ID = value; _Modify_SERVERPARTINFO_ID = true; }
+                if (_SERVERPARTINFO_ID != value) { _SERVERPARTINFO_ID = value; if (!_Deserializing) _Modify_SERVERPARTINFO_ID = true; }
                 _SERVERPARTINFO_ID_Encrypt = null;
             }
         }
@@ -63,7 +64,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_ID; }
             set
             {
-                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; _Modify_SERVERPART_ID = true; }
+                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; if (!_Deserializing) _Modify_SERVERPART_ID = true; }
             }
         }
         private Boolean _Modify_SERVERPART_ID;//用于表示字段SERVERPART_ID值是否被修改的变量；
@@ -86,7 +87,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SMALLPARKING; }
             set
             {
-                if (_SMALLPARKING != value) { _SMALLPARKING = value; _Modify_SMALLPARKING = true; }
+                if (_SMALLPARKING != value) { _SMALLPARKING = value; if (!_Deserializing) _Modify_SMALLPARKING = true; }
             }
         }
         private Boolean _Modify_SMALLPARKING;//用于表示字段SMALLPARKING值是否被修改的变量；
@@ -109,7 +110,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _PACKING; }
             set
             {
-                if (_PACKING != value) { _PACKING = value; _Modify_PACKING = true; }
+                if (_PACKING != value) { _PACKING = value; if (!_Deserializing) _Modify_PACKING = true; }
             }
         }
         private Boolean _Modify_PACKING;//用于表示字段PACKING值是否被修改的变量；
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _TRUCKPACKING; }
             set
             {
-                if (_TRUCKPACKING != value) { _TRUCKPACKING = value; _Modify_TRUCKPACKING = true; }
+                if (_TRUCKPACKING != value) { _TRUCKPACKING = value; if (!_Deserializing) _Modify_TRUCKPACKING = true; }
             }
         }
         private Boolean _Modify_TRUCKPACKING;//用于表示字段TRUCKPACKING值是否被修改的变量；
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _TOILETCOUNT; }
             set
             {
-                if (_TOILETCOUNT != value) { _TOILETCOUNT = value; _Modify_TOILETCOUNT = true; }
+                if (_TOILETCOUNT != value) { _TOILETCOUNT = value; if (!_Deserializing) _Modify_TOILETCOUNT = true; }
             }
         }
         private Boolean _Modify_TOILETCOUNT;//用于表示字段TOILETCOUNT值是否被修改的变量；
@@ -477,7 +478,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _POINTCONTROLCOUNT; }
             set
             {
-                if (_POINTCONTROLCOUNT != value) { _POINTCONTROLCOUNT = value; _Modify_POINTCONTROLCOUNT = true; }
+                if (_POINTCONTROLCOUNT != value) { _POINTCONTROLCOUNT = value; if (!_Deserializing) _Modify_POINTCONTROLCOUNT = true; }
             }
         }
         private Boolean _Modify_POINTCONTROLCOUNT;//用于表示字段POINTCONTROLCOUNT值是否被修改的变量；
@@ -592,7 +593,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SCENICAREA; }
             set
             {
-                if (_SCENICAREA != value) { _SCENICAREA = value; _Modify_SCENICAREA = true; }
+                if (_SCENICAREA != value) { _SCENICAREA = value; if (!_Deserializing) _Modify_SCENICAREA = true; }
             }
         }
         private Boolean _Modify_SCENICAREA;//用于表示字段SCENICAREA值是否被修改的变量；
@@ -615,7 +616,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_REGION; }
             set
             {
-                if (_SERVERPART_REGION != value) { _SERVERPART_REGION = value; _Modify_SERVERPART_REGION = true; }
+                if (_SERVERPART_REGION != value) { _SERVERPART_REGION = value; if (!_Deserializing) _Modify_SERVERPART_REGION = true; }
             }
         }
         private Boolean _Modify_SERVERPART_REGION;//用于表示字段SERVERPART_REGION值是否被修改的变量；
@@ -627,6 +628,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_SERVERPART_REGION; }
             set { _Modify_SERVERPART_REGION = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     {
         #region 属性
         private string _PERSONCERT;
+        private bool _Deserializing;
         /// <summary>
         /// 从业人员资格证号
         /// </summary>
@@ -28,7 +29,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._PERSONCERT != value)
                 {
                     this._PERSONCERT = value;
-                    this._Modify_PERSONCERT = true;
+                    if (!_Deserializing) this._Modify_PERSONCERT = true;
                 }
             }
         }
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTMANAGER_ID != value)
                 {
                     this._SERVERPARTMANAGER_ID = value;
-                    this._Modify_SERVERPARTMANAGER_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_ID = true;
                 }
                 // This must run outside the comparison. If the encrypted text was set from
                 // elsewhere and the ID is then assigned the same number, the cache is still
@@ -169,7 +170,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTMANAGER_NAME != value)
                 {
                     this._SERVERPARTMANAGER_NAME = value;
-                    this._Modify_SERVERPARTMANAGER_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_NAME = true;
                 }
             }
         }
@@ -198,7 +199,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTMANAGER_TEL != value)
                 {
                     this._SERVERPARTMANAGER_TEL = value;
-                    this._Modify_SERVERPARTMANAGER_TEL = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_TEL = true;
                 }
             }
         }
@@ -227,7 +228,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTMANAGER_MOBILE != value)
                 {
                     this._SERVERPARTMANAGER_MOBILE = value;
-                    this._Modify_SERVERPARTMANAGER_MOBILE = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_MOBILE = true;
                 }
             }
         }
@@ -256,7 +257,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTMANAGER_TYPE != value)
                 {
                     this._SERVERPARTMANAGER_TYPE = value;
-                    this._Modify_SERVERPARTMANAGER_TYPE = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_TYPE = true;
                 }
             }
         }
@@ -285,7 +286,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTMANAGER_OLD != value)
                 {
                     this._SERVERPARTMANAGER_OLD = value;
-                    this._Modify_SERVERPARTMANAGER_OLD = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_OLD = true;
                 }
             }
         }
@@ -314,7 +315,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTMANAGER_INFO != value)
                 {
                     this._SERVERPARTMANAGER_INFO = value;
-                    this._Modify_SERVERPARTMANAGER_INFO = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_INFO = true;
                 }
             }
         }
@@ -343,7 +344,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTMANAGER_DESC != value)
                 {
                     this._SERVERPARTMANAGER_DESC = value;
-                    this._Modify_SERVERPARTMANAGER_DESC = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_DESC = true;
                 }
             }
         }
@@ -372,7 +373,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -401,7 +402,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTMANAGER_MAIL != value)
                 {
                     this._SERVERPARTMANAGER_MAIL = value;
-                    this._Modify_SERVERPARTMANAGER_MAIL = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTMANAGER_MAIL = true;
                 }
             }
         }
@@ -493,7 +494,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._POST != value)
                 {
                     this._POST = value;
-                    this._Modify_POST = true;
+                    if (!_Deserializing) this._Modify_POST = true;
                 }
             }
         }
@@ -507,6 +508,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_POST; }
             set { _Modify_POST = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

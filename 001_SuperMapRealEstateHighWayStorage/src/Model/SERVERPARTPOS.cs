@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// Modify_SERVERPARTPOS_ID.
         /// </summary>
         private string _SERVERPARTPOS_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 加密后的 设施收费设备编号 设施收费设备编号
         /// 记录第一次访问时，会自动解密到 SERVERPARTPOS_ID 属性 中，
@@ -62,7 +63,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTPOS_ID != value)
                 {
                     this._SERVERPARTPOS_ID = value;
-                    this._Modify_SERVERPARTPOS_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTPOS_ID = true;
                 }
                 // The encrypted cache is cleared unconditionally on every assignment, so the
                 // encrypted and plain forms are re-synced on the next read.
@@ -96,7 +97,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -127,7 +128,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._POS_ADDRESS != value)
                 {
                     this._POS_ADDRESS = value;
-                    this._Modify_POS_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_POS_ADDRESS = true;
                 }
             }
         }
@@ -156,7 +157,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._POS_SERNO != value)
                 {
                     this._POS_SERNO = value;
-                    this._Modify_POS_SERNO = true;
+                    if (!_Deserializing) this._Modify_POS_SERNO = true;
                 }
             }
         }
@@ -185,7 +186,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._POS_MACHINENAME != value)
                 {
                     this._POS_MACHINENAME = value;
-                    this._Modify_POS_MACHINENAME = true;
+                    if (!_Deserializing) this._Modify_POS_MACHINENAME = true;
                 }
             }
         }
@@ -214,7 +215,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._POS_REGCODE != value)
                 {
                     this._POS_REGCODE = value;
-                    this._Modify_POS_REGCODE = true;
+                    if (!_Deserializing) this._Modify_POS_REGCODE = true;
                 }
             }
         }
@@ -245,7 +246,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._POSVAILDCODE != value)
                 {
                     this._POSVAILDCODE = value;
-                    this._Modify_POSVAILDCODE = true;
+                    if (!_Deserializing) this._Modify_POSVAILDCODE = true;
                 }
             }
         }
@@ -274,7 +275,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._POSNAME != value)
                 {
                     this._POSNAME = value;
-                    this._Modify_POSNAME = true;
+                    if (!_Deserializing) this._Modify_POSNAME = true;
                 }
             }
         }
@@ -303,7 +304,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._POSDESC != value)
                 {
                     this._POSDESC = value;
-                    this._Modify_POSDESC = true;
+                    if (!_Deserializing) this._Modify_POSDESC = true;
                 }
             }
         }
@@ -317,6 +318,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_POSDESC; }
             set { _Modify_POSDESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

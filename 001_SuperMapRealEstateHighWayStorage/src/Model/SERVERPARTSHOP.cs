@@ -30,7 +30,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
 
             }
@@ -62,7 +62,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((int?)_RECORD_DISCOUNT != (int?)value)
                 {
                     _RECORD_DISCOUNT = value;
-                    _Modify_RECORD_DISCOUNT = true;
+                    if (!_Deserializing) _Modify_RECORD_DISCOUNT = true;
                 }
 
             }
@@ -90,7 +90,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OWNERUNIT_ID != value)
                 {
                     _OWNERUNIT_ID = value;
-                    _Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
                 }
 
             }
@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OWNERUNIT_NAME != value)
                 {
                     _OWNERUNIT_NAME = value;
-                    _Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
                 }
 
             }
@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((int?)_REVENUE_INCLUDE != (int?)value)
                 {
                     _REVENUE_INCLUDE = value;
-                    _Modify_REVENUE_INCLUDE = true;
+                    if (!_Deserializing) _Modify_REVENUE_INCLUDE = true;
                 }
 
             }
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((int?)_TRANSFER_TYPE != (int?)value)
                 {
                     _TRANSFER_TYPE = value;
-                    _Modify_TRANSFER_TYPE = true;
+                    if (!_Deserializing) _Modify_TRANSFER_TYPE = true;
                 }
 
             }
@@ -298,7 +298,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
                 // The cache is cleared even when the value did not change. Without this, the
                 // encrypted getter would keep returning the form of the previous identifier. The
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPTRADE != value)
                 {
                     _SHOPTRADE = value;
-                    _Modify_SHOPTRADE = true;
+                    if (!_Deserializing) _Modify_SHOPTRADE = true;
                 }
 
             }
@@ -356,7 +356,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
 
             }
@@ -383,7 +383,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPSHORTNAME != value)
                 {
                     _SHOPSHORTNAME = value;
-                    _Modify_SHOPSHORTNAME = true;
+                    if (!_Deserializing) _Modify_SHOPSHORTNAME = true;
                 }
 
             }
@@ -441,7 +441,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_INDEX != value)
                 {
                     _SERVERPARTSHOP_INDEX = value;
-                    _Modify_SERVERPARTSHOP_INDEX = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_INDEX = true;
                 }
 
             }
@@ -468,7 +468,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TOPPERSON != value)
                 {
                     _TOPPERSON = value;
-                    _Modify_TOPPERSON = true;
+                    if (!_Deserializing) _Modify_TOPPERSON = true;
                 }
 
             }
@@ -495,7 +495,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TOPPERSON_MOBILE != value)
                 {
                     _TOPPERSON_MOBILE = value;
-                    _Modify_TOPPERSON_MOBILE = true;
+                    if (!_Deserializing) _Modify_TOPPERSON_MOBILE = true;
                 }
 
             }
@@ -577,7 +577,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
 
             }
@@ -605,7 +605,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPREGION != value)
                 {
                     _SHOPREGION = value;
-                    _Modify_SHOPREGION = true;
+                    if (!_Deserializing) _Modify_SHOPREGION = true;
                 }
 
             }
@@ -633,7 +633,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((int?)_STOREHOUSE_TYPE != (int?)value)
                 {
                     _STOREHOUSE_TYPE = value;
-                    _Modify_STOREHOUSE_TYPE = true;
+                    if (!_Deserializing) _Modify_STOREHOUSE_TYPE = true;
                 }
 
             }
@@ -661,7 +661,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((int?)_UNIFORMMANAGE_TYPE != (int?)value)
                 {
                     _UNIFORMMANAGE_TYPE = value;
-                    _Modify_UNIFORMMANAGE_TYPE = true;
+                    if (!_Deserializing) _Modify_UNIFORMMANAGE_TYPE = true;
                 }
 
             }
@@ -717,7 +717,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((int?)_REVENUE_UPLOADSTATE != (int?)value)
                 {
                     _REVENUE_UPLOADSTATE = value;
-                    _Modify_REVENUE_UPLOADSTATE = true;
+                    if (!_Deserializing) _Modify_REVENUE_UPLOADSTATE = true;
                 }
 
             }
@@ -745,7 +745,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SALECOUNT_LIMIT != value)
                 {
                     _SALECOUNT_LIMIT = value;
-                    _Modify_SALECOUNT_LIMIT = true;
+                    if (!_Deserializing) _Modify_SALECOUNT_LIMIT = true;
                 }
 
             }
@@ -773,7 +773,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SALEAMOUNT_LIMIT != value)
                 {
                     _SALEAMOUNT_LIMIT = value;
-                    _Modify_SALEAMOUNT_LIMIT = true;
+                    if (!_Deserializing) _Modify_SALEAMOUNT_LIMIT = true;
                 }
 
             }
@@ -800,7 +800,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
 
             }
@@ -830,7 +830,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_ROYALTYRATE != value)
                 {
                     _ROYALTYRATE = value;
-                    _Modify_ROYALTYRATE = true;
+                    if (!_Deserializing) _Modify_ROYALTYRATE = true;
                 }
 
             }
@@ -971,7 +971,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((int?)_SETTLINGACCOUNTS != (int?)value)
                 {
                     _SETTLINGACCOUNTS = value;
-                    _Modify_SETTLINGACCOUNTS = true;
+                    if (!_Deserializing) _Modify_SETTLINGACCOUNTS = true;
                 }
 
             }
@@ -999,7 +999,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
 
             }
@@ -1139,7 +1139,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if ((int?)_STATISTIC_TYPE != (int?)value)
                 {
                     _STATISTIC_TYPE = value;
-                    _Modify_STATISTIC_TYPE = true;
+                    if (!_Deserializing) _Modify_STATISTIC_TYPE = true;
                 }
 
             }
@@ -1195,7 +1195,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_REGISTERCOMPACT_ID != value)
                 {
                     _REGISTERCOMPACT_ID = value;
-                    _Modify_REGISTERCOMPACT_ID = true;
+                    if (!_Deserializing) _Modify_REGISTERCOMPACT_ID = true;
                 }
 
             }
@@ -1222,7 +1222,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
 
             }
@@ -1304,7 +1304,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STATISTICS_TYPE != value)
                 {
                     _STATISTICS_TYPE = value;
-                    _Modify_STATISTICS_TYPE = true;
+                    if (!_Deserializing) _Modify_STATISTICS_TYPE = true;
                 }
 
             }
@@ -1334,7 +1334,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
 
             }
@@ -1361,7 +1361,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
 
             }
@@ -1389,7 +1389,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
 
             }
@@ -1416,7 +1416,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_DESC != value)
                 {
                     _SERVERPARTSHOP_DESC = value;
-                    _Modify_SERVERPARTSHOP_DESC = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_DESC = true;
                 }
 
             }
@@ -1443,7 +1443,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SELLER_NAME != value)
                 {
                     _SELLER_NAME = value;
-                    _Modify_SELLER_NAME = true;
+                    if (!_Deserializing) _Modify_SELLER_NAME = true;
                 }
 
             }
@@ -1470,7 +1470,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_REGISTERCOMPACT_NAME != value)
                 {
                     _REGISTERCOMPACT_NAME = value;
-                    _Modify_REGISTERCOMPACT_NAME = true;
+                    if (!_Deserializing) _Modify_REGISTERCOMPACT_NAME = true;
                 }
 
             }
@@ -1659,6 +1659,17 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         bool _Modify_BUSINESS_TRADENAME;
         string _BRAND_NAME;             //品牌
         bool _Modify_BRAND_NAME;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
+        private bool _Deserializing;
 
     }
 }

@@ -103,6 +103,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// 地图图标路径
         /// </summary>
         private bool _Modify_MAP_ICON = false;
+        private bool _Deserializing;
 
         #endregion
 
@@ -171,7 +172,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSTATICTYPE_ID != value)
                 {
                     _SERVERPARTSTATICTYPE_ID = value;
-                    _Modify_SERVERPARTSTATICTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSTATICTYPE_ID = true;
                 }
                 // The cache is dropped even when the value is unchanged. The next read of the
                 // encrypted form re-encrypts the current id.
@@ -215,7 +216,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_NAME != value)
                 {
                     _TYPE_NAME = value;
-                    _Modify_TYPE_NAME = true;
+                    if (!_Deserializing) _Modify_TYPE_NAME = true;
                 }
             }
         }
@@ -253,7 +254,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_STATE != value)
                 {
                     _TYPE_STATE = value;
-                    _Modify_TYPE_STATE = true;
+                    if (!_Deserializing) _Modify_TYPE_STATE = true;
                 }
             }
         }
@@ -289,7 +290,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_DESC != value)
                 {
                     _TYPE_DESC = value;
-                    _Modify_TYPE_DESC = true;
+                    if (!_Deserializing) _Modify_TYPE_DESC = true;
                 }
             }
         }
@@ -365,7 +366,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_PID != value)
                 {
                     _TYPE_PID = value;
-                    _Modify_TYPE_PID = true;
+                    if (!_Deserializing) _Modify_TYPE_PID = true;
                 }
             }
         }
@@ -402,7 +403,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_INDEX != value)
                 {
                     _TYPE_INDEX = value;
-                    _Modify_TYPE_INDEX = true;
+                    if (!_Deserializing) _Modify_TYPE_INDEX = true;
                 }
             }
         }
@@ -534,6 +535,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_MAP_ICON = value;
             }
+        }
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
     }

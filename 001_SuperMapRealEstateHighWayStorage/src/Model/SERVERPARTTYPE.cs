@@ -185,6 +185,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// 中心客户端布设点位开关
         /// </summary>
         private bool _Modify_SETUPPOINT = false;
+        private bool _Deserializing;
 
         #endregion
 
@@ -207,7 +208,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -247,7 +248,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -283,7 +284,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -321,7 +322,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -395,7 +396,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTTYPE_ID != value)
                 {
                     _SERVERPARTTYPE_ID = value;
-                    _Modify_SERVERPARTTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTTYPE_ID = true;
                 }
                 // The cache is cleared unconditionally, so the encrypted form always follows the
                 // latest id.
@@ -436,7 +437,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSTATICTYPE_ID != value)
                 {
                     _SERVERPARTSTATICTYPE_ID = value;
-                    _Modify_SERVERPARTSTATICTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSTATICTYPE_ID = true;
                 }
             }
         }
@@ -474,7 +475,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_NAME != value)
                 {
                     _TYPE_NAME = value;
-                    _Modify_TYPE_NAME = true;
+                    if (!_Deserializing) _Modify_TYPE_NAME = true;
                 }
             }
         }
@@ -511,7 +512,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_STATE != value)
                 {
                     _TYPE_STATE = value;
-                    _Modify_TYPE_STATE = true;
+                    if (!_Deserializing) _Modify_TYPE_STATE = true;
                 }
             }
         }
@@ -547,7 +548,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_DESC != value)
                 {
                     _TYPE_DESC = value;
-                    _Modify_TYPE_DESC = true;
+                    if (!_Deserializing) _Modify_TYPE_DESC = true;
                 }
             }
         }
@@ -621,7 +622,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_PID != value)
                 {
                     _TYPE_PID = value;
-                    _Modify_TYPE_PID = true;
+                    if (!_Deserializing) _Modify_TYPE_PID = true;
                 }
             }
         }
@@ -658,7 +659,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TYPE_INDEX != value)
                 {
                     _TYPE_INDEX = value;
-                    _Modify_TYPE_INDEX = true;
+                    if (!_Deserializing) _Modify_TYPE_INDEX = true;
                 }
             }
         }
@@ -695,7 +696,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PASSPORT_ID != value)
                 {
                     _PASSPORT_ID = value;
-                    _Modify_PASSPORT_ID = true;
+                    if (!_Deserializing) _Modify_PASSPORT_ID = true;
                 }
             }
         }
@@ -733,7 +734,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STATIC_TYPE != value)
                 {
                     _STATIC_TYPE = value;
-                    _Modify_STATIC_TYPE = true;
+                    if (!_Deserializing) _Modify_STATIC_TYPE = true;
                 }
             }
         }
@@ -879,7 +880,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOWSERVERPART != value)
                 {
                     _SHOWSERVERPART = value;
-                    _Modify_SHOWSERVERPART = true;
+                    if (!_Deserializing) _Modify_SHOWSERVERPART = true;
                 }
             }
         }
@@ -917,7 +918,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SETUPPOINT != value)
                 {
                     _SETUPPOINT = value;
-                    _Modify_SETUPPOINT = true;
+                    if (!_Deserializing) _Modify_SETUPPOINT = true;
                 }
             }
         }
@@ -937,6 +938,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 _Modify_SETUPPOINT = value;
             }
+        }
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

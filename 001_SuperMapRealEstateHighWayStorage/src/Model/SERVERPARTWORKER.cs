@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// treated as edited. The flag is set by the value setter and is never cleared there.
         /// </summary>
         private short? _HEALTHCERT;
+        private bool _Deserializing;
         [DataMember]
         public short? HEALTHCERT
         {
@@ -58,7 +59,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_POST != value)
                 {
                     _POST = value;
-                    Modify_POST = true;
+                    if (!_Deserializing) Modify_POST = true;
                 }
             }
         }
@@ -83,7 +84,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PERSONCERT != value)
                 {
                     _PERSONCERT = value;
-                    Modify_PERSONCERT = true;
+                    if (!_Deserializing) Modify_PERSONCERT = true;
                 }
             }
         }
@@ -109,7 +110,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKER_CODE != value)
                 {
                     _WORKER_CODE = value;
-                    Modify_WORKER_CODE = true;
+                    if (!_Deserializing) Modify_WORKER_CODE = true;
                 }
             }
         }
@@ -201,7 +202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTWORKER_ID != value)
                 {
                     _SERVERPARTWORKER_ID = value;
-                    Modify_SERVERPARTWORKER_ID = true;
+                    if (!_Deserializing) Modify_SERVERPARTWORKER_ID = true;
                 }
                 // The cache is cleared even when the id did not change. The next read of
                 // SERVERPARTWORKER_ID_Encrypt will then recompute it from the plain id.
@@ -230,7 +231,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -256,7 +257,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKER_NAME != value)
                 {
                     _WORKER_NAME = value;
-                    Modify_WORKER_NAME = true;
+                    if (!_Deserializing) Modify_WORKER_NAME = true;
                 }
             }
         }
@@ -342,7 +343,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKER_OLD != value)
                 {
                     _WORKER_OLD = value;
-                    Modify_WORKER_OLD = true;
+                    if (!_Deserializing) Modify_WORKER_OLD = true;
                 }
             }
         }
@@ -394,7 +395,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKYEAR != value)
                 {
                     _WORKYEAR = value;
-                    Modify_WORKYEAR = true;
+                    if (!_Deserializing) Modify_WORKYEAR = true;
                 }
             }
         }
@@ -446,7 +447,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OTHER != value)
                 {
                     _OTHER = value;
-                    Modify_OTHER = true;
+                    if (!_Deserializing) Modify_OTHER = true;
                 }
             }
         }
@@ -472,7 +473,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKER_ADDRESS != value)
                 {
                     _WORKER_ADDRESS = value;
-                    Modify_WORKER_ADDRESS = true;
+                    if (!_Deserializing) Modify_WORKER_ADDRESS = true;
                 }
             }
         }
@@ -483,6 +484,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_WORKER_ADDRESS; }
             set { _Modify_WORKER_ADDRESS = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// plain id on read and cached until the plain id is set again.
         /// </summary>
         private string _SERVERPARTWORKTYPE_ID_Encrypt;
+        private bool _Deserializing;
         [DataMember]
         public string SERVERPARTWORKTYPE_ID_Encrypt
         {
@@ -61,7 +62,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTWORKTYPE_ID != value)
                 {
                     _SERVERPARTWORKTYPE_ID = value;
-                    Modify_SERVERPARTWORKTYPE_ID = true;
+                    if (!_Deserializing) Modify_SERVERPARTWORKTYPE_ID = true;
                 }
                 // The cache is always invalidated, even for an unchanged id, so the encrypted form
                 // is regenerated on the next read.
@@ -94,7 +95,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -124,7 +125,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WORKTYPE != value)
                 {
                     _WORKTYPE = value;
-                    Modify_WORKTYPE = true;
+                    if (!_Deserializing) Modify_WORKTYPE = true;
                 }
             }
         }
@@ -206,7 +207,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    Modify_STAFF_ID = true;
+                    if (!_Deserializing) Modify_STAFF_ID = true;
                 }
             }
         }
@@ -232,7 +233,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    Modify_STAFF_NAME = true;
+                    if (!_Deserializing) Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -258,7 +259,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -284,7 +285,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTWORKTY_DESC != value)
                 {
                     _SERVERPARTWORKTY_DESC = value;
-                    Modify_SERVERPARTWORKTY_DESC = true;
+                    if (!_Deserializing) Modify_SERVERPARTWORKTY_DESC = true;
                 }
             }
         }
@@ -295,6 +296,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_SERVERPARTWORKTY_DESC; }
             set { _Modify_SERVERPARTWORKTY_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

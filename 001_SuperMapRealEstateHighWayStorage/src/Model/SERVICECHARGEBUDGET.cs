@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class SERVICECHARGEBUDGET : ISERVICECHARGEBUDGET, IModifySERVICECHARGEBUDGET
     {
         private string _SERVICECHARGEBUDGET_ID_Encrypt;//加密字段名；
+        private bool _Deserializing;
         ///<summary>
         ///序列
         ///<summary>
@@ -54,7 +55,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 // The modified flag is set only on a real change. Nullable comparison treats null
                 // to null as equal, so assigning the same value, null included, leaves the flag as
                 // it was.
-                if (_SERVICECHARGEBUDGET_ID != value) { _SERVICECHARGEBUDGET_ID = value; _Modify_SERVICECHARGEBUDGET_ID = true; }
+                if (_SERVICECHARGEBUDGET_ID != value) { _SERVICECHARGEBUDGET_ID = value; if (!_Deserializing) _Modify_SERVICECHARGEBUDGET_ID = true; }
                 // The cache is cleared even when the ID value is unchanged. This keeps the next
                 // read of SERVICECHARGEBUDGET_ID_Encrypt in step with the current ID.
                 _SERVICECHARGEBUDGET_ID_Encrypt = null;
@@ -277,7 +278,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SECONDS_OUTSOURCE; }
             set
             {
-                if (_SECONDS_OUTSOURCE != value) { _SECONDS_OUTSOURCE = value; _Modify_SECONDS_OUTSOURCE = true; }
+                if (_SECONDS_OUTSOURCE != value) { _SECONDS_OUTSOURCE = value; if (!_Deserializing) _Modify_SECONDS_OUTSOURCE = true; }
             }
         }
         private Boolean _Modify_SECONDS_OUTSOURCE;//用于表示字段SECONDS_OUTSOURCE值是否被修改的变量；
@@ -300,7 +301,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SECONDS_ACTUAL; }
             set
             {
-                if (_SECONDS_ACTUAL != value) { _SECONDS_ACTUAL = value; _Modify_SECONDS_ACTUAL = true; }
+                if (_SECONDS_ACTUAL != value) { _SECONDS_ACTUAL = value; if (!_Deserializing) _Modify_SECONDS_ACTUAL = true; }
             }
         }
         private Boolean _Modify_SECONDS_ACTUAL;//用于表示字段SECONDS_ACTUAL值是否被修改的变量；
@@ -323,7 +324,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _THIRDS_OUTSOURCE; }
             set
             {
-                if (_THIRDS_OUTSOURCE != value) { _THIRDS_OUTSOURCE = value; _Modify_THIRDS_OUTSOURCE = true; }
+                if (_THIRDS_OUTSOURCE != value) { _THIRDS_OUTSOURCE = value; if (!_Deserializing) _Modify_THIRDS_OUTSOURCE = true; }
             }
         }
         private Boolean _Modify_THIRDS_OUTSOURCE;//用于表示字段THIRDS_OUTSOURCE值是否被修改的变量；
@@ -346,7 +347,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _THIRDS_ACTUAL; }
             set
             {
-                if (_THIRDS_ACTUAL != value) { _THIRDS_ACTUAL = value; _Modify_THIRDS_ACTUAL = true; }
+                if (_THIRDS_ACTUAL != value) { _THIRDS_ACTUAL = value; if (!_Deserializing) _Modify_THIRDS_ACTUAL = true; }
             }
         }
         private Boolean _Modify_THIRDS_ACTUAL;//用于表示字段THIRDS_ACTUAL值是否被修改的变量；
@@ -417,7 +418,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 // TOTAL_BUDGET is stored as given and is not derived here from the yearly
                 // outsourcing or actual fields. Changing a year does not change it or its flag.
-                if (_TOTAL_BUDGET != value) { _TOTAL_BUDGET = value; _Modify_TOTAL_BUDGET = true; }
+                if (_TOTAL_BUDGET != value) { _TOTAL_BUDGET = value; if (!_Deserializing) _Modify_TOTAL_BUDGET = true; }
             }
         }
         private Boolean _Modify_TOTAL_BUDGET;//用于表示字段TOTAL_BUDGET值是否被修改的变量；
@@ -442,7 +443,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 // String comparison here is ordinal and case-sensitive. Assigning null over an
                 // empty string, or the reverse, counts as a change.
-                if (_SERVICECHARGEBUDGET_DESC != value) { _SERVICECHARGEBUDGET_DESC = value; _Modify_SERVICECHARGEBUDGET_DESC = true; }
+                if (_SERVICECHARGEBUDGET_DESC != value) { _SERVICECHARGEBUDGET_DESC = value; if (!_Deserializing) _Modify_SERVICECHARGEBUDGET_DESC = true; }
             }
         }
         private Boolean _Modify_SERVICECHARGEBUDGET_DESC;//用于表示字段SERVICECHARGEBUDGET_DESC值是否被修改的变量；
@@ -454,6 +455,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_SERVICECHARGEBUDGET_DESC; }
             set { _Modify_SERVICECHARGEBUDGET_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -16,6 +16,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class SHOPCOUNT : ISHOPCOUNT, IModifySHOPCOUNT
     {
         private string _SHOPCOUNT_ID_Encrypt;//加密字段名；
+        private bool _Deserializing;
         ///<summary>
         ///商户数量ID
         ///<summary>
@@ -47,7 +48,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SHOPCOUNT_ID; }
             set
             {
-                if (_SHOPCOUNT_ID != value) { _SHOPCOUNT_ID = value; _Modify_SHOPCOUNT_ID = true; }
+                if (_SHOPCOUNT_ID != value) { _SHOPCOUNT_ID = value; if (!_Deserializing) _Modify_SHOPCOUNT_ID = true; }
                 // The cache is cleared on every assignment, even an unchanged one, so the
                 // encrypted form is rebuilt from the current ID.
                 _SHOPCOUNT_ID_Encrypt = null;
@@ -73,7 +74,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_ID; }
             set
             {
-                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; _Modify_SERVERPART_ID = true; }
+                if (_SERVERPART_ID != value) { _SERVERPART_ID = value; if (!_Deserializing) _Modify_SERVERPART_ID = true; }
             }
         }
         private Boolean _Modify_SERVERPART_ID;//用于表示字段SERVERPART_ID值是否被修改的变量；
@@ -102,7 +103,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             {
                 // Comparison lifts over null: setting 5 over null marks a change, and null over
                 // null does not.
-                if (_SHOP_TOTALCOUNT != value) { _SHOP_TOTALCOUNT = value; _Modify_SHOP_TOTALCOUNT = true; }
+                if (_SHOP_TOTALCOUNT != value) { _SHOP_TOTALCOUNT = value; if (!_Deserializing) _Modify_SHOP_TOTALCOUNT = true; }
             }
         }
         private Boolean _Modify_SHOP_TOTALCOUNT;//用于表示字段SHOP_TOTALCOUNT值是否被修改的变量；
@@ -125,7 +126,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SHOP_BUSINESSCOUNT; }
             set
             {
-                if (_SHOP_BUSINESSCOUNT != value) { _SHOP_BUSINESSCOUNT = value; _Modify_SHOP_BUSINESSCOUNT = true; }
+                if (_SHOP_BUSINESSCOUNT != value) { _SHOP_BUSINESSCOUNT = value; if (!_Deserializing) _Modify_SHOP_BUSINESSCOUNT = true; }
             }
         }
         private Boolean _Modify_SHOP_BUSINESSCOUNT;//用于表示字段SHOP_BUSINESSCOUNT值是否被修改的变量；
@@ -148,7 +149,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SHOP_REVENUECOUNT; }
             set
             {
-                if (_SHOP_REVENUECOUNT != value) { _SHOP_REVENUECOUNT = value; _Modify_SHOP_REVENUECOUNT = true; }
+                if (_SHOP_REVENUECOUNT != value) { _SHOP_REVENUECOUNT = value; if (!_Deserializing) _Modify_SHOP_REVENUECOUNT = true; }
             }
         }
         private Boolean _Modify_SHOP_REVENUECOUNT;//用于表示字段SHOP_REVENUECOUNT值是否被修改的变量；
@@ -175,7 +176,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OPERATE_DATE; }
             set
             {
-                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; _Modify_OPERATE_DATE = true; }
+                if (_OPERATE_DATE != value) { _OPERATE_DATE = value; if (!_Deserializing) _Modify_OPERATE_DATE = true; }
             }
         }
         private Boolean _Modify_OPERATE_DATE;//用于表示字段OPERATE_DATE值是否被修改的变量；
@@ -187,6 +188,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_OPERATE_DATE; }
             set { _Modify_OPERATE_DATE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

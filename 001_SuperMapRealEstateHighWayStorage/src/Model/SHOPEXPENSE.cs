@@ -19,6 +19,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// go through the properties and never through these fields directly.
         /// </summary>
         private string _SHOPEXPENSE_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 加密：SHOPEXPENSE_ID
         /// </summary>
@@ -80,7 +81,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     _SHOPEXPENSE_ID = value;
                     // Flags are only ever raised here, never lowered; only the Modify_ setter
                     // clears them.
-                    _Modify_SHOPEXPENSE_ID = true; 
+                    if (!_Deserializing) _Modify_SHOPEXPENSE_ID = true; 
                 }
                 // The cache is dropped even when the value did not change. The next read of
                 // SHOPEXPENSE_ID_Encrypt therefore re-encrypts from the current ID rather than
@@ -125,7 +126,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPEXPENSE_TYPE != value)
                 {
                     _SHOPEXPENSE_TYPE = value;
-                    _Modify_SHOPEXPENSE_TYPE = true; 
+                    if (!_Deserializing) _Modify_SHOPEXPENSE_TYPE = true; 
                 }
             }
         }
@@ -157,7 +158,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STATISTICS_MONTH != value)
                 {
                     _STATISTICS_MONTH = value;
-                    _Modify_STATISTICS_MONTH = true; 
+                    if (!_Deserializing) _Modify_STATISTICS_MONTH = true; 
                 }
             }
         }
@@ -189,7 +190,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true; 
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true; 
                 }
             }
         }
@@ -221,7 +222,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true; 
                 }
             }
         }
@@ -253,7 +254,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true; 
                 }
             }
         }
@@ -285,7 +286,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true; 
                 }
             }
         }
@@ -317,7 +318,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_NAME != value)
                 {
                     _SERVERPARTSHOP_NAME = value;
-                    _Modify_SERVERPARTSHOP_NAME = true; 
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true; 
                 }
             }
         }
@@ -356,7 +357,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPEXPENSE_AMOUNT != value)
                 {
                     _SHOPEXPENSE_AMOUNT = value;
-                    _Modify_SHOPEXPENSE_AMOUNT = true; 
+                    if (!_Deserializing) _Modify_SHOPEXPENSE_AMOUNT = true; 
                 }
             }
         }
@@ -392,7 +393,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PAY_STATUS != value)
                 {
                     _PAY_STATUS = value;
-                    _Modify_PAY_STATUS = true; 
+                    if (!_Deserializing) _Modify_PAY_STATUS = true; 
                 }
             }
         }
@@ -424,7 +425,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true; 
+                    if (!_Deserializing) _Modify_STAFF_ID = true; 
                 }
             }
         }
@@ -456,7 +457,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true; 
+                    if (!_Deserializing) _Modify_STAFF_NAME = true; 
                 }
             }
         }
@@ -490,7 +491,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true; 
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true; 
                 }
             }
         }
@@ -522,7 +523,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPEXPENSE_DESC != value)
                 {
                     _SHOPEXPENSE_DESC = value;
-                    _Modify_SHOPEXPENSE_DESC = true; 
+                    if (!_Deserializing) _Modify_SHOPEXPENSE_DESC = true; 
                 }
             }
         }
@@ -536,6 +537,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_SHOPEXPENSE_DESC; }
             set { _Modify_SHOPEXPENSE_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
     }

@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// changing one to the other raises the flag. Case differences also count as a change.
         /// </summary>
         private string _PRICE_TYPE;
+        private bool _Deserializing;
         /// <summary>
         /// 套餐类型:1套内/2叠包
         /// </summary>
@@ -33,7 +34,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PRICE_TYPE != value)
                 {
                     _PRICE_TYPE = value;
-                    _Modify_PRICE_TYPE = true; 
+                    if (!_Deserializing) _Modify_PRICE_TYPE = true; 
                 }
             }
         }
@@ -69,7 +70,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true; 
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true; 
                 }
             }
         }
@@ -101,7 +102,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_ROLEPRICE_ID != value)
                 {
                     _ROLEPRICE_ID = value;
-                    _Modify_ROLEPRICE_ID = true; 
+                    if (!_Deserializing) _Modify_ROLEPRICE_ID = true; 
                 }
             }
         }
@@ -133,7 +134,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true; 
+                    if (!_Deserializing) _Modify_STAFF_ID = true; 
                 }
             }
         }
@@ -165,7 +166,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true; 
+                    if (!_Deserializing) _Modify_STAFF_NAME = true; 
                 }
             }
         }
@@ -197,7 +198,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true; 
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true; 
                 }
             }
         }
@@ -229,7 +230,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPPRICE_DESC != value)
                 {
                     _SHOPPRICE_DESC = value;
-                    _Modify_SHOPPRICE_DESC = true; 
+                    if (!_Deserializing) _Modify_SHOPPRICE_DESC = true; 
                 }
             }
         }
@@ -306,7 +307,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPPRICE_ID != value)
                 {
                     _SHOPPRICE_ID = value;
-                    _Modify_SHOPPRICE_ID = true; 
+                    if (!_Deserializing) _Modify_SHOPPRICE_ID = true; 
                 }
                 // The cache is cleared on every assignment, even when the value is the same, so
                 // the encrypted text always follows the ID set last.
@@ -348,7 +349,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true; 
                 }
             }
         }
@@ -412,7 +413,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true; 
                 }
             }
         }
@@ -426,6 +427,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
             set { _Modify_SERVERPARTSHOP_ID = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
     }

@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         /// getter then builds it.
         /// </summary>
         private string _SHOPS_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 加密
         /// </summary>
@@ -84,7 +85,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPS_ID != value)
                 {
                  _SHOPS_ID = value;
-                 _Modify_SHOPS_ID = true;
+                 if (!_Deserializing) _Modify_SHOPS_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is unchanged. This
                 // runs outside the if-block so the next read of SHOPS_ID_Encrypt always re-derives
@@ -126,7 +127,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                  _SERVERPART_ID = value;
-                 _Modify_SERVERPART_ID = true;
+                 if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             } 
         }
@@ -156,7 +157,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                  _SERVERPART_NAME = value;
-                 _Modify_SERVERPART_NAME = true;
+                 if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             } 
         }
@@ -180,7 +181,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                  _SERVERPARTSHOP_ID = value;
-                 _Modify_SERVERPARTSHOP_ID = true;
+                 if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             } 
         }
@@ -204,7 +205,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SERVERPARTSHOP_NAME != value)
                 {
                  _SERVERPARTSHOP_NAME = value;
-                 _Modify_SERVERPARTSHOP_NAME = true;
+                 if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
                 }
             } 
         }
@@ -285,7 +286,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPNAME != value)
                 {
                  _SHOPNAME = value;
-                 _Modify_SHOPNAME = true;
+                 if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             } 
         }
@@ -333,7 +334,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SUBDOMAINS != value)
                 {
                  _SUBDOMAINS = value;
-                 _Modify_SUBDOMAINS = true;
+                 if (!_Deserializing) _Modify_SUBDOMAINS = true;
                 }
             } 
         }
@@ -357,7 +358,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_THEME != value)
                 {
                  _THEME = value;
-                 _Modify_THEME = true;
+                 if (!_Deserializing) _Modify_THEME = true;
                 }
             } 
         }
@@ -415,7 +416,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SHOPSTATUS != value)
                 {
                  _SHOPSTATUS = value;
-                 _Modify_SHOPSTATUS = true;
+                 if (!_Deserializing) _Modify_SHOPSTATUS = true;
                 }
             } 
         }
@@ -439,7 +440,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_REFUSEREASON != value)
                 {
                  _REFUSEREASON = value;
-                 _Modify_REFUSEREASON = true;
+                 if (!_Deserializing) _Modify_REFUSEREASON = true;
                 }
             } 
         }
@@ -896,7 +897,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_ORGANIZATIONCODE != value)
                 {
                  _ORGANIZATIONCODE = value;
-                 _Modify_ORGANIZATIONCODE = true;
+                 if (!_Deserializing) _Modify_ORGANIZATIONCODE = true;
                 }
             } 
         }
@@ -920,7 +921,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_ORGANIZATIONCODEPHOTO != value)
                 {
                  _ORGANIZATIONCODEPHOTO = value;
-                 _Modify_ORGANIZATIONCODEPHOTO = true;
+                 if (!_Deserializing) _Modify_ORGANIZATIONCODEPHOTO = true;
                 }
             } 
         }
@@ -1112,7 +1113,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TAXCERTIFICATE != value)
                 {
                  _TAXCERTIFICATE = value;
-                 _Modify_TAXCERTIFICATE = true;
+                 if (!_Deserializing) _Modify_TAXCERTIFICATE = true;
                 }
             } 
         }
@@ -1136,7 +1137,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TAXPAYERID != value)
                 {
                  _TAXPAYERID = value;
-                 _Modify_TAXPAYERID = true;
+                 if (!_Deserializing) _Modify_TAXPAYERID = true;
                 }
             } 
         }
@@ -1160,7 +1161,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_TAXCERTIFICATEPHOTO != value)
                 {
                  _TAXCERTIFICATEPHOTO = value;
-                 _Modify_TAXCERTIFICATEPHOTO = true;
+                 if (!_Deserializing) _Modify_TAXCERTIFICATEPHOTO = true;
                 }
             } 
         }
@@ -1184,7 +1185,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PAYPHOTO != value)
                 {
                  _PAYPHOTO = value;
-                 _Modify_PAYPHOTO = true;
+                 if (!_Deserializing) _Modify_PAYPHOTO = true;
                 }
             } 
         }
@@ -1208,7 +1209,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PAYREMARK != value)
                 {
                  _PAYREMARK = value;
-                 _Modify_PAYREMARK = true;
+                 if (!_Deserializing) _Modify_PAYREMARK = true;
                 }
             } 
         }
@@ -1232,7 +1233,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SENDERNAME != value)
                 {
                  _SENDERNAME = value;
-                 _Modify_SENDERNAME = true;
+                 if (!_Deserializing) _Modify_SENDERNAME = true;
                 }
             } 
         }
@@ -1256,7 +1257,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SENDERADDRESS != value)
                 {
                  _SENDERADDRESS = value;
-                 _Modify_SENDERADDRESS = true;
+                 if (!_Deserializing) _Modify_SENDERADDRESS = true;
                 }
             } 
         }
@@ -1280,7 +1281,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SENDERPHONE != value)
                 {
                  _SENDERPHONE = value;
-                 _Modify_SENDERPHONE = true;
+                 if (!_Deserializing) _Modify_SENDERPHONE = true;
                 }
             } 
         }
@@ -1364,7 +1365,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_STAGE != value)
                 {
                  _STAGE = value;
-                 _Modify_STAGE = true;
+                 if (!_Deserializing) _Modify_STAGE = true;
                 }
             } 
         }
@@ -1388,7 +1389,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_SENDERREGIONID != value)
                 {
                  _SENDERREGIONID = value;
-                 _Modify_SENDERREGIONID = true;
+                 if (!_Deserializing) _Modify_SENDERREGIONID = true;
                 }
             } 
         }
@@ -1436,7 +1437,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_PRODUCTCERT != value)
                 {
                  _PRODUCTCERT = value;
-                 _Modify_PRODUCTCERT = true;
+                 if (!_Deserializing) _Modify_PRODUCTCERT = true;
                 }
             } 
         }
@@ -1460,7 +1461,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_OTHERCERT != value)
                 {
                  _OTHERCERT = value;
-                 _Modify_OTHERCERT = true;
+                 if (!_Deserializing) _Modify_OTHERCERT = true;
                 }
             } 
         }
@@ -1610,7 +1611,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WEIXINNICKNAME != value)
                 {
                  _WEIXINNICKNAME = value;
-                 _Modify_WEIXINNICKNAME = true;
+                 if (!_Deserializing) _Modify_WEIXINNICKNAME = true;
                 }
             } 
         }
@@ -1637,7 +1638,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WEIXINSEX != value)
                 {
                  _WEIXINSEX = value;
-                 _Modify_WEIXINSEX = true;
+                 if (!_Deserializing) _Modify_WEIXINSEX = true;
                 }
             } 
         }
@@ -1661,7 +1662,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WEIXINADDRESS != value)
                 {
                  _WEIXINADDRESS = value;
-                 _Modify_WEIXINADDRESS = true;
+                 if (!_Deserializing) _Modify_WEIXINADDRESS = true;
                 }
             } 
         }
@@ -1685,7 +1686,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WEIXINTRUENAME != value)
                 {
                  _WEIXINTRUENAME = value;
-                 _Modify_WEIXINTRUENAME = true;
+                 if (!_Deserializing) _Modify_WEIXINTRUENAME = true;
                 }
             } 
         }
@@ -1709,7 +1710,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WEIXINOPENID != value)
                 {
                  _WEIXINOPENID = value;
-                 _Modify_WEIXINOPENID = true;
+                 if (!_Deserializing) _Modify_WEIXINOPENID = true;
                 }
             } 
         }
@@ -1738,7 +1739,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (_WEIXINIMG != value)
                 {
                  _WEIXINIMG = value;
-                 _Modify_WEIXINIMG = true;
+                 if (!_Deserializing) _Modify_WEIXINIMG = true;
                 }
             } 
         }
@@ -1749,6 +1750,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_WEIXINIMG; }
             set { _Modify_WEIXINIMG = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
     }

@@ -36,6 +36,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private Boolean _Modify_INVESTMENT_TOTALAMOUNT;
 		private String _SPECIALPROJECTBUDGET_DESC;
 		private Boolean _Modify_SPECIALPROJECTBUDGET_DESC;
+		private bool _Deserializing;
 
 		#region ISPECIALPROJECTBUDGET 成员
 
@@ -81,7 +82,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SPECIALPROJECTBUDGET_ID != value)
 				{
 					_SPECIALPROJECTBUDGET_ID = value;
-					_Modify_SPECIALPROJECTBUDGET_ID = true;
+					if (!_Deserializing) _Modify_SPECIALPROJECTBUDGET_ID = true;
 				}
 				// The cache is cleared even when the id is unchanged, so the next read always
 				// re-encrypts the current id.
@@ -240,7 +241,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_PROJECT_STARTDATE != value)
 				{
 					_PROJECT_STARTDATE = value;
-					_Modify_PROJECT_STARTDATE = true;
+					if (!_Deserializing) _Modify_PROJECT_STARTDATE = true;
 				}
 			}
 		}
@@ -261,7 +262,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_PROJECT_ENDDATE != value)
 				{
 					_PROJECT_ENDDATE = value;
-					_Modify_PROJECT_ENDDATE = true;
+					if (!_Deserializing) _Modify_PROJECT_ENDDATE = true;
 				}
 			}
 		}
@@ -305,7 +306,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SPECIALPROJECTBUDGET_DESC != value)
 				{
 					_SPECIALPROJECTBUDGET_DESC = value;
-					_Modify_SPECIALPROJECTBUDGET_DESC = true;
+					if (!_Deserializing) _Modify_SPECIALPROJECTBUDGET_DESC = true;
 				}
 			}
 		}
@@ -315,6 +316,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		{
 			get { return _Modify_SPECIALPROJECTBUDGET_DESC; }
 			set { _Modify_SPECIALPROJECTBUDGET_DESC = value; }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 		#endregion

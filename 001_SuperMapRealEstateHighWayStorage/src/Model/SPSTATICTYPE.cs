@@ -19,6 +19,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private Boolean _Modify_SERVERPART_ID;
 		private Int32? _SERVERPARTTYPE_ID;
 		private Boolean _Modify_SERVERPARTTYPE_ID;
+		private bool _Deserializing;
 
 		#region ISPSTATICTYPE 成员
 
@@ -61,7 +62,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SPSTATICTYPE_ID != value)
 				{
 					_SPSTATICTYPE_ID = value;
-					_Modify_SPSTATICTYPE_ID = true;
+					if (!_Deserializing) _Modify_SPSTATICTYPE_ID = true;
 				}
 				// The cache is cleared even when the id did not change, so SPSTATICTYPE_ID_Encrypt
 				// always reflects the latest id on the next read.
@@ -87,7 +88,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -108,7 +109,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SERVERPARTTYPE_ID != value)
 				{
 					_SERVERPARTTYPE_ID = value;
-					_Modify_SERVERPARTTYPE_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTTYPE_ID = true;
 				}
 			}
 		}
@@ -118,6 +119,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		{
 			get { return _Modify_SERVERPARTTYPE_ID; }
 			set { _Modify_SERVERPARTTYPE_ID = value; }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 		#endregion

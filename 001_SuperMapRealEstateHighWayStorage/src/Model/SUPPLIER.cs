@@ -33,6 +33,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private Boolean _Modify_SUPPLIER_TOPMOBILE;
 		private String _SUPPLIER_ADDRESS;
 		private Boolean _Modify_SUPPLIER_ADDRESS;
+		private bool _Deserializing;
 
 		#region ISUPPLIER 成员
 
@@ -77,7 +78,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_ID != value)
 				{
 					_SUPPLIER_ID = value;
-					_Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 				}
 				// Clearing the cache on every set forces the encrypted form to be rebuilt from the
 				// new id on the next read.
@@ -103,7 +104,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_NAME != value)
 				{
 					_SUPPLIER_NAME = value;
-					_Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 				}
 			}
 		}
@@ -128,7 +129,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_EN != value)
 				{
 					_SUPPLIER_EN = value;
-					_Modify_SUPPLIER_EN = true;
+					if (!_Deserializing) _Modify_SUPPLIER_EN = true;
 				}
 			}
 		}
@@ -149,7 +150,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_TEL != value)
 				{
 					_SUPPLIER_TEL = value;
-					_Modify_SUPPLIER_TEL = true;
+					if (!_Deserializing) _Modify_SUPPLIER_TEL = true;
 				}
 			}
 		}
@@ -170,7 +171,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_MOBILE != value)
 				{
 					_SUPPLIER_MOBILE = value;
-					_Modify_SUPPLIER_MOBILE = true;
+					if (!_Deserializing) _Modify_SUPPLIER_MOBILE = true;
 				}
 			}
 		}
@@ -191,7 +192,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_PERSON != value)
 				{
 					_SUPPLIER_PERSON = value;
-					_Modify_SUPPLIER_PERSON = true;
+					if (!_Deserializing) _Modify_SUPPLIER_PERSON = true;
 				}
 			}
 		}
@@ -212,7 +213,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_MAIL != value)
 				{
 					_SUPPLIER_MAIL = value;
-					_Modify_SUPPLIER_MAIL = true;
+					if (!_Deserializing) _Modify_SUPPLIER_MAIL = true;
 				}
 			}
 		}
@@ -233,7 +234,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_TOPPERSON != value)
 				{
 					_SUPPLIER_TOPPERSON = value;
-					_Modify_SUPPLIER_TOPPERSON = true;
+					if (!_Deserializing) _Modify_SUPPLIER_TOPPERSON = true;
 				}
 			}
 		}
@@ -254,7 +255,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_TOPMOBILE != value)
 				{
 					_SUPPLIER_TOPMOBILE = value;
-					_Modify_SUPPLIER_TOPMOBILE = true;
+					if (!_Deserializing) _Modify_SUPPLIER_TOPMOBILE = true;
 				}
 			}
 		}
@@ -275,7 +276,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (_SUPPLIER_ADDRESS != value)
 				{
 					_SUPPLIER_ADDRESS = value;
-					_Modify_SUPPLIER_ADDRESS = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ADDRESS = true;
 				}
 			}
 		}
@@ -333,6 +334,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		{
 			get { return _Modify_MANDATORY_SELECT; }
 			set { _Modify_MANDATORY_SELECT = value; }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 		#endregion

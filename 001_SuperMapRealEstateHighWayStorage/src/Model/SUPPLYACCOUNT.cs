@@ -222,6 +222,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         private string _SUPPLYACCOUNT_DESC;
         //true代表此属性的值已修改，反之则无。
         private bool _Modify_SUPPLYACCOUNT_DESC;
+        private bool _Deserializing;
         #endregion
 
         #region 公开属性
@@ -289,7 +290,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SUPPLYACCOUNT_ID != value)
                 {
                     this._SUPPLYACCOUNT_ID = value;
-                    this._Modify_SUPPLYACCOUNT_ID = true;
+                    if (!_Deserializing) this._Modify_SUPPLYACCOUNT_ID = true;
                 }
                 //设置加密字段为空
                 this._SUPPLYACCOUNT_ID_Encrypt = null;
@@ -440,7 +441,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -476,7 +477,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -512,7 +513,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTCODE != value)
                 {
                     this._SERVERPARTCODE = value;
-                    this._Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -546,7 +547,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -580,7 +581,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -616,7 +617,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SHOPCODE != value)
                 {
                     this._SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -650,7 +651,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -825,7 +826,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                     // A NaN never equals itself, so assigning NaN sets the flag every time, even
                     // when NaN is already stored.
                     this._TICKETCOUNT = value;
-                    this._Modify_TICKETCOUNT = true;
+                    if (!_Deserializing) this._Modify_TICKETCOUNT = true;
                 }
             }
         }
@@ -861,7 +862,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._TOTALCOUNT != value)
                 {
                     this._TOTALCOUNT = value;
-                    this._Modify_TOTALCOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALCOUNT = true;
                 }
             }
         }
@@ -897,7 +898,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._TOTALSELLAMOUNT != value)
                 {
                     this._TOTALSELLAMOUNT = value;
-                    this._Modify_TOTALSELLAMOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALSELLAMOUNT = true;
                 }
             }
         }
@@ -933,7 +934,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._TOTALOFFAMOUNT != value)
                 {
                     this._TOTALOFFAMOUNT = value;
-                    this._Modify_TOTALOFFAMOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALOFFAMOUNT = true;
                 }
             }
         }
@@ -1039,7 +1040,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -1073,7 +1074,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -1109,7 +1110,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -1144,7 +1145,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
                 if (this._SUPPLYACCOUNT_DESC != value)
                 {
                     this._SUPPLYACCOUNT_DESC = value;
-                    this._Modify_SUPPLYACCOUNT_DESC = true;
+                    if (!_Deserializing) this._Modify_SUPPLYACCOUNT_DESC = true;
                 }
             }
         }
@@ -1161,6 +1162,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             // be set or cleared by callers independently of the value it tracks.
             get { return _Modify_SUPPLYACCOUNT_DESC; }
             set { _Modify_SUPPLYACCOUNT_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
 

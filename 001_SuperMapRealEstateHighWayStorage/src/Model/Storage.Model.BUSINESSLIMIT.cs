@@ -14,6 +14,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
     public class BUSINESSLIMIT : IBUSINESSLIMIT, IModifyBUSINESSLIMIT
     {
         private int? _BUSINESS_NEXTSTATE;
+        private bool _Deserializing;
         [DataMember]
         public int? BUSINESS_NEXTSTATE
         {
@@ -54,7 +55,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         public int? STAFF_ID
         {
             get { return _STAFF_ID; }
-            set { if (_STAFF_ID != value){  _STAFF_ID = value; _Modify_STAFF_ID = true;}}
+            set { if (_STAFF_ID != value){  _STAFF_ID = value; if (!_Deserializing) _Modify_STAFF_ID = true;}}
         }
 
         private bool _Modify_STAFF_ID;
@@ -75,7 +76,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _STAFF_NAME; }
             // String comparison here is by value and case-sensitive; an empty string and null
             // differ, so switching between them marks the field modified.
-            set { if (_STAFF_NAME != value){  _STAFF_NAME = value; _Modify_STAFF_NAME = true;}}
+            set { if (_STAFF_NAME != value){  _STAFF_NAME = value; if (!_Deserializing) _Modify_STAFF_NAME = true;}}
         }
 
         private bool _Modify_STAFF_NAME;
@@ -99,7 +100,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _OPERATE_DATE; }
             // Two DateTime values are equal when their ticks match, regardless of Kind, so
             // changing only the Kind does not mark the field modified.
-            set { if (_OPERATE_DATE != value){  _OPERATE_DATE = value; _Modify_OPERATE_DATE = true;}}
+            set { if (_OPERATE_DATE != value){  _OPERATE_DATE = value; if (!_Deserializing) _Modify_OPERATE_DATE = true;}}
         }
 
         private bool _Modify_OPERATE_DATE;
@@ -261,7 +262,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         public int? TRANSFER_TYPE
         {
             get { return _TRANSFER_TYPE; }
-            set { if (_TRANSFER_TYPE != value){  _TRANSFER_TYPE = value; _Modify_TRANSFER_TYPE = true;}}
+            set { if (_TRANSFER_TYPE != value){  _TRANSFER_TYPE = value; if (!_Deserializing) _Modify_TRANSFER_TYPE = true;}}
         }
 
         private bool _Modify_TRANSFER_TYPE;
@@ -282,7 +283,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_IDS; }
             // Holds several outlet ids in one string; the setter compares the whole string, so
             // reordering the same ids still counts as a change.
-            set { if (_SERVERPART_IDS != value){  _SERVERPART_IDS = value; _Modify_SERVERPART_IDS = true;}}
+            set { if (_SERVERPART_IDS != value){  _SERVERPART_IDS = value; if (!_Deserializing) _Modify_SERVERPART_IDS = true;}}
         }
 
         private bool _Modify_SERVERPART_IDS;
@@ -306,7 +307,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
             get { return _SERVERPART_NAME; }
             // Kept as a separate string from SERVERPART_IDS; nothing here keeps the two in step,
             // so each must be updated on its own.
-            set { if (_SERVERPART_NAME != value){  _SERVERPART_NAME = value; _Modify_SERVERPART_NAME = true;}}
+            set { if (_SERVERPART_NAME != value){  _SERVERPART_NAME = value; if (!_Deserializing) _Modify_SERVERPART_NAME = true;}}
         }
 
         private bool _Modify_SERVERPART_NAME;
@@ -318,6 +319,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
         {
             get { return _Modify_SERVERPART_NAME; }
             set { _Modify_SERVERPART_NAME = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

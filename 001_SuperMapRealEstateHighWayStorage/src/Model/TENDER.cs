@@ -94,6 +94,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		private bool _Modify_SUPERVISOR_APPROVEINFO;
 		private int? _RTTENDER_ID;
 		private bool _Modify_RTTENDER_ID;
+		private bool _Deserializing;
 
 		/// <summary>
 		/// String setters compare with !=, which is an ordinal, case-sensitive comparison. Null and
@@ -149,7 +150,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._QUALIFICATION_RQSTD != value)
 				{
 					this._QUALIFICATION_RQSTD = value;
-					this._Modify_QUALIFICATION_RQSTD = true;
+					if (!_Deserializing) this._Modify_QUALIFICATION_RQSTD = true;
 				}
 			}
 		}
@@ -256,7 +257,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (!(oldValue.GetValueOrDefault() == newValue.GetValueOrDefault() & oldValue.HasValue == newValue.HasValue))
 				{
 					this._TENDER_ID = value;
-					this._Modify_TENDER_ID = true;
+					if (!_Deserializing) this._Modify_TENDER_ID = true;
 				}
 				// The cache is cleared on every assignment, even when the value is unchanged and
 				// the modify flag is left alone. This keeps the next read of TENDER_ID_Encrypt in
@@ -330,7 +331,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (!(oldValue.GetValueOrDefault() == newValue.GetValueOrDefault() & oldValue.HasValue == newValue.HasValue))
 				{
 					this._Operation_Type = value;
-					this._Modify_Operation_Type = true;
+					if (!_Deserializing) this._Modify_Operation_Type = true;
 				}
 			}
 		}
@@ -362,7 +363,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (!(oldValue.GetValueOrDefault() == newValue.GetValueOrDefault() & oldValue.HasValue == newValue.HasValue))
 				{
 					this._URGENT_STATE = value;
-					this._Modify_URGENT_STATE = true;
+					if (!_Deserializing) this._Modify_URGENT_STATE = true;
 				}
 			}
 		}
@@ -392,7 +393,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._TENDER_NAME != value)
 				{
 					this._TENDER_NAME = value;
-					this._Modify_TENDER_NAME = true;
+					if (!_Deserializing) this._Modify_TENDER_NAME = true;
 				}
 			}
 		}
@@ -422,7 +423,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._TENDER_INDEX != value)
 				{
 					this._TENDER_INDEX = value;
-					this._Modify_TENDER_INDEX = true;
+					if (!_Deserializing) this._Modify_TENDER_INDEX = true;
 				}
 			}
 		}
@@ -452,7 +453,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._TENDEREE_NAME != value)
 				{
 					this._TENDEREE_NAME = value;
-					this._Modify_TENDEREE_NAME = true;
+					if (!_Deserializing) this._Modify_TENDEREE_NAME = true;
 				}
 			}
 		}
@@ -484,7 +485,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (!(oldValue.GetValueOrDefault() == newValue.GetValueOrDefault() & oldValue.HasValue == newValue.HasValue))
 				{
 					this._TENDER_TYPE = value;
-					this._Modify_TENDER_TYPE = true;
+					if (!_Deserializing) this._Modify_TENDER_TYPE = true;
 				}
 			}
 		}
@@ -583,7 +584,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._SEGMENTED_PRICE != value)
 				{
 					this._SEGMENTED_PRICE = value;
-					this._Modify_SEGMENTED_PRICE = true;
+					if (!_Deserializing) this._Modify_SEGMENTED_PRICE = true;
 				}
 			}
 		}
@@ -613,7 +614,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._ORGANIZING_COMMITTEE != value)
 				{
 					this._ORGANIZING_COMMITTEE = value;
-					this._Modify_ORGANIZING_COMMITTEE = true;
+					if (!_Deserializing) this._Modify_ORGANIZING_COMMITTEE = true;
 				}
 			}
 		}
@@ -733,7 +734,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._SUBMITTAL_DEPARTMENT != value)
 				{
 					this._SUBMITTAL_DEPARTMENT = value;
-					this._Modify_SUBMITTAL_DEPARTMENT = true;
+					if (!_Deserializing) this._Modify_SUBMITTAL_DEPARTMENT = true;
 				}
 			}
 		}
@@ -767,7 +768,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (!(oldValue.HasValue == newValue.HasValue & (!oldValue.HasValue || oldValue.GetValueOrDefault() == newValue.GetValueOrDefault())))
 				{
 					this._SUBMITTAL_DATE = value;
-					this._Modify_SUBMITTAL_DATE = true;
+					if (!_Deserializing) this._Modify_SUBMITTAL_DATE = true;
 				}
 			}
 		}
@@ -893,7 +894,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._PROJECT_DESCRIPTION != value)
 				{
 					this._PROJECT_DESCRIPTION = value;
-					this._Modify_PROJECT_DESCRIPTION = true;
+					if (!_Deserializing) this._Modify_PROJECT_DESCRIPTION = true;
 				}
 			}
 		}
@@ -923,7 +924,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._PROJECT_BELONG != value)
 				{
 					this._PROJECT_BELONG = value;
-					this._Modify_PROJECT_BELONG = true;
+					if (!_Deserializing) this._Modify_PROJECT_BELONG = true;
 				}
 			}
 		}
@@ -983,7 +984,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._SUPERVISOR_NAME != value)
 				{
 					this._SUPERVISOR_NAME = value;
-					this._Modify_SUPERVISOR_NAME = true;
+					if (!_Deserializing) this._Modify_SUPERVISOR_NAME = true;
 				}
 			}
 		}
@@ -1013,7 +1014,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._TENDERS_DIVISION != value)
 				{
 					this._TENDERS_DIVISION = value;
-					this._Modify_TENDERS_DIVISION = true;
+					if (!_Deserializing) this._Modify_TENDERS_DIVISION = true;
 				}
 			}
 		}
@@ -1043,7 +1044,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._RECOMMEND_APPROVEINFO != value)
 				{
 					this._RECOMMEND_APPROVEINFO = value;
-					this._Modify_RECOMMEND_APPROVEINFO = true;
+					if (!_Deserializing) this._Modify_RECOMMEND_APPROVEINFO = true;
 				}
 			}
 		}
@@ -1077,7 +1078,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (!(oldValue.GetValueOrDefault() == newValue.GetValueOrDefault() & oldValue.HasValue == newValue.HasValue))
 				{
 					this._STAFF_ID = value;
-					this._Modify_STAFF_ID = true;
+					if (!_Deserializing) this._Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -1107,7 +1108,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME = value;
-					this._Modify_STAFF_NAME = true;
+					if (!_Deserializing) this._Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -1141,7 +1142,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (!(oldValue.HasValue == newValue.HasValue & (!oldValue.HasValue || oldValue.GetValueOrDefault() == newValue.GetValueOrDefault())))
 				{
 					this._OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE = true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -1171,7 +1172,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._TENDER_DESC != value)
 				{
 					this._TENDER_DESC = value;
-					this._Modify_TENDER_DESC = true;
+					if (!_Deserializing) this._Modify_TENDER_DESC = true;
 				}
 			}
 		}
@@ -1201,7 +1202,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._SUPERVISOR_APPROVEINFO != value)
 				{
 					this._SUPERVISOR_APPROVEINFO = value;
-					this._Modify_SUPERVISOR_APPROVEINFO = true;
+					if (!_Deserializing) this._Modify_SUPERVISOR_APPROVEINFO = true;
 				}
 			}
 		}
@@ -1235,7 +1236,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (!(oldValue.GetValueOrDefault() == newValue.GetValueOrDefault() & oldValue.HasValue == newValue.HasValue))
 				{
 					this._RTTENDER_ID = value;
-					this._Modify_RTTENDER_ID = true;
+					if (!_Deserializing) this._Modify_RTTENDER_ID = true;
 				}
 			}
 		}
@@ -1265,7 +1266,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._PROJECT_NAME != value)
 				{
 					this._PROJECT_NAME = value;
-					this._Modify_PROJECT_NAME = true;
+					if (!_Deserializing) this._Modify_PROJECT_NAME = true;
 				}
 			}
 		}
@@ -1295,7 +1296,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if (this._UNIT_NAME != value)
 				{
 					this._UNIT_NAME = value;
-					this._Modify_UNIT_NAME = true;
+					if (!_Deserializing) this._Modify_UNIT_NAME = true;
 				}
 			}
 		}
@@ -1311,6 +1312,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 			{
 				this._Modify_UNIT_NAME = value;
 			}
+		}
+		[System.Runtime.Serialization.OnDeserializing]
+		private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[System.Runtime.Serialization.OnDeserialized]
+		private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

@@ -52,6 +52,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		
 		private string _THUMBUP_DESC;
 		private bool _Modify_THUMBUP_DESC;
+		private bool _Deserializing;
 		
 		///<summary>
 		///表THUMBUP的THUMBUP_ID字段 点赞对象的ID 
@@ -101,7 +102,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_THUMBUP_ID != value)
 				{
 					_THUMBUP_ID = value;
-					_Modify_THUMBUP_ID = true;            
+					if (!_Deserializing) _Modify_THUMBUP_ID = true;            
 				}
 				// The cache is cleared even when the value is unchanged, so the next read of
 				// THUMBUP_ID_Encrypt always re-encrypts from the current ID.
@@ -134,7 +135,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_TABLE_ID != value)
 				{
 					_TABLE_ID = value;
-					_Modify_TABLE_ID = true;            
+					if (!_Deserializing) _Modify_TABLE_ID = true;            
 				}
 			}
 		}
@@ -167,7 +168,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_TABLE_NAME != value)
 				{
 					_TABLE_NAME = value;
-					_Modify_TABLE_NAME = true;            
+					if (!_Deserializing) _Modify_TABLE_NAME = true;            
 				}
             }
 		}
@@ -195,7 +196,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_THUMBUP_STATE != value)
 				{
 					_THUMBUP_STATE = value;
-					_Modify_THUMBUP_STATE = true;            
+					if (!_Deserializing) _Modify_THUMBUP_STATE = true;            
 				}
 			}
 		}
@@ -223,7 +224,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;            
+					if (!_Deserializing) _Modify_STAFF_ID = true;            
 				}
 			}
 		}
@@ -254,7 +255,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;            
+					if (!_Deserializing) _Modify_STAFF_NAME = true;            
 				}
             }
 		}
@@ -282,7 +283,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;            
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;            
 				}
 			}
 		}
@@ -313,7 +314,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_THUMBUP_DESC != value)
 				{
 					_THUMBUP_DESC = value;
-					_Modify_THUMBUP_DESC = true;            
+					if (!_Deserializing) _Modify_THUMBUP_DESC = true;            
 				}
             }
 		}
@@ -325,6 +326,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		{
 			get { return _Modify_THUMBUP_DESC; }
 			set { _Modify_THUMBUP_DESC = value;}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		
 		#endregion

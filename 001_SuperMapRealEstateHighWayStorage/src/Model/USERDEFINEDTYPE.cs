@@ -73,6 +73,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		
 		private string _USERDEFINEDTYPE_DESC;
 		private bool _Modify_USERDEFINEDTYPE_DESC;
+		private bool _Deserializing;
 		
 		///<summary>
 		///表USERDEFINEDTYPE的USERDEFINEDTYPE_ID字段 编号 
@@ -121,7 +122,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_USERDEFINEDTYPE_ID != value)
 				{
 					_USERDEFINEDTYPE_ID = value;
-					_Modify_USERDEFINEDTYPE_ID = true;            
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_ID = true;            
 				}
 				// The cache is cleared even when the ID is unchanged, so a stale encrypted string
 				// is never returned after any ID assignment.
@@ -156,7 +157,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_USERDEFINEDTYPE_PID != value)
 				{
 					_USERDEFINEDTYPE_PID = value;
-					_Modify_USERDEFINEDTYPE_PID = true;            
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_PID = true;            
 				}
 			}
 		}
@@ -189,7 +190,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_USERDEFINEDTYPE_NAME != value)
 				{
 					_USERDEFINEDTYPE_NAME = value;
-					_Modify_USERDEFINEDTYPE_NAME = true;            
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_NAME = true;            
 				}
             }
 		}
@@ -217,7 +218,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;            
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;            
 				}
 			}
 		}
@@ -248,7 +249,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_SERVERPARTCODE != value)
 				{
 					_SERVERPARTCODE = value;
-					_Modify_SERVERPARTCODE = true;            
+					if (!_Deserializing) _Modify_SERVERPARTCODE = true;            
 				}
             }
 		}
@@ -276,7 +277,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_SERVERPARTSHOP_ID != value)
 				{
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;            
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;            
 				}
 			}
 		}
@@ -334,7 +335,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_SCANCODE_ORDER != value)
 				{
 					_SCANCODE_ORDER = value;
-					_Modify_SCANCODE_ORDER = true;            
+					if (!_Deserializing) _Modify_SCANCODE_ORDER = true;            
 				}
 			}
 		}
@@ -362,7 +363,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_USERDEFINEDTYPE_DATE != value)
 				{
 					_USERDEFINEDTYPE_DATE = value;
-					_Modify_USERDEFINEDTYPE_DATE = true;            
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_DATE = true;            
 				}
 			}
 		}
@@ -390,7 +391,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_USERDEFINEDTYPE_INDEX != value)
 				{
 					_USERDEFINEDTYPE_INDEX = value;
-					_Modify_USERDEFINEDTYPE_INDEX = true;            
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_INDEX = true;            
 				}
 			}
 		}
@@ -420,7 +421,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_USERDEFINEDTYPE_STATE != value)
 				{
 					_USERDEFINEDTYPE_STATE = value;
-					_Modify_USERDEFINEDTYPE_STATE = true;            
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_STATE = true;            
 				}
 			}
 		}
@@ -448,7 +449,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;            
+					if (!_Deserializing) _Modify_STAFF_ID = true;            
 				}
 			}
 		}
@@ -479,7 +480,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;            
+					if (!_Deserializing) _Modify_STAFF_NAME = true;            
 				}
             }
 		}
@@ -509,7 +510,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;            
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;            
 				}
 			}
 		}
@@ -540,7 +541,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_USERDEFINEDTYPE_DESC != value)
 				{
 					_USERDEFINEDTYPE_DESC = value;
-					_Modify_USERDEFINEDTYPE_DESC = true;            
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_DESC = true;            
 				}
             }
 		}
@@ -552,6 +553,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		{
 			get { return _Modify_USERDEFINEDTYPE_DESC; }
 			set { _Modify_USERDEFINEDTYPE_DESC = value;}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		
 		#endregion

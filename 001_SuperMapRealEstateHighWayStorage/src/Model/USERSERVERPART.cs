@@ -36,6 +36,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		
 		private int? _User_ID;
 		private bool _Modify_User_ID;
+		private bool _Deserializing;
 		
 		///<summary>
 		///表USERSERVERPART的USERSERVERPART_ID字段 编号 
@@ -81,7 +82,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_USERSERVERPART_ID != value)
 				{
 					_USERSERVERPART_ID = value;
-					_Modify_USERSERVERPART_ID = true;            
+					if (!_Deserializing) _Modify_USERSERVERPART_ID = true;            
 				}
 				// The cache is cleared on every ID assignment, changed or not, so the encrypted
 				// form is regenerated on the next read.
@@ -114,7 +115,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;            
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;            
 				}
 			}
 		}
@@ -142,7 +143,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 				if(_User_ID != value)
 				{
 					_User_ID = value;
-					_Modify_User_ID = true;            
+					if (!_Deserializing) _Modify_User_ID = true;            
 				}
 			}
 		}
@@ -154,6 +155,16 @@ namespace SuperMap.RealEstate.HighWay.Storage.Model
 		{
 			get { return _Modify_User_ID; }
 			set { _Modify_User_ID = value;}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		
 		#endregion

@@ -85,6 +85,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         private bool _Modify_ABNORMALAUDIT_VALID;
         private string _ABNORMALAUDIT_DESC;
         private bool _Modify_ABNORMALAUDIT_DESC;
+        private bool _Deserializing;
 
         #endregion
 
@@ -203,7 +204,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -227,7 +228,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -253,7 +254,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -277,7 +278,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -301,7 +302,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -325,7 +326,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -349,7 +350,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -473,7 +474,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TIME_INTERVAL != value)
                 {
                     _TIME_INTERVAL = value;
-                    _Modify_TIME_INTERVAL = true;
+                    if (!_Deserializing) _Modify_TIME_INTERVAL = true;
                 }
             }
         }
@@ -545,7 +546,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TOTALSELLAMOUNT != value)
                 {
                     _TOTALSELLAMOUNT = value;
-                    _Modify_TOTALSELLAMOUNT = true;
+                    if (!_Deserializing) _Modify_TOTALSELLAMOUNT = true;
                 }
             }
         }
@@ -643,7 +644,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_REPLENISH_AMOUNT != value)
                 {
                     _REPLENISH_AMOUNT = value;
-                    _Modify_REPLENISH_AMOUNT = true;
+                    if (!_Deserializing) _Modify_REPLENISH_AMOUNT = true;
                 }
             }
         }
@@ -715,7 +716,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PRINTBILL_STATE != value)
                 {
                     _PRINTBILL_STATE = value;
-                    _Modify_PRINTBILL_STATE = true;
+                    if (!_Deserializing) _Modify_PRINTBILL_STATE = true;
                 }
             }
         }
@@ -739,7 +740,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PUSH_STATE != value)
                 {
                     _PUSH_STATE = value;
-                    _Modify_PUSH_STATE = true;
+                    if (!_Deserializing) _Modify_PUSH_STATE = true;
                 }
             }
         }
@@ -763,7 +764,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_WORKER_NAME != value)
                 {
                     _WORKER_NAME = value;
-                    _Modify_WORKER_NAME = true;
+                    if (!_Deserializing) _Modify_WORKER_NAME = true;
                 }
             }
         }
@@ -872,6 +873,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_ABNORMALAUDIT_DESC; }
             set { _Modify_ABNORMALAUDIT_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion

@@ -57,6 +57,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		private bool _Modify_STAFF_NAME;
 		private String _AUDITTASKS_DESC;
 		private bool _Modify_AUDITTASKS_DESC;
+		private bool _Deserializing;
 
         /// <summary>
         /// AUDITTASKS_ID(加密字符串)
@@ -117,7 +118,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -144,7 +145,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -171,7 +172,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -198,7 +199,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -225,7 +226,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -252,7 +253,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -603,7 +604,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -630,7 +631,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -657,7 +658,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -697,6 +698,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_AUDITTASKS_DESC; }
             set { _Modify_AUDITTASKS_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

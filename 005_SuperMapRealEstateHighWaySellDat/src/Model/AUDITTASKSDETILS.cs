@@ -14,6 +14,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		/// </summary>
 		private string _CHECKACCOUNT_CODE;
 		private bool _Modify_CHECKACCOUNT_CODE;
+		private bool _Deserializing;
 		/// <summary>属性   CHECKACCOUNT_CODE的值</summary>
 		[DataMember]
 		public string CHECKACCOUNT_CODE
@@ -138,7 +139,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_STRATTIME != value)
 				{
 					_STRATTIME = value;
-					_Modify_STRATTIME = true;
+					if (!_Deserializing) _Modify_STRATTIME = true;
 				}
 			}
 			get { return _STRATTIME; }
@@ -184,7 +185,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 			get { return _OPERATE_DATE; }
@@ -207,7 +208,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 			get { return _STAFF_ID; }
@@ -230,7 +231,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 			get { return _STAFF_NAME; }
@@ -291,6 +292,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		{
 			set { _Modify_ISVALID = value; }
 			get { return _Modify_ISVALID; }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 	}

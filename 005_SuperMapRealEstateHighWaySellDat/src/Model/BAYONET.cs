@@ -13,6 +13,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		/// refills it on demand, so the two forms stay in step.
 		/// </summary>
 		private string _BAYONET_ID_Encrypt;
+		private bool _Deserializing;
 		/// <summary>加密后的   BAYONET_ID 的值</summary>
 		[DataMember]
 		public string BAYONET_ID_Encrypt
@@ -86,7 +87,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 			get { return _SERVERPART_ID; }
@@ -109,7 +110,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPART_NAME != value)
 				{
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 			get { return _SERVERPART_NAME; }
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPART_REGION != value)
 				{
 					_SERVERPART_REGION = value;
-					_Modify_SERVERPART_REGION = true;
+					if (!_Deserializing) _Modify_SERVERPART_REGION = true;
 				}
 			}
 			get { return _SERVERPART_REGION; }
@@ -206,7 +207,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_VEHICLE_TYPE != value)
 				{
 					_VEHICLE_TYPE = value;
-					_Modify_VEHICLE_TYPE = true;
+					if (!_Deserializing) _Modify_VEHICLE_TYPE = true;
 				}
 			}
 			get { return _VEHICLE_TYPE; }
@@ -254,7 +255,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_VEHICLE_SPEED != value)
 				{
 					_VEHICLE_SPEED = value;
-					_Modify_VEHICLE_SPEED = true;
+					if (!_Deserializing) _Modify_VEHICLE_SPEED = true;
 				}
 			}
 			get { return _VEHICLE_SPEED; }
@@ -277,7 +278,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_STAY_TIMES != value)
 				{
 					_STAY_TIMES = value;
-					_Modify_STAY_TIMES = true;
+					if (!_Deserializing) _Modify_STAY_TIMES = true;
 				}
 			}
 			get { return _STAY_TIMES; }
@@ -300,7 +301,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_STATISTICS_DATE != value)
 				{
 					_STATISTICS_DATE = value;
-					_Modify_STATISTICS_DATE = true;
+					if (!_Deserializing) _Modify_STATISTICS_DATE = true;
 				}
 			}
 			get { return _STATISTICS_DATE; }
@@ -327,7 +328,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 			get { return _OPERATE_DATE; }
@@ -392,6 +393,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		{
 			set { _Modify_BAYONET_DESC = value; }
 			get { return _Modify_BAYONET_DESC; }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 	}

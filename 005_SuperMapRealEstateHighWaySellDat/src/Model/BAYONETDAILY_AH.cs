@@ -50,6 +50,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             } 
         } 
         private string _BAYONETDAILY_AH_ID_Encrypt; 
+        private bool _Deserializing;
         [DataMember] 
         public Int32? BAYONETDAILY_AH_ID
         { 
@@ -104,7 +105,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value) 
                 { 
                     _SERVERPART_ID = value; 
-                    _Modify_SERVERPART_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true; 
                 } 
             } 
         } 
@@ -137,7 +138,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value) 
                 {				 
                     _SERVERPART_NAME = value; 
-                    _Modify_SERVERPART_NAME = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true; 
                 } 
             } 
         } 
@@ -168,7 +169,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_REGION != value) 
                 {				 
                     _SERVERPART_REGION = value; 
-                    _Modify_SERVERPART_REGION = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_REGION = true; 
                 } 
             } 
         } 
@@ -233,7 +234,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_VEHICLE_TYPE != value) 
                 {				 
                     _VEHICLE_TYPE = value; 
-                    _Modify_VEHICLE_TYPE = true; 
+                    if (!_Deserializing) _Modify_VEHICLE_TYPE = true; 
                 } 
             } 
         } 
@@ -265,7 +266,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_VEHICLE_COUNT != value) 
                 { 
                     _VEHICLE_COUNT = value; 
-                    _Modify_VEHICLE_COUNT = true; 
+                    if (!_Deserializing) _Modify_VEHICLE_COUNT = true; 
                 } 
             } 
         } 
@@ -300,7 +301,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_STATISTICS_DATE != value) 
                 {				 
                     _STATISTICS_DATE = value; 
-                    _Modify_STATISTICS_DATE = true; 
+                    if (!_Deserializing) _Modify_STATISTICS_DATE = true; 
                 } 
             } 
         } 
@@ -331,7 +332,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_OPERATE_DATE != value) 
                 {				 
                     _OPERATE_DATE = value; 
-                    _Modify_OPERATE_DATE = true; 
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true; 
                 } 
             } 
         } 
@@ -349,6 +350,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             } 
         } 
         private bool _Modify_OPERATE_DATE; 
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         
        
     } 

@@ -48,6 +48,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             } 
         } 
         private string _BAYONETHOURMONTH_AH_ID_Encrypt; 
+        private bool _Deserializing;
         [DataMember] 
         public Int32? BAYONETHOURMONTH_AH_ID
         { 
@@ -134,7 +135,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value) 
                 { 
                     _SERVERPART_ID = value; 
-                    _Modify_SERVERPART_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true; 
                 } 
             } 
         } 
@@ -166,7 +167,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value) 
                 {				 
                     _SERVERPART_NAME = value; 
-                    _Modify_SERVERPART_NAME = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true; 
                 } 
             } 
         } 
@@ -197,7 +198,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_REGION != value) 
                 {				 
                     _SERVERPART_REGION = value; 
-                    _Modify_SERVERPART_REGION = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_REGION = true; 
                 } 
             } 
         } 
@@ -260,7 +261,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_VEHICLE_TYPE != value) 
                 {				 
                     _VEHICLE_TYPE = value; 
-                    _Modify_VEHICLE_TYPE = true; 
+                    if (!_Deserializing) _Modify_VEHICLE_TYPE = true; 
                 } 
             } 
         } 
@@ -292,7 +293,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_VEHICLE_COUNT != value) 
                 { 
                     _VEHICLE_COUNT = value; 
-                    _Modify_VEHICLE_COUNT = true; 
+                    if (!_Deserializing) _Modify_VEHICLE_COUNT = true; 
                 } 
             } 
         } 
@@ -325,7 +326,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_STAY_TIMES != value) 
                 { 
                     _STAY_TIMES = value; 
-                    _Modify_STAY_TIMES = true; 
+                    if (!_Deserializing) _Modify_STAY_TIMES = true; 
                 } 
             } 
         } 
@@ -360,7 +361,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_STATISTICS_MONTH != value) 
                 {				 
                     _STATISTICS_MONTH = value; 
-                    _Modify_STATISTICS_MONTH = true; 
+                    if (!_Deserializing) _Modify_STATISTICS_MONTH = true; 
                 } 
             } 
         } 
@@ -394,7 +395,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((int?)_STATISTICS_HOUR != (int?)value) 
                 { 
                     _STATISTICS_HOUR = value; 
-                    _Modify_STATISTICS_HOUR = true; 
+                    if (!_Deserializing) _Modify_STATISTICS_HOUR = true; 
                 } 
             } 
         } 
@@ -428,7 +429,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((int?)_STATISTICS_DAYS != (int?)value) 
                 { 
                     _STATISTICS_DAYS = value; 
-                    _Modify_STATISTICS_DAYS = true; 
+                    if (!_Deserializing) _Modify_STATISTICS_DAYS = true; 
                 } 
             } 
         } 
@@ -461,7 +462,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_OPERATE_DATE != value) 
                 {				 
                     _OPERATE_DATE = value; 
-                    _Modify_OPERATE_DATE = true; 
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true; 
                 } 
             } 
         } 
@@ -479,6 +480,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             } 
         } 
         private bool _Modify_OPERATE_DATE; 
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         
        
     } 

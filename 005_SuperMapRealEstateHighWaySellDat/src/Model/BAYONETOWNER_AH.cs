@@ -54,6 +54,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             }
         }
         private string _BAYONETOWNER_AH_ID_Encrypt;
+        private bool _Deserializing;
 
         /// <summary>
         /// 主键流水号
@@ -119,7 +120,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (!(sv == dv))
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID=true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID=true;
                 }
             }
         }
@@ -159,7 +160,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (sv!=dv)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME=true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME=true;
                 }
             }
         }
@@ -197,7 +198,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (sv!=dv)
                 {
                     this._SERVERPART_REGION = value;
-                    this._Modify_SERVERPART_REGION=true;
+                    if (!_Deserializing) this._Modify_SERVERPART_REGION=true;
                 }
             }
         }
@@ -235,7 +236,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (sv!=dv)
                 {
                     this._VEHICLE_TYPE = value;
-                    this._Modify_VEHICLE_TYPE=true;
+                    if (!_Deserializing) this._Modify_VEHICLE_TYPE=true;
                 }
             }
         }
@@ -311,7 +312,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (!(sv == dv))
                 {
                     this._VEHICLE_COUNT = value;
-                    this._Modify_VEHICLE_COUNT=true;
+                    if (!_Deserializing) this._Modify_VEHICLE_COUNT=true;
                 }
             }
         }
@@ -351,7 +352,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (!(sv == dv))
                 {
                     this._STAY_TIMES = value;
-                    this._Modify_STAY_TIMES=true;
+                    if (!_Deserializing) this._Modify_STAY_TIMES=true;
                 }
             }
         }
@@ -391,7 +392,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (sv!=dv)
                 {
                     this._STATISTICS_DATE = value;
-                    this._Modify_STATISTICS_DATE=true;
+                    if (!_Deserializing) this._Modify_STATISTICS_DATE=true;
                 }
             }
         }
@@ -429,7 +430,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (sv!=dv)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE=true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE=true;
                 }
             }
         }
@@ -508,7 +509,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (!(sv == dv))
                 {
                     this._STAY_TIMESCOUNT = value;
-                    this._Modify_STAY_TIMESCOUNT=true;
+                    if (!_Deserializing) this._Modify_STAY_TIMESCOUNT=true;
                 }
             }
         }
@@ -528,6 +529,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             }
         }
         private bool _Modify_STAY_TIMESCOUNT;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
 
         #endregion
     }

@@ -31,6 +31,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		private bool _Modify_SHOPCODE;
 		private Int32? _CCBCDAILYCOLLECT_ID;
 		private bool _Modify_CCBCDAILYCOLLECT_ID;
+		private bool _Deserializing;
 
         /// <summary>
         /// 内码(加密字符串)
@@ -63,7 +64,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_ORDERAMOUNT != value)
                 {
                     _ORDERAMOUNT = value;
-                    _Modify_ORDERAMOUNT = true;
+                    if (!_Deserializing) _Modify_ORDERAMOUNT = true;
                 }
             }
         }
@@ -90,7 +91,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TRADEAMOUNT != value)
                 {
                     _TRADEAMOUNT = value;
-                    _Modify_TRADEAMOUNT = true;
+                    if (!_Deserializing) _Modify_TRADEAMOUNT = true;
                 }
             }
         }
@@ -117,7 +118,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVICECHARGE != value)
                 {
                     _SERVICECHARGE = value;
-                    _Modify_SERVICECHARGE = true;
+                    if (!_Deserializing) _Modify_SERVICECHARGE = true;
                 }
             }
         }
@@ -144,7 +145,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SETTLEMENTAMOUNT != value)
                 {
                     _SETTLEMENTAMOUNT = value;
-                    _Modify_SETTLEMENTAMOUNT = true;
+                    if (!_Deserializing) _Modify_SETTLEMENTAMOUNT = true;
                 }
             }
         }
@@ -225,7 +226,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_STATISTICS_DATE != value)
                 {
                     _STATISTICS_DATE = value;
-                    _Modify_STATISTICS_DATE = true;
+                    if (!_Deserializing) _Modify_STATISTICS_DATE = true;
                 }
             }
         }
@@ -252,7 +253,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -279,7 +280,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -320,6 +321,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_CCBCDAILYCOLLECT_ID; }
             set { _Modify_CCBCDAILYCOLLECT_ID = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

@@ -39,6 +39,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		private bool _Modify_SERVICECHARGE;
 		private Double? _SETTLEMENTAMOUNT;
 		private bool _Modify_SETTLEMENTAMOUNT;
+		private bool _Deserializing;
 
         /// <summary>
         /// 内码(加密字符串)
@@ -180,7 +181,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -207,7 +208,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -234,7 +235,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -261,7 +262,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -288,7 +289,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -342,7 +343,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_ORDERAMOUNT != value)
                 {
                     _ORDERAMOUNT = value;
-                    _Modify_ORDERAMOUNT = true;
+                    if (!_Deserializing) _Modify_ORDERAMOUNT = true;
                 }
             }
         }
@@ -369,7 +370,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TRADEAMOUNT != value)
                 {
                     _TRADEAMOUNT = value;
-                    _Modify_TRADEAMOUNT = true;
+                    if (!_Deserializing) _Modify_TRADEAMOUNT = true;
                 }
             }
         }
@@ -396,7 +397,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVICECHARGE != value)
                 {
                     _SERVICECHARGE = value;
-                    _Modify_SERVICECHARGE = true;
+                    if (!_Deserializing) _Modify_SERVICECHARGE = true;
                 }
             }
         }
@@ -423,7 +424,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SETTLEMENTAMOUNT != value)
                 {
                     _SETTLEMENTAMOUNT = value;
-                    _Modify_SETTLEMENTAMOUNT = true;
+                    if (!_Deserializing) _Modify_SETTLEMENTAMOUNT = true;
                 }
             }
         }
@@ -436,6 +437,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_SETTLEMENTAMOUNT; }
             set { _Modify_SETTLEMENTAMOUNT = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

@@ -106,6 +106,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         
         private DateTime? _ORDERTIME ;
         private Boolean _Modify_ORDERTIME = false;
+        private bool _Deserializing;
         
         #endregion
          
@@ -216,7 +217,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_ORDERDATE != value)
                 {
                     _ORDERDATE = value;
-                    _Modify_ORDERDATE = true;
+                    if (!_Deserializing) _Modify_ORDERDATE = true;
                 }
             }
         }
@@ -255,7 +256,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TRADEDATE != value)
                 {
                     _TRADEDATE = value;
-                    _Modify_TRADEDATE = true;
+                    if (!_Deserializing) _Modify_TRADEDATE = true;
                 }
             }
         }
@@ -363,7 +364,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_ORDERNUM != value)
                 {
                     _ORDERNUM = value;
-                    _Modify_ORDERNUM = true;
+                    if (!_Deserializing) _Modify_ORDERNUM = true;
                 }
             }
         }
@@ -401,7 +402,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_ORDERSTATE != value)
                 {
                     _ORDERSTATE = value;
-                    _Modify_ORDERSTATE = true;
+                    if (!_Deserializing) _Modify_ORDERSTATE = true;
                 }
             }
         }
@@ -437,7 +438,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PAYERACCOUNT != value)
                 {
                     _PAYERACCOUNT = value;
-                    _Modify_PAYERACCOUNT = true;
+                    if (!_Deserializing) _Modify_PAYERACCOUNT = true;
                 }
             }
         }
@@ -473,7 +474,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PAYERNAME != value)
                 {
                     _PAYERNAME = value;
-                    _Modify_PAYERNAME = true;
+                    if (!_Deserializing) _Modify_PAYERNAME = true;
                 }
             }
         }
@@ -513,7 +514,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_ORDERAMOUNT != value)
                 {
                     _ORDERAMOUNT = value;
-                    _Modify_ORDERAMOUNT = true;
+                    if (!_Deserializing) _Modify_ORDERAMOUNT = true;
                 }
             }
         }
@@ -549,7 +550,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TRADEAMOUNT != value)
                 {
                     _TRADEAMOUNT = value;
-                    _Modify_TRADEAMOUNT = true;
+                    if (!_Deserializing) _Modify_TRADEAMOUNT = true;
                 }
             }
         }
@@ -587,7 +588,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVICECHARGE != value)
                 {
                     _SERVICECHARGE = value;
-                    _Modify_SERVICECHARGE = true;
+                    if (!_Deserializing) _Modify_SERVICECHARGE = true;
                 }
             }
         }
@@ -623,7 +624,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SETTLEMENTAMOUNT != value)
                 {
                     _SETTLEMENTAMOUNT = value;
-                    _Modify_SETTLEMENTAMOUNT = true;
+                    if (!_Deserializing) _Modify_SETTLEMENTAMOUNT = true;
                 }
             }
         }
@@ -697,7 +698,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PAYCHNNEL != value)
                 {
                     _PAYCHNNEL = value;
-                    _Modify_PAYCHNNEL = true;
+                    if (!_Deserializing) _Modify_PAYCHNNEL = true;
                 }
             }
         }
@@ -735,7 +736,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PAYCARDTYPE != value)
                 {
                     _PAYCARDTYPE = value;
-                    _Modify_PAYCARDTYPE = true;
+                    if (!_Deserializing) _Modify_PAYCARDTYPE = true;
                 }
             }
         }
@@ -773,7 +774,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TRADETYPE != value)
                 {
                     _TRADETYPE = value;
-                    _Modify_TRADETYPE = true;
+                    if (!_Deserializing) _Modify_TRADETYPE = true;
                 }
             }
         }
@@ -811,7 +812,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PERIODNUM != value)
                 {
                     _PERIODNUM = value;
-                    _Modify_PERIODNUM = true;
+                    if (!_Deserializing) _Modify_PERIODNUM = true;
                 }
             }
         }
@@ -886,7 +887,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PROJECTNUM != value)
                 {
                     _PROJECTNUM = value;
-                    _Modify_PROJECTNUM = true;
+                    if (!_Deserializing) _Modify_PROJECTNUM = true;
                 }
             }
         }
@@ -951,7 +952,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_REMARK1 != value)
                 {
                     _REMARK1 = value;
-                    _Modify_REMARK1 = true;
+                    if (!_Deserializing) _Modify_REMARK1 = true;
                 }
             }
         }
@@ -987,7 +988,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_REMARK2 != value)
                 {
                     _REMARK2 = value;
-                    _Modify_REMARK2 = true;
+                    if (!_Deserializing) _Modify_REMARK2 = true;
                 }
             }
         }
@@ -1023,7 +1024,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -1059,7 +1060,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTSHOPCODE != value)
                 {
                     _SERVERPARTSHOPCODE = value;
-                    _Modify_SERVERPARTSHOPCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOPCODE = true;
                 }
             }
         }
@@ -1133,7 +1134,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_ORDERTIME != value)
                 {
                     _ORDERTIME = value;
-                    _Modify_ORDERTIME = true;
+                    if (!_Deserializing) _Modify_ORDERTIME = true;
                 }
             }
         }
@@ -1151,6 +1152,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             {
                 _Modify_ORDERTIME = value;
             }          
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
 

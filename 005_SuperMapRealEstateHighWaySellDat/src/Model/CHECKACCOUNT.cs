@@ -94,6 +94,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		private bool _Modify_CHECKACCOUNT_DESC;
 		private string _CHECKACCOUNT_CODE;
 		private bool _Modify_CHECKACCOUNT_CODE;
+		private bool _Deserializing;
 		#endregion
 		#region public 属性定义
 
@@ -189,7 +190,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 				// repeated writes of the same data do not mark the record dirty.
 				if (_SERVERPART_ID != value) {
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		} 
@@ -222,7 +223,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 				// count as different, so switching between them marks the field modified.
 				if (_SERVERPARTCODE != value) {
 					_SERVERPARTCODE = value;
-					_Modify_SERVERPARTCODE = true;
+					if (!_Deserializing) _Modify_SERVERPARTCODE = true;
 				}
 			}
 		} 
@@ -306,7 +307,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_SERVERPART_NAME != value) {
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 		} 
@@ -334,7 +335,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_PROVINCE_CODE != value) {
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 			}
 		} 
@@ -478,7 +479,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 				// every time, even when it already holds NaN.
 				if (_REPLENISH_AMOUNT != value) {
 					_REPLENISH_AMOUNT = value;
-					_Modify_REPLENISH_AMOUNT = true;
+					if (!_Deserializing) _Modify_REPLENISH_AMOUNT = true;
 				}
 			}
 		} 
@@ -506,7 +507,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_SERVERPARTSHOP_ID != value) {
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		} 
@@ -534,7 +535,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_SHOPCODE != value) {
 					_SHOPCODE = value;
-					_Modify_SHOPCODE = true;
+					if (!_Deserializing) _Modify_SHOPCODE = true;
 				}
 			}
 		} 
@@ -562,7 +563,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_SHOPNAME != value) {
 					_SHOPNAME = value;
-					_Modify_SHOPNAME = true;
+					if (!_Deserializing) _Modify_SHOPNAME = true;
 				}
 			}
 		} 
@@ -674,7 +675,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_WORKER_NAME != value) {
 					_WORKER_NAME = value;
-					_Modify_WORKER_NAME = true;
+					if (!_Deserializing) _Modify_WORKER_NAME = true;
 				}
 			}
 		} 
@@ -730,7 +731,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_TICKETCOUNT != value) {
 					_TICKETCOUNT = value;
-					_Modify_TICKETCOUNT = true;
+					if (!_Deserializing) _Modify_TICKETCOUNT = true;
 				}
 			}
 		} 
@@ -758,7 +759,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_TOTALCOUNT != value) {
 					_TOTALCOUNT = value;
-					_Modify_TOTALCOUNT = true;
+					if (!_Deserializing) _Modify_TOTALCOUNT = true;
 				}
 			}
 		} 
@@ -786,7 +787,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_TOTALSELLAMOUNT != value) {
 					_TOTALSELLAMOUNT = value;
-					_Modify_TOTALSELLAMOUNT = true;
+					if (!_Deserializing) _Modify_TOTALSELLAMOUNT = true;
 				}
 			}
 		} 
@@ -814,7 +815,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_TOTALOFFAMOUNT != value) {
 					_TOTALOFFAMOUNT = value;
-					_Modify_TOTALOFFAMOUNT = true;
+					if (!_Deserializing) _Modify_TOTALOFFAMOUNT = true;
 				}
 			}
 		} 
@@ -898,7 +899,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_TICKETBILL != value) {
 					_TICKETBILL = value;
-					_Modify_TICKETBILL = true;
+					if (!_Deserializing) _Modify_TICKETBILL = true;
 				}
 			}
 		} 
@@ -926,7 +927,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_VIPPERSON != value) {
 					_VIPPERSON = value;
-					_Modify_VIPPERSON = true;
+					if (!_Deserializing) _Modify_VIPPERSON = true;
 				}
 			}
 		} 
@@ -982,7 +983,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_OTHERPAY != value) {
 					_OTHERPAY = value;
-					_Modify_OTHERPAY = true;
+					if (!_Deserializing) _Modify_OTHERPAY = true;
 				}
 			}
 		} 
@@ -1094,7 +1095,7 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			{
 				if (_VALID != value) {
 					_VALID = value;
-					_Modify_VALID = true;
+					if (!_Deserializing) _Modify_VALID = true;
 				}
 			}
 		} 
@@ -1165,6 +1166,16 @@ _CHECKACCOUNT_ID_Encrypt = System.RealEstate_Extend.ToEncrypt(_CHECKACCOUNT_ID);
 			get { return _Modify_CHECKACCOUNT_CODE; }
 			set { _Modify_CHECKACCOUNT_CODE = value; }
 		} 
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 
 		#endregion
 	}

@@ -46,6 +46,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             }
         }
         private string _CUSTOMERGROUP_ID_Encrypt;
+        private bool _Deserializing;
 
         /// <summary>
         /// 主键ID
@@ -112,7 +113,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (sv!=dv)
                 {
                     this._STATISTICS_MONTH = value;
-                    this._Modify_STATISTICS_MONTH=true;
+                    if (!_Deserializing) this._Modify_STATISTICS_MONTH=true;
                 }
             }
         }
@@ -150,7 +151,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (!(sv == dv))
                 {
                     this._PROVINCE_ID = value;
-                    this._Modify_PROVINCE_ID=true;
+                    if (!_Deserializing) this._Modify_PROVINCE_ID=true;
                 }
             }
         }
@@ -188,7 +189,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (!(sv == dv))
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID=true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID=true;
                 }
             }
         }
@@ -226,7 +227,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (sv!=dv)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE=true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE=true;
                 }
             }
         }
@@ -264,7 +265,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (sv!=dv)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME=true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME=true;
                 }
             }
         }
@@ -536,7 +537,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (!(sv == dv))
                 {
                     this._TOTAL_COUNT = value;
-                    this._Modify_TOTAL_COUNT=true;
+                    if (!_Deserializing) this._Modify_TOTAL_COUNT=true;
                 }
             }
         }
@@ -556,6 +557,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             }
         }
         private bool _Modify_TOTAL_COUNT;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
 
         #endregion
     }

@@ -51,6 +51,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         private bool _Modify_AMOUNT_FEMALE;
         private int? _TOTAL_COUNT;
         private bool _Modify_TOTAL_COUNT;
+        private bool _Deserializing;
         
         /// <summary>
         /// CUSTOMERGROUP_AMOUNT_ID（加密）
@@ -128,7 +129,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 // instance does not mark the month as modified.
                 if ((this._STATISTICS_MONTH != value)) {
                     this._STATISTICS_MONTH = value;
-                    this._Modify_STATISTICS_MONTH = true;
+                    if (!_Deserializing) this._Modify_STATISTICS_MONTH = true;
                 }
             }
         }
@@ -159,7 +160,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 // already true stays true.
                 if ((this._PROVINCE_ID != value)) {
                     this._PROVINCE_ID = value;
-                    this._Modify_PROVINCE_ID = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_ID = true;
                 }
             }
         }
@@ -188,7 +189,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             set {
                 if ((this._SERVERPART_ID != value)) {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -217,7 +218,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             set {
                 if ((this._SERVERPART_CODE != value)) {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -246,7 +247,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             set {
                 if ((this._SERVERPART_NAME != value)) {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -456,7 +457,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 // and is not derived from the other fields.
                 if ((this._TOTAL_COUNT != value)) {
                     this._TOTAL_COUNT = value;
-                    this._Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) this._Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -472,6 +473,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             set {
                 this._Modify_TOTAL_COUNT = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -50,6 +50,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         private bool _Modify_COUNT_FEMALE_70;
         private int? _TOTAL_COUNT;
         private bool _Modify_TOTAL_COUNT;
+        private bool _Deserializing;
         
         /// <summary>
         /// CUSTOMER_AGE_ID（加密）
@@ -127,7 +128,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 // modified.
                 if ((this._STATISTICS_MONTH != value)) {
                     this._STATISTICS_MONTH = value;
-                    this._Modify_STATISTICS_MONTH = true;
+                    if (!_Deserializing) this._Modify_STATISTICS_MONTH = true;
                 }
             }
         }
@@ -158,7 +159,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 // false.
                 if ((this._PROVINCE_ID != value)) {
                     this._PROVINCE_ID = value;
-                    this._Modify_PROVINCE_ID = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_ID = true;
                 }
             }
         }
@@ -187,7 +188,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             set {
                 if ((this._SERVERPART_ID != value)) {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -216,7 +217,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             set {
                 if ((this._SERVERPART_CODE != value)) {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -245,7 +246,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             set {
                 if ((this._SERVERPART_NAME != value)) {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -516,7 +517,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 // the eight double-valued counts.
                 if ((this._TOTAL_COUNT != value)) {
                     this._TOTAL_COUNT = value;
-                    this._Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) this._Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -534,6 +535,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             set {
                 this._Modify_TOTAL_COUNT = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -39,6 +39,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         private bool _Modify_COUNT_FEMALE_90U;
 		private int? _TOTAL_COUNT;
         private bool _Modify_TOTAL_COUNT;
+        private bool _Deserializing;
         [System.Runtime.Serialization.DataMember]
         public string CUSTOMER_CONSUME_ID_Encrypt
         {
@@ -109,7 +110,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				 if (this._STATISTICS_MONTH!=value) 
 				 { 
 					 this._STATISTICS_MONTH=value;
-					 this._Modify_STATISTICS_MONTH=true;
+					 if (!_Deserializing) this._Modify_STATISTICS_MONTH=true;
 				 }
 			}
 			get{return _STATISTICS_MONTH;}
@@ -128,7 +129,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if(this._PROVINCE_ID!=value)
 				{
 					this._PROVINCE_ID=value;
-					this._Modify_PROVINCE_ID=true;
+					if (!_Deserializing) this._Modify_PROVINCE_ID=true;
 				}
 			}
 			get{return _PROVINCE_ID;}
@@ -147,7 +148,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if(this._SERVERPART_ID!=value)
 				{
 					this._SERVERPART_ID=value;
-					this._Modify_SERVERPART_ID=true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID=true;
 				}
 			}
 			get{return _SERVERPART_ID;}
@@ -166,7 +167,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				 if (this._SERVERPART_CODE!=value) 
 				 { 
 					 this._SERVERPART_CODE=value;
-					 this._Modify_SERVERPART_CODE=true;
+					 if (!_Deserializing) this._Modify_SERVERPART_CODE=true;
 				 }
 			}
 			get{return _SERVERPART_CODE;}
@@ -185,7 +186,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				 if (this._SERVERPART_NAME!=value) 
 				 { 
 					 this._SERVERPART_NAME=value;
-					 this._Modify_SERVERPART_NAME=true;
+					 if (!_Deserializing) this._Modify_SERVERPART_NAME=true;
 				 }
 			}
 			get{return _SERVERPART_NAME;}
@@ -365,7 +366,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if(this._TOTAL_COUNT!=value)
 				{
 					this._TOTAL_COUNT=value;
-					this._Modify_TOTAL_COUNT=true;
+					if (!_Deserializing) this._Modify_TOTAL_COUNT=true;
 				}
 			}
 			get{return _TOTAL_COUNT;}
@@ -375,6 +376,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		{
 			set{ this._Modify_TOTAL_COUNT=value;}
 			get{return _Modify_TOTAL_COUNT;}
+		}
+		[System.Runtime.Serialization.OnDeserializing]
+		private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[System.Runtime.Serialization.OnDeserialized]
+		private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

@@ -12,6 +12,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
     {
         #region 客户地理区域统计表ID;
         private System.String _CUSTOMER_GAC_ID_Encrypt;
+        private bool _Deserializing;
         /// <summary>
         /// 加密ID
         /// </summary>
@@ -127,7 +128,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     _STATISTICS_MONTH = value;
                     // Once true, it stays true even if the original value is assigned back, so a
                     // field edited and then restored is still saved.
-                    _Modify_STATISTICS_MONTH = true;
+                    if (!_Deserializing) _Modify_STATISTICS_MONTH = true;
                 }
             }
         }
@@ -168,7 +169,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PROVINCE_ID != value)
                 {
                     _PROVINCE_ID = value;
-                    _Modify_PROVINCE_ID = true;
+                    if (!_Deserializing) _Modify_PROVINCE_ID = true;
                 }
             }
         }
@@ -209,7 +210,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -249,7 +250,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -288,7 +289,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -1607,7 +1608,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     _TOTAL_COUNT = value;
                     // Like the other flags, this is raised but never cleared by the setter;
                     // resetting it is done through Modify_TOTAL_COUNT.
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -1628,6 +1629,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 // including null, to be written on the next save.
                 _Modify_TOTAL_COUNT = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
 

@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		/// id, and the id setter clears this cache.
 		/// </summary>
 		private String _CUSTOMER_TIMEINTERVAL_ID_Encrypt;
+		private bool _Deserializing;
 		/// <summary>
 		/// 统一标识加密
 		/// </summary> 
@@ -107,7 +108,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_STATISTICS_MONTH != value)
 				{
 					_STATISTICS_MONTH = value;
-					_Modify_STATISTICS_MONTH = true;
+					if (!_Deserializing) _Modify_STATISTICS_MONTH = true;
 				}
 			}
 		}
@@ -135,7 +136,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_PROVINCE_ID != value)
 				{
 					_PROVINCE_ID = value;
-					_Modify_PROVINCE_ID = true;
+					if (!_Deserializing) _Modify_PROVINCE_ID = true;
 				}
 			}
 		}
@@ -167,7 +168,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -195,7 +196,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPART_CODE != value)
 				{
 					_SERVERPART_CODE = value;
-					_Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -223,7 +224,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPART_NAME != value)
 				{
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -255,7 +256,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPARTSHOP_ID != value)
 				{
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -283,7 +284,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPARTSHOP_CODE != value)
 				{
 					_SERVERPARTSHOP_CODE = value;
-					_Modify_SERVERPARTSHOP_CODE = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_CODE = true;
 				}
 			}
 		}
@@ -311,7 +312,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPARTSHOP_NAME != value)
 				{
 					_SERVERPARTSHOP_NAME = value;
-					_Modify_SERVERPARTSHOP_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
 				}
 			}
 		}
@@ -1024,7 +1025,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_TOTAL_COUNT != value)
 				{
 					_TOTAL_COUNT = value;
-					_Modify_TOTAL_COUNT = true;
+					if (!_Deserializing) _Modify_TOTAL_COUNT = true;
 				}
 			}
 		}
@@ -1037,6 +1038,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		{
 			get { return _Modify_TOTAL_COUNT; }
 			set { _Modify_TOTAL_COUNT = value; }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 

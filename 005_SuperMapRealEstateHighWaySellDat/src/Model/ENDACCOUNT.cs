@@ -21,6 +21,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         /// null over null, leaves the flag untouched.
         /// </summary>
         private int? _PROMOTION_STATE;
+        private bool _Deserializing;
         [DataMember]
         public int? PROMOTION_STATE
         {
@@ -29,7 +30,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_PROMOTION_STATE != value)
                     {
                         _PROMOTION_STATE=value;
-                        _Modify_PROMOTION_STATE = true;
+                        if (!_Deserializing) _Modify_PROMOTION_STATE = true;
                     }
             }
         }
@@ -58,7 +59,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_ONLINEBILL_STATE != value)
                     {
                         _ONLINEBILL_STATE=value;
-                        _Modify_ONLINEBILL_STATE = true;
+                        if (!_Deserializing) _Modify_ONLINEBILL_STATE = true;
                     }
             }
         }
@@ -79,7 +80,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_REVIEW_STATE != value)
                     {
                         _REVIEW_STATE=value;
-                        _Modify_REVIEW_STATE = true;
+                        if (!_Deserializing) _Modify_REVIEW_STATE = true;
                     }
             }
         }
@@ -130,7 +131,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TICKETCOUNT != value)
                     {
                         _TICKETCOUNT=value;
-                        _Modify_TICKETCOUNT = true;
+                        if (!_Deserializing) _Modify_TICKETCOUNT = true;
                     }
             }
         }
@@ -151,7 +152,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TOTALCOUNT != value)
                     {
                         _TOTALCOUNT=value;
-                        _Modify_TOTALCOUNT = true;
+                        if (!_Deserializing) _Modify_TOTALCOUNT = true;
                     }
             }
         }
@@ -172,7 +173,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TOTALSELLAMOUNT != value)
                     {
                         _TOTALSELLAMOUNT=value;
-                        _Modify_TOTALSELLAMOUNT = true;
+                        if (!_Deserializing) _Modify_TOTALSELLAMOUNT = true;
                     }
             }
         }
@@ -193,7 +194,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TOTALOFFAMOUNT != value)
                     {
                         _TOTALOFFAMOUNT=value;
-                        _Modify_TOTALOFFAMOUNT = true;
+                        if (!_Deserializing) _Modify_TOTALOFFAMOUNT = true;
                     }
             }
         }
@@ -256,7 +257,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TICKETBILL != value)
                     {
                         _TICKETBILL=value;
-                        _Modify_TICKETBILL = true;
+                        if (!_Deserializing) _Modify_TICKETBILL = true;
                     }
             }
         }
@@ -277,7 +278,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_VIPPERSON != value)
                     {
                         _VIPPERSON=value;
-                        _Modify_VIPPERSON = true;
+                        if (!_Deserializing) _Modify_VIPPERSON = true;
                     }
             }
         }
@@ -319,7 +320,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_OTHERPAY != value)
                     {
                         _OTHERPAY=value;
-                        _Modify_OTHERPAY = true;
+                        if (!_Deserializing) _Modify_OTHERPAY = true;
                     }
             }
         }
@@ -534,7 +535,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TREATMENT_MARK != value)
                     {
                         _TREATMENT_MARK=value;
-                        _Modify_TREATMENT_MARK = true;
+                        if (!_Deserializing) _Modify_TREATMENT_MARK = true;
                     }
             }
         }
@@ -576,7 +577,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_VALID != value)
                     {
                         _VALID=value;
-                        _Modify_VALID = true;
+                        if (!_Deserializing) _Modify_VALID = true;
                     }
             }
         }
@@ -618,7 +619,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_OPERATE_TYPE != value)
                     {
                         _OPERATE_TYPE=value;
-                        _Modify_OPERATE_TYPE = true;
+                        if (!_Deserializing) _Modify_OPERATE_TYPE = true;
                     }
             }
         }
@@ -639,7 +640,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TICKETCODE != value)
                     {
                         _TICKETCODE=value;
-                        _Modify_TICKETCODE = true;
+                        if (!_Deserializing) _Modify_TICKETCODE = true;
                     }
             }
         }
@@ -660,7 +661,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SELLCOUNT != value)
                     {
                         _SELLCOUNT=value;
-                        _Modify_SELLCOUNT = true;
+                        if (!_Deserializing) _Modify_SELLCOUNT = true;
                     }
             }
         }
@@ -702,7 +703,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TICKET_COUNT != value)
                     {
                         _TICKET_COUNT=value;
-                        _Modify_TICKET_COUNT = true;
+                        if (!_Deserializing) _Modify_TICKET_COUNT = true;
                     }
             }
         }
@@ -744,7 +745,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TICKETCODE_SALE != value)
                     {
                         _TICKETCODE_SALE=value;
-                        _Modify_TICKETCODE_SALE = true;
+                        if (!_Deserializing) _Modify_TICKETCODE_SALE = true;
                     }
             }
         }
@@ -765,7 +766,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SELLCOUNT_SALE != value)
                     {
                         _SELLCOUNT_SALE=value;
-                        _Modify_SELLCOUNT_SALE = true;
+                        if (!_Deserializing) _Modify_SELLCOUNT_SALE = true;
                     }
             }
         }
@@ -828,7 +829,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_TICKETCODE_CIGARETTE != value)
                     {
                         _TICKETCODE_CIGARETTE=value;
-                        _Modify_TICKETCODE_CIGARETTE = true;
+                        if (!_Deserializing) _Modify_TICKETCODE_CIGARETTE = true;
                     }
             }
         }
@@ -849,7 +850,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SELLCOUNT_CIGARETTE != value)
                     {
                         _SELLCOUNT_CIGARETTE=value;
-                        _Modify_SELLCOUNT_CIGARETTE = true;
+                        if (!_Deserializing) _Modify_SELLCOUNT_CIGARETTE = true;
                     }
             }
         }
@@ -891,7 +892,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SELLCOUNT_PROMOTION != value)
                     {
                         _SELLCOUNT_PROMOTION=value;
-                        _Modify_SELLCOUNT_PROMOTION = true;
+                        if (!_Deserializing) _Modify_SELLCOUNT_PROMOTION = true;
                     }
             }
         }
@@ -933,7 +934,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_XCCHECK != value)
                     {
                         _XCCHECK=value;
-                        _Modify_XCCHECK = true;
+                        if (!_Deserializing) _Modify_XCCHECK = true;
                     }
             }
         }
@@ -954,7 +955,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_QYCHECK != value)
                     {
                         _QYCHECK=value;
-                        _Modify_QYCHECK = true;
+                        if (!_Deserializing) _Modify_QYCHECK = true;
                     }
             }
         }
@@ -1080,7 +1081,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SALE_CORRECT != value)
                     {
                         _SALE_CORRECT=value;
-                        _Modify_SALE_CORRECT = true;
+                        if (!_Deserializing) _Modify_SALE_CORRECT = true;
                     }
             }
         }
@@ -1122,7 +1123,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_ONLINETICKET != value)
                     {
                         _ONLINETICKET=value;
-                        _Modify_ONLINETICKET = true;
+                        if (!_Deserializing) _Modify_ONLINETICKET = true;
                     }
             }
         }
@@ -1143,7 +1144,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_ONLINEAMOUNT != value)
                     {
                         _ONLINEAMOUNT=value;
-                        _Modify_ONLINEAMOUNT = true;
+                        if (!_Deserializing) _Modify_ONLINEAMOUNT = true;
                     }
             }
         }
@@ -1243,7 +1244,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SERVERPART_ID != value)
                     {
                         _SERVERPART_ID=value;
-                        _Modify_SERVERPART_ID = true;
+                        if (!_Deserializing) _Modify_SERVERPART_ID = true;
                     }
             }
         }
@@ -1264,7 +1265,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SERVERPARTCODE != value)
                     {
                         _SERVERPARTCODE=value;
-                        _Modify_SERVERPARTCODE = true;
+                        if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                     }
             }
         }
@@ -1306,7 +1307,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SERVERPART_NAME != value)
                     {
                         _SERVERPART_NAME=value;
-                        _Modify_SERVERPART_NAME = true;
+                        if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                     }
             }
         }
@@ -1327,7 +1328,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_PROVINCE_CODE != value)
                     {
                         _PROVINCE_CODE=value;
-                        _Modify_PROVINCE_CODE = true;
+                        if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                     }
             }
         }
@@ -1369,7 +1370,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_STATISTICS_DATE != value)
                     {
                         _STATISTICS_DATE=value;
-                        _Modify_STATISTICS_DATE = true;
+                        if (!_Deserializing) _Modify_STATISTICS_DATE = true;
                     }
             }
         }
@@ -1411,7 +1412,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SHOPCODE != value)
                     {
                         _SHOPCODE=value;
-                        _Modify_SHOPCODE = true;
+                        if (!_Deserializing) _Modify_SHOPCODE = true;
                     }
             }
         }
@@ -1432,7 +1433,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_SHOPNAME != value)
                     {
                         _SHOPNAME=value;
-                        _Modify_SHOPNAME = true;
+                        if (!_Deserializing) _Modify_SHOPNAME = true;
                     }
             }
         }
@@ -1495,7 +1496,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     if (_WORKER_NAME != value)
                     {
                         _WORKER_NAME=value;
-                        _Modify_WORKER_NAME = true;
+                        if (!_Deserializing) _Modify_WORKER_NAME = true;
                     }
             }
         }
@@ -1505,6 +1506,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_WORKER_NAME; }
             set { _Modify_WORKER_NAME = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     
         #endregion

@@ -224,6 +224,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 
       double? _VIPPERSON;
       bool _Modify_VIPPERSON;
+      private bool _Deserializing;
 
 
 
@@ -239,7 +240,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			   // to 0 counts as a change.
 			   if ((int?)_REVIEW_STATE != (int?)value) {
 			      _REVIEW_STATE=value;
-				  _Modify_REVIEW_STATE=true;
+				  if (!_Deserializing) _Modify_REVIEW_STATE=true;
 			   }
 			}
       }
@@ -318,7 +319,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_PROMOTION_STATE != (int?)value) {
 			      _PROMOTION_STATE=value;
-				  _Modify_PROMOTION_STATE=true;
+				  if (!_Deserializing) _Modify_PROMOTION_STATE=true;
 			   }
 			}
       }
@@ -343,7 +344,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_ONLINEBILL_STATE != (int?)value) {
 			      _ONLINEBILL_STATE=value;
-				  _Modify_ONLINEBILL_STATE=true;
+				  if (!_Deserializing) _Modify_ONLINEBILL_STATE=true;
 			   }
 			}
       }
@@ -396,7 +397,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_OTHERPAY != (double?)value) {
 			      _OTHERPAY=value;
-				  _Modify_OTHERPAY=true;
+				  if (!_Deserializing) _Modify_OTHERPAY=true;
 			   }
 			}
       }
@@ -650,7 +651,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_TREATMENT_MARK != (int?)value) {
 			      _TREATMENT_MARK=value;
-				  _Modify_TREATMENT_MARK=true;
+				  if (!_Deserializing) _Modify_TREATMENT_MARK=true;
 			   }
 			}
       }
@@ -700,7 +701,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_VALID != (int?)value) {
 			      _VALID=value;
-				  _Modify_VALID=true;
+				  if (!_Deserializing) _Modify_VALID=true;
 			   }
 			}
       }
@@ -750,7 +751,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_OPERATE_TYPE != (int?)value) {
 			      _OPERATE_TYPE=value;
-				  _Modify_OPERATE_TYPE=true;
+				  if (!_Deserializing) _Modify_OPERATE_TYPE=true;
 			   }
 			}
       }
@@ -775,7 +776,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_TICKETCODE != (int?)value) {
 			      _TICKETCODE=value;
-				  _Modify_TICKETCODE=true;
+				  if (!_Deserializing) _Modify_TICKETCODE=true;
 			   }
 			}
       }
@@ -800,7 +801,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_SELLCOUNT != (double?)value) {
 			      _SELLCOUNT=value;
-				  _Modify_SELLCOUNT=true;
+				  if (!_Deserializing) _Modify_SELLCOUNT=true;
 			   }
 			}
       }
@@ -850,7 +851,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_TICKET_COUNT != (double?)value) {
 			      _TICKET_COUNT=value;
-				  _Modify_TICKET_COUNT=true;
+				  if (!_Deserializing) _Modify_TICKET_COUNT=true;
 			   }
 			}
       }
@@ -900,7 +901,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_TICKETCODE_SALE != (int?)value) {
 			      _TICKETCODE_SALE=value;
-				  _Modify_TICKETCODE_SALE=true;
+				  if (!_Deserializing) _Modify_TICKETCODE_SALE=true;
 			   }
 			}
       }
@@ -925,7 +926,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_SELLCOUNT_SALE != (double?)value) {
 			      _SELLCOUNT_SALE=value;
-				  _Modify_SELLCOUNT_SALE=true;
+				  if (!_Deserializing) _Modify_SELLCOUNT_SALE=true;
 			   }
 			}
       }
@@ -975,7 +976,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_TICKETCODE_CIGARETTE != (int?)value) {
 			      _TICKETCODE_CIGARETTE=value;
-				  _Modify_TICKETCODE_CIGARETTE=true;
+				  if (!_Deserializing) _Modify_TICKETCODE_CIGARETTE=true;
 			   }
 			}
       }
@@ -1000,7 +1001,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_SELLCOUNT_CIGARETTE != (double?)value) {
 			      _SELLCOUNT_CIGARETTE=value;
-				  _Modify_SELLCOUNT_CIGARETTE=true;
+				  if (!_Deserializing) _Modify_SELLCOUNT_CIGARETTE=true;
 			   }
 			}
       }
@@ -1050,7 +1051,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_SELLCOUNT_PROMOTION != (double?)value) {
 			      _SELLCOUNT_PROMOTION=value;
-				  _Modify_SELLCOUNT_PROMOTION=true;
+				  if (!_Deserializing) _Modify_SELLCOUNT_PROMOTION=true;
 			   }
 			}
       }
@@ -1100,7 +1101,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_XCCHECK != (int?)value) {
 			      _XCCHECK=value;
-				  _Modify_XCCHECK=true;
+				  if (!_Deserializing) _Modify_XCCHECK=true;
 			   }
 			}
       }
@@ -1125,7 +1126,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_QYCHECK != (int?)value) {
 			      _QYCHECK=value;
-				  _Modify_QYCHECK=true;
+				  if (!_Deserializing) _Modify_QYCHECK=true;
 			   }
 			}
       }
@@ -1275,7 +1276,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_SALE_CORRECT != (double?)value) {
 			      _SALE_CORRECT=value;
-				  _Modify_SALE_CORRECT=true;
+				  if (!_Deserializing) _Modify_SALE_CORRECT=true;
 			   }
 			}
       }
@@ -1325,7 +1326,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_ONLINETICKET != (double?)value) {
 			      _ONLINETICKET=value;
-				  _Modify_ONLINETICKET=true;
+				  if (!_Deserializing) _Modify_ONLINETICKET=true;
 			   }
 			}
       }
@@ -1350,7 +1351,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_ONLINEAMOUNT != (double?)value) {
 			      _ONLINEAMOUNT=value;
-				  _Modify_ONLINEAMOUNT=true;
+				  if (!_Deserializing) _Modify_ONLINEAMOUNT=true;
 			   }
 			}
       }
@@ -1444,7 +1445,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_SERVERPART_ID != (int?)value) {
 			      _SERVERPART_ID=value;
-				  _Modify_SERVERPART_ID=true;
+				  if (!_Deserializing) _Modify_SERVERPART_ID=true;
 			   }
 			}
       }
@@ -1473,7 +1474,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if (_SERVERPARTCODE != value) {
 			      _SERVERPARTCODE=value;
-				  _Modify_SERVERPARTCODE=true;
+				  if (!_Deserializing) _Modify_SERVERPARTCODE=true;
 			   }
 			}
       }
@@ -1498,7 +1499,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if (_SERVERPART_NAME != value) {
 			      _SERVERPART_NAME=value;
-				  _Modify_SERVERPART_NAME=true;
+				  if (!_Deserializing) _Modify_SERVERPART_NAME=true;
 			   }
 			}
       }
@@ -1523,7 +1524,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((int?)_PROVINCE_CODE != (int?)value) {
 			      _PROVINCE_CODE=value;
-				  _Modify_PROVINCE_CODE=true;
+				  if (!_Deserializing) _Modify_PROVINCE_CODE=true;
 			   }
 			}
       }
@@ -1573,7 +1574,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((DateTime?)_STATISTICS_DATE != (DateTime?)value) {
 			      _STATISTICS_DATE=value;
-				  _Modify_STATISTICS_DATE=true;
+				  if (!_Deserializing) _Modify_STATISTICS_DATE=true;
 			   }
 			}
       }
@@ -1623,7 +1624,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if (_SHOPCODE != value) {
 			      _SHOPCODE=value;
-				  _Modify_SHOPCODE=true;
+				  if (!_Deserializing) _Modify_SHOPCODE=true;
 			   }
 			}
       }
@@ -1648,7 +1649,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if (_SHOPNAME != value) {
 			      _SHOPNAME=value;
-				  _Modify_SHOPNAME=true;
+				  if (!_Deserializing) _Modify_SHOPNAME=true;
 			   }
 			}
       }
@@ -1723,7 +1724,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if (_WORKER_NAME != value) {
 			      _WORKER_NAME=value;
-				  _Modify_WORKER_NAME=true;
+				  if (!_Deserializing) _Modify_WORKER_NAME=true;
 			   }
 			}
       }
@@ -1773,7 +1774,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_TICKETCOUNT != (double?)value) {
 			      _TICKETCOUNT=value;
-				  _Modify_TICKETCOUNT=true;
+				  if (!_Deserializing) _Modify_TICKETCOUNT=true;
 			   }
 			}
       }
@@ -1798,7 +1799,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_TOTALCOUNT != (double?)value) {
 			      _TOTALCOUNT=value;
-				  _Modify_TOTALCOUNT=true;
+				  if (!_Deserializing) _Modify_TOTALCOUNT=true;
 			   }
 			}
       }
@@ -1823,7 +1824,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_TOTALSELLAMOUNT != (double?)value) {
 			      _TOTALSELLAMOUNT=value;
-				  _Modify_TOTALSELLAMOUNT=true;
+				  if (!_Deserializing) _Modify_TOTALSELLAMOUNT=true;
 			   }
 			}
       }
@@ -1848,7 +1849,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_TOTALOFFAMOUNT != (double?)value) {
 			      _TOTALOFFAMOUNT=value;
-				  _Modify_TOTALOFFAMOUNT=true;
+				  if (!_Deserializing) _Modify_TOTALOFFAMOUNT=true;
 			   }
 			}
       }
@@ -1923,7 +1924,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_TICKETBILL != (double?)value) {
 			      _TICKETBILL=value;
-				  _Modify_TICKETBILL=true;
+				  if (!_Deserializing) _Modify_TICKETBILL=true;
 			   }
 			}
       }
@@ -1948,7 +1949,7 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			   if ((double?)_VIPPERSON != (double?)value) {
 			      _VIPPERSON=value;
-				  _Modify_VIPPERSON=true;
+				  if (!_Deserializing) _Modify_VIPPERSON=true;
 			   }
 			}
       }
@@ -1962,6 +1963,16 @@ using SuperMap.RealEstate.HighWay.SellData.Interface;
 			{
 			      _Modify_VIPPERSON=value;
 			}
+      }
+      [OnDeserializing]
+      private void OnDeserializingMethod(StreamingContext context)
+      {
+          _Deserializing = true;
+      }
+      [OnDeserialized]
+      private void OnDeserializedMethod(StreamingContext context)
+      {
+          _Deserializing = false;
       }
 
 

@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		/// </summary>
 		string _EXCEPTION_ID_Encrypt;
 		int? _EXCEPTION_ID;
+		private bool _Deserializing;
 		/// <summary>
 		/// 列名:EXCEPTION_ID, 数据类型: NUMBER, 可空: False, 说明:
 		/// (null)
@@ -144,7 +145,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPARTCODE != value)
 				{
 					_SERVERPARTCODE = value;
-					_Modify_SERVERPARTCODE = true;
+					if (!_Deserializing) _Modify_SERVERPARTCODE = true;
 				}
 			}
 		}
@@ -178,7 +179,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SHOPCODE != value)
 				{
 					_SHOPCODE = value;
-					_Modify_SHOPCODE = true;
+					if (!_Deserializing) _Modify_SHOPCODE = true;
 				}
 			}
 		}
@@ -246,7 +247,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_WORKERCODE != value)
 				{
 					_WORKERCODE = value;
-					_Modify_WORKERCODE = true;
+					if (!_Deserializing) _Modify_WORKERCODE = true;
 				}
 			}
 		}
@@ -280,7 +281,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_TEST != value)
 				{
 					_TEST = value;
-					_Modify_TEST = true;
+					if (!_Deserializing) _Modify_TEST = true;
 				}
 			}
 		}
@@ -613,6 +614,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             { 
                 _Modify_EXCEPTION_DESC = value; 
             }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 		#endregion

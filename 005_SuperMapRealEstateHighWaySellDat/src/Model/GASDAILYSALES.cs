@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		/// to the matching Modify_* property clears it.
 		/// </summary>
 		string _SERVERPARTCODE;
+		private bool _Deserializing;
 		/// <summary>
 		/// 列名:SERVERPARTCODE, 数据类型: VARCHAR2(20), 可空: True, 说明:
 		/// 站点编码
@@ -30,7 +31,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SERVERPARTCODE != value)
 				{
 					_SERVERPARTCODE = value;
-					_Modify_SERVERPARTCODE = true;
+					if (!_Deserializing) _Modify_SERVERPARTCODE = true;
 				}
 			}
 		}
@@ -64,7 +65,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_SHOPCODE != value)
 				{
 					_SHOPCODE = value;
-					_Modify_SHOPCODE = true;
+					if (!_Deserializing) _Modify_SHOPCODE = true;
 				}
 			}
 		}
@@ -102,7 +103,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_WECHATPAYAMOUNT != value)
 				{
 					_WECHATPAYAMOUNT = value;
-					_Modify_WECHATPAYAMOUNT = true;
+					if (!_Deserializing) _Modify_WECHATPAYAMOUNT = true;
 				}
 			}
 		}
@@ -170,7 +171,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_UNIONPAYAMOUNT != value)
 				{
 					_UNIONPAYAMOUNT = value;
-					_Modify_UNIONPAYAMOUNT = true;
+					if (!_Deserializing) _Modify_UNIONPAYAMOUNT = true;
 				}
 			}
 		}
@@ -499,7 +500,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_TOTALSELLGASVOLUME != value)
 				{
 					_TOTALSELLGASVOLUME = value;
-					_Modify_TOTALSELLGASVOLUME = true;
+					if (!_Deserializing) _Modify_TOTALSELLGASVOLUME = true;
 				}
 			}
 		}
@@ -538,7 +539,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if (_TOTALSELLAMOUNT != value)
 				{
 					_TOTALSELLAMOUNT = value;
-					_Modify_TOTALSELLAMOUNT = true;
+					if (!_Deserializing) _Modify_TOTALSELLAMOUNT = true;
 				}
 			}
 		}
@@ -665,6 +666,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             { 
                 _Modify_CASHPAYAMOUNT = value; 
             }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 		#endregion

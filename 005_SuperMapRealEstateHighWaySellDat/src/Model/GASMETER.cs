@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         /// 所属商户代码
         /// </summary>
         private string _SHOPCODE;
+        private bool _Deserializing;
 
         [DataMember]
         public string SHOPCODE
@@ -31,7 +32,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
 				    _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
 		    }
 	    }
@@ -257,7 +258,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (oldvalue != newValue)
                 {
 				    _OILTANKNUM = value;
-                    _Modify_OILTANKNUM = true;
+                    if (!_Deserializing) _Modify_OILTANKNUM = true;
                 }
 		    }
 	    }
@@ -340,7 +341,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (oldvalue != newValue)
                 {
 				    _NOWVOLOFOIL = value;
-                    _Modify_NOWVOLOFOIL = true;
+                    if (!_Deserializing) _Modify_NOWVOLOFOIL = true;
                 }
 		    }
 	    }
@@ -382,7 +383,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (oldvalue != newValue)
                 {
 				    _VOLOFTEMPERATURE20 = value;
-                    _Modify_VOLOFTEMPERATURE20 = true;
+                    if (!_Deserializing) _Modify_VOLOFTEMPERATURE20 = true;
                 }
 		    }
 	    }
@@ -466,7 +467,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (oldvalue != newValue)
                 {
 				    _OILHEIGHT = value;
-                    _Modify_OILHEIGHT = true;
+                    if (!_Deserializing) _Modify_OILHEIGHT = true;
                 }
 		    }
 	    }
@@ -508,7 +509,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (oldvalue != newValue)
                 {
 				    _WATERHEIGHT = value;
-                    _Modify_WATERHEIGHT = true;
+                    if (!_Deserializing) _Modify_WATERHEIGHT = true;
                 }
 		    }
 	    }
@@ -550,7 +551,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (oldvalue != newValue)
                 {
 				    _VOLOFWATER = value;
-                    _Modify_VOLOFWATER = true;
+                    if (!_Deserializing) _Modify_VOLOFWATER = true;
                 }
 		    }
 	    }
@@ -592,7 +593,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (oldvalue != newValue)
                 {
 				    _TEMPERATUTROFOIL = value;
-                    _Modify_TEMPERATUTROFOIL = true;
+                    if (!_Deserializing) _Modify_TEMPERATUTROFOIL = true;
                 }
 		    }
 	    }
@@ -676,7 +677,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
 				    _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
 		    }
 	    }
@@ -736,6 +737,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             {
               _Modify_CREATE_STAFF_NAME = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
 

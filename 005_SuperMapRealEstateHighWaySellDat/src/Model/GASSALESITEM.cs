@@ -68,6 +68,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 	private bool _Modify_UNIONPAYAMOUNT;
 	private DateTime? _CREATE_DATE;
 	private bool _Modify_CREATE_DATE;
+	private bool _Deserializing;
 
         #endregion Fields
         #region Properties
@@ -84,7 +85,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -110,7 +111,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -260,7 +261,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TRADETIME != value)
                 {
                     _TRADETIME = value;
-                    _Modify_TRADETIME = true;
+                    if (!_Deserializing) _Modify_TRADETIME = true;
                 }
             }
         }
@@ -348,7 +349,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_REFUELINGGUNNUM != value)
                 {
                     _REFUELINGGUNNUM = value;
-                    _Modify_REFUELINGGUNNUM = true;
+                    if (!_Deserializing) _Modify_REFUELINGGUNNUM = true;
                 }
             }
         }
@@ -393,7 +394,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TOTALSELLGASVOLUME != value)
                 {
                     _TOTALSELLGASVOLUME = value;
-                    _Modify_TOTALSELLGASVOLUME = true;
+                    if (!_Deserializing) _Modify_TOTALSELLGASVOLUME = true;
                 }
             }
         }
@@ -439,7 +440,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TOTALSELLAMOUNT != value)
                 {
                     _TOTALSELLAMOUNT = value;
-                    _Modify_TOTALSELLAMOUNT = true;
+                    if (!_Deserializing) _Modify_TOTALSELLAMOUNT = true;
                 }
             }
         }
@@ -460,7 +461,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPAMOUNT != value)
                 {
                     _SHOPAMOUNT = value;
-                    _Modify_SHOPAMOUNT = true;
+                    if (!_Deserializing) _Modify_SHOPAMOUNT = true;
                 }
             }
         }
@@ -527,7 +528,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_WECHATPAYAMOUNT != value)
                 {
                     _WECHATPAYAMOUNT = value;
-                    _Modify_WECHATPAYAMOUNT = true;
+                    if (!_Deserializing) _Modify_WECHATPAYAMOUNT = true;
                 }
             }
         }
@@ -569,7 +570,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_UNIONPAYAMOUNT != value)
                 {
                     _UNIONPAYAMOUNT = value;
-                    _Modify_UNIONPAYAMOUNT = true;
+                    if (!_Deserializing) _Modify_UNIONPAYAMOUNT = true;
                 }
             }
         }
@@ -600,6 +601,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_CREATE_DATE; }
             set { _Modify_CREATE_DATE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
         #endregion Properties

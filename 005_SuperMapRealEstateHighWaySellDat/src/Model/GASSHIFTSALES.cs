@@ -49,6 +49,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         private bool _Modify_TOTALAMOUNT;
         private DateTime? _CREATE_DATE;
         private bool _Modify_CREATE_DATE;
+        private bool _Deserializing;
 
     	#endregion 字段声明
 
@@ -73,7 +74,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     _SERVERPARTCODE = value;
                     // The flag is only ever set to true here; clearing it is left to the caller
                     // through Modify_SERVERPARTCODE.
-                    this._Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -111,7 +112,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -339,7 +340,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if( _WORKSTARTTIME != value)
                 {
                     _WORKSTARTTIME = value;
-                    _Modify_WORKSTARTTIME = true;
+                    if (!_Deserializing) _Modify_WORKSTARTTIME = true;
                 }
             }
         }
@@ -375,7 +376,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if( _WORKENDTIME != value)
                 {
                     _WORKENDTIME = value;
-                    _Modify_WORKENDTIME = true;
+                    if (!_Deserializing) _Modify_WORKENDTIME = true;
                 }
             }
         }
@@ -413,7 +414,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_WORKTYPE != value)
                 {
                     _WORKTYPE = value;
-                    this._Modify_WORKTYPE = true;
+                    if (!_Deserializing) this._Modify_WORKTYPE = true;
                 }
             }
         }
@@ -559,7 +560,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if( _TOTALTRADENUM != value)
                 {
                     _TOTALTRADENUM = value;
-                    _Modify_TOTALTRADENUM = true;
+                    if (!_Deserializing) _Modify_TOTALTRADENUM = true;
                 }
             }
         }
@@ -631,7 +632,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if( _NOGASAMOUNT != value)
                 {
                     _NOGASAMOUNT = value;
-                    _Modify_NOGASAMOUNT = true;
+                    if (!_Deserializing) _Modify_NOGASAMOUNT = true;
                 }
             }
         }
@@ -669,7 +670,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if( _TOTALAMOUNT != value)
                 {
                     _TOTALAMOUNT = value;
-                    _Modify_TOTALAMOUNT = true;
+                    if (!_Deserializing) _Modify_TOTALAMOUNT = true;
                 }
             }
         }
@@ -724,6 +725,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             {
                 _Modify_CREATE_DATE = value;
             }
+        }
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
     	#endregion 属性声明

@@ -71,6 +71,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		private bool _Modify_OPERATE_TYPE;
 		private Double? _ACTUAL_CASHPAY;
 		private bool _Modify_ACTUAL_CASHPAY;
+		private bool _Deserializing;
 
         /// <summary>
         /// 内码(加密字符串)
@@ -130,7 +131,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PERSONSELL_ID != value)
                 {
                     _PERSONSELL_ID = value;
-                    _Modify_PERSONSELL_ID = true;
+                    if (!_Deserializing) _Modify_PERSONSELL_ID = true;
                 }
                 _PERSONSELL_ID_Encrypt = null;
             }
@@ -158,7 +159,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -185,7 +186,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -212,7 +213,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -239,7 +240,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -266,7 +267,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SELL_ENDDATE != value)
                 {
                     _SELL_ENDDATE = value;
-                    _Modify_SELL_ENDDATE = true;
+                    if (!_Deserializing) _Modify_SELL_ENDDATE = true;
                 }
             }
         }
@@ -293,7 +294,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SELL_STARTDATE != value)
                 {
                     _SELL_STARTDATE = value;
-                    _Modify_SELL_STARTDATE = true;
+                    if (!_Deserializing) _Modify_SELL_STARTDATE = true;
                 }
             }
         }
@@ -320,7 +321,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -347,7 +348,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -455,7 +456,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TICKETCOUNT != value)
                 {
                     _TICKETCOUNT = value;
-                    _Modify_TICKETCOUNT = true;
+                    if (!_Deserializing) _Modify_TICKETCOUNT = true;
                 }
             }
         }
@@ -482,7 +483,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TOTALCOUNT != value)
                 {
                     _TOTALCOUNT = value;
-                    _Modify_TOTALCOUNT = true;
+                    if (!_Deserializing) _Modify_TOTALCOUNT = true;
                 }
             }
         }
@@ -509,7 +510,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TOTALSELLAMOUNT != value)
                 {
                     _TOTALSELLAMOUNT = value;
-                    _Modify_TOTALSELLAMOUNT = true;
+                    if (!_Deserializing) _Modify_TOTALSELLAMOUNT = true;
                 }
             }
         }
@@ -536,7 +537,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TOTALOFFAMOUNT != value)
                 {
                     _TOTALOFFAMOUNT = value;
-                    _Modify_TOTALOFFAMOUNT = true;
+                    if (!_Deserializing) _Modify_TOTALOFFAMOUNT = true;
                 }
             }
         }
@@ -617,7 +618,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TICKETBILL != value)
                 {
                     _TICKETBILL = value;
-                    _Modify_TICKETBILL = true;
+                    if (!_Deserializing) _Modify_TICKETBILL = true;
                 }
             }
         }
@@ -644,7 +645,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_VIPPERSON != value)
                 {
                     _VIPPERSON = value;
-                    _Modify_VIPPERSON = true;
+                    if (!_Deserializing) _Modify_VIPPERSON = true;
                 }
             }
         }
@@ -698,7 +699,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_OTHERPAY != value)
                 {
                     _OTHERPAY = value;
-                    _Modify_OTHERPAY = true;
+                    if (!_Deserializing) _Modify_OTHERPAY = true;
                 }
             }
         }
@@ -806,7 +807,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_VALID != value)
                 {
                     _VALID = value;
-                    _Modify_VALID = true;
+                    if (!_Deserializing) _Modify_VALID = true;
                 }
             }
         }
@@ -833,7 +834,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PERSONSELL_DESC != value)
                 {
                     _PERSONSELL_DESC = value;
-                    _Modify_PERSONSELL_DESC = true;
+                    if (!_Deserializing) _Modify_PERSONSELL_DESC = true;
                 }
             }
         }
@@ -860,7 +861,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_OPERATE_TYPE != value)
                 {
                     _OPERATE_TYPE = value;
-                    _Modify_OPERATE_TYPE = true;
+                    if (!_Deserializing) _Modify_OPERATE_TYPE = true;
                 }
             }
         }
@@ -900,6 +901,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_ACTUAL_CASHPAY; }
             set { _Modify_ACTUAL_CASHPAY = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

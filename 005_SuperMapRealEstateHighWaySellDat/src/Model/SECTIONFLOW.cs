@@ -40,6 +40,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		private bool _Modify_SECTIONFLOW_STATUS;
 		private String _SECTIONFLOW_DESC;
 		private bool _Modify_SECTIONFLOW_DESC;
+		private bool _Deserializing;
 
         /// <summary>
         /// 主键ID(加密字符串) [可为Null] [不可自动生成]
@@ -88,7 +89,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SECTIONFLOW_ID != value)
                 {
                     _SECTIONFLOW_ID = value;
-                    _Modify_SECTIONFLOW_ID = true;
+                    if (!_Deserializing) _Modify_SECTIONFLOW_ID = true;
                 }
 				// The cache is dropped on every assignment, even an unchanged one, so the
 				// encrypted form can never lag behind the key.
@@ -122,7 +123,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -152,7 +153,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -179,7 +180,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_REGION != value)
                 {
                     _SERVERPART_REGION = value;
-                    _Modify_SERVERPART_REGION = true;
+                    if (!_Deserializing) _Modify_SERVERPART_REGION = true;
                 }
             }
         }
@@ -206,7 +207,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SECTIONFLOW_NUM != value)
                 {
                     _SECTIONFLOW_NUM = value;
-                    _Modify_SECTIONFLOW_NUM = true;
+                    if (!_Deserializing) _Modify_SECTIONFLOW_NUM = true;
                 }
             }
         }
@@ -233,7 +234,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_FLOW != value)
                 {
                     _SERVERPART_FLOW = value;
-                    _Modify_SERVERPART_FLOW = true;
+                    if (!_Deserializing) _Modify_SERVERPART_FLOW = true;
                 }
             }
         }
@@ -260,7 +261,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_STATISTICS_DATE != value)
                 {
                     _STATISTICS_DATE = value;
-                    _Modify_STATISTICS_DATE = true;
+                    if (!_Deserializing) _Modify_STATISTICS_DATE = true;
                 }
             }
         }
@@ -289,7 +290,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -318,7 +319,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SECTIONFLOW_STATUS != value)
                 {
                     _SECTIONFLOW_STATUS = value;
-                    _Modify_SECTIONFLOW_STATUS = true;
+                    if (!_Deserializing) _Modify_SECTIONFLOW_STATUS = true;
                 }
             }
         }
@@ -345,7 +346,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SECTIONFLOW_DESC != value)
                 {
                     _SECTIONFLOW_DESC = value;
-                    _Modify_SECTIONFLOW_DESC = true;
+                    if (!_Deserializing) _Modify_SECTIONFLOW_DESC = true;
                 }
             }
         }
@@ -358,6 +359,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_SECTIONFLOW_DESC; }
             set { _Modify_SECTIONFLOW_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

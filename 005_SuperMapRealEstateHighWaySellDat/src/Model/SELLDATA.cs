@@ -128,6 +128,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         private bool _Modify_COMMODITY_MAXPRICE;
         private Nullable<double> _COMMODITY_MINPRICE;
         private bool _Modify_COMMODITY_MINPRICE;
+        private bool _Deserializing;
 
         /// <summary>
         /// 促销价
@@ -326,7 +327,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SUPPLIER_ID != value))
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -400,7 +401,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_RETAIL_DUTY != value))
                 {
                     _RETAIL_DUTY = value;
-                    _Modify_RETAIL_DUTY = true;
+                    if (!_Deserializing) _Modify_RETAIL_DUTY = true;
                 }
             }
         }
@@ -602,7 +603,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SELLDATA_DATE != value))
                 {
                     _SELLDATA_DATE = value;
-                    _Modify_SELLDATA_DATE = true;
+                    if (!_Deserializing) _Modify_SELLDATA_DATE = true;
                 }
             }
         }
@@ -628,7 +629,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SERVERPARTCODE != value))
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -652,7 +653,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SHOPCODE != value))
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -676,7 +677,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SHOPNAME != value))
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -727,7 +728,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_TICKETCODE != value))
                 {
                     _TICKETCODE = value;
-                    _Modify_TICKETCODE = true;
+                    if (!_Deserializing) _Modify_TICKETCODE = true;
                 }
             }
         }
@@ -751,7 +752,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_WORKER_NAME != value))
                 {
                     _WORKER_NAME = value;
-                    _Modify_WORKER_NAME = true;
+                    if (!_Deserializing) _Modify_WORKER_NAME = true;
                 }
             }
         }
@@ -773,7 +774,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_WORKERCODE != value))
                 {
                     _WORKERCODE = value;
-                    _Modify_WORKERCODE = true;
+                    if (!_Deserializing) _Modify_WORKERCODE = true;
                 }
             }
         }
@@ -799,7 +800,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SELLCOUNT != value))
                 {
                     _SELLCOUNT = value;
-                    _Modify_SELLCOUNT = true;
+                    if (!_Deserializing) _Modify_SELLCOUNT = true;
                 }
             }
         }
@@ -825,7 +826,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SELLPRICE != value))
                 {
                     _SELLPRICE = value;
-                    _Modify_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_SELLPRICE = true;
                 }
             }
         }
@@ -851,7 +852,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_OFFPRICE != value))
                 {
                     _OFFPRICE = value;
-                    _Modify_OFFPRICE = true;
+                    if (!_Deserializing) _Modify_OFFPRICE = true;
                 }
             }
         }
@@ -925,7 +926,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_OPERATE_DATE != value))
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -951,7 +952,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_VALID != value))
                 {
                     _VALID = value;
-                    _Modify_VALID = true;
+                    if (!_Deserializing) _Modify_VALID = true;
                 }
             }
         }
@@ -975,7 +976,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SELLDESC != value))
                 {
                     _SELLDESC = value;
-                    _Modify_SELLDESC = true;
+                    if (!_Deserializing) _Modify_SELLDESC = true;
                 }
             }
         }
@@ -1001,7 +1002,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_OPERATE_TYPE != value))
                 {
                     _OPERATE_TYPE = value;
-                    _Modify_OPERATE_TYPE = true;
+                    if (!_Deserializing) _Modify_OPERATE_TYPE = true;
                 }
             }
         }
@@ -1066,7 +1067,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SELLDATA_ID != value))
                 {
                     _SELLDATA_ID = value;
-                    _Modify_SELLDATA_ID = true;
+                    if (!_Deserializing) _Modify_SELLDATA_ID = true;
                 }
 
                 // The cache is dropped on every assignment, including an unchanged value, so the
@@ -1116,7 +1117,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SERVERPART_ID != value))
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -1138,7 +1139,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_SERVERPART_NAME != value))
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -1163,7 +1164,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if ((_PROVINCE_CODE != value))
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -1566,6 +1567,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_COMMODITY_MINPRICE; }
             set { _Modify_COMMODITY_MINPRICE = value; }
+        }
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -67,6 +67,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		private bool _Modify_SHOPNAME;
 		private String _MACHINECODE;
 		private bool _Modify_MACHINECODE;
+		private bool _Deserializing;
 
         /// <summary>
         /// 内码(加密字符串)
@@ -99,7 +100,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SELLDATA_EXTRA_DESC != value)
                 {
                     _SELLDATA_EXTRA_DESC = value;
-                    _Modify_SELLDATA_EXTRA_DESC = true;
+                    if (!_Deserializing) _Modify_SELLDATA_EXTRA_DESC = true;
                 }
             }
         }
@@ -207,7 +208,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_TICKETCODE != value)
                 {
                     _TICKETCODE = value;
-                    _Modify_TICKETCODE = true;
+                    if (!_Deserializing) _Modify_TICKETCODE = true;
                 }
             }
         }
@@ -234,7 +235,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_WORKERCODE != value)
                 {
                     _WORKERCODE = value;
-                    _Modify_WORKERCODE = true;
+                    if (!_Deserializing) _Modify_WORKERCODE = true;
                 }
             }
         }
@@ -261,7 +262,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_WORKER_NAME != value)
                 {
                     _WORKER_NAME = value;
-                    _Modify_WORKER_NAME = true;
+                    if (!_Deserializing) _Modify_WORKER_NAME = true;
                 }
             }
         }
@@ -450,7 +451,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -477,7 +478,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SELLCOUNT != value)
                 {
                     _SELLCOUNT = value;
-                    _Modify_SELLCOUNT = true;
+                    if (!_Deserializing) _Modify_SELLCOUNT = true;
                 }
             }
         }
@@ -504,7 +505,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SELLPRICE != value)
                 {
                     _SELLPRICE = value;
-                    _Modify_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_SELLPRICE = true;
                 }
             }
         }
@@ -531,7 +532,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_OFFPRICE != value)
                 {
                     _OFFPRICE = value;
-                    _Modify_OFFPRICE = true;
+                    if (!_Deserializing) _Modify_OFFPRICE = true;
                 }
             }
         }
@@ -558,7 +559,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SELLDATA_EXTRA_ID != value)
                 {
                     _SELLDATA_EXTRA_ID = value;
-                    _Modify_SELLDATA_EXTRA_ID = true;
+                    if (!_Deserializing) _Modify_SELLDATA_EXTRA_ID = true;
                 }
                 _SELLDATA_EXTRA_ID_Encrypt = null;
             }
@@ -586,7 +587,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SELLDATA_TYPE != value)
                 {
                     _SELLDATA_TYPE = value;
-                    _Modify_SELLDATA_TYPE = true;
+                    if (!_Deserializing) _Modify_SELLDATA_TYPE = true;
                 }
             }
         }
@@ -613,7 +614,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SELLDATA_DATE != value)
                 {
                     _SELLDATA_DATE = value;
-                    _Modify_SELLDATA_DATE = true;
+                    if (!_Deserializing) _Modify_SELLDATA_DATE = true;
                 }
             }
         }
@@ -640,7 +641,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -667,7 +668,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -694,7 +695,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -721,7 +722,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTCODE != value)
                 {
                     _SERVERPARTCODE = value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -748,7 +749,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -775,7 +776,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -802,7 +803,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -842,6 +843,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_MACHINECODE; }
             set { _Modify_MACHINECODE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	}
 }

@@ -136,6 +136,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 		private bool _Modify_SELLDESC=false;
 		private decimal? _OPERATE_TYPE;
 		private bool _Modify_OPERATE_TYPE=false;
+		private bool _Deserializing;
 /// <summary>
 ///SELLDATA_ID的Encrypt变体
 /// </summary>
@@ -194,7 +195,7 @@ public int? SELLDATA_ID
 			if(this._SELLDATA_ID!=value)
 			{
 				this._SELLDATA_ID=value;
-				_Modify_SELLDATA_ID=true;
+				if (!_Deserializing) _Modify_SELLDATA_ID=true;
 			}
             // The cache is cleared even when the value did not change. This is harmless, because
             // the next read simply re-encrypts the same key. It guarantees the encrypted form is
@@ -272,7 +273,7 @@ public int? SERVERPART_ID
 			if(this._SERVERPART_ID!=value)
 			{
 				this._SERVERPART_ID=value;
-				_Modify_SERVERPART_ID=true;
+				if (!_Deserializing) _Modify_SERVERPART_ID=true;
 			}
 		}
 }
@@ -309,7 +310,7 @@ public string SERVERPART_NAME
 			if(this._SERVERPART_NAME!=value)
 			{
 				this._SERVERPART_NAME=value;
-				_Modify_SERVERPART_NAME=true;
+				if (!_Deserializing) _Modify_SERVERPART_NAME=true;
 			}
 		}
 }
@@ -343,7 +344,7 @@ public int? PROVINCE_CODE
 			if(this._PROVINCE_CODE!=value)
 			{
 				this._PROVINCE_CODE=value;
-				_Modify_PROVINCE_CODE=true;
+				if (!_Deserializing) _Modify_PROVINCE_CODE=true;
 			}
 		}
 }
@@ -1162,7 +1163,7 @@ public int? SUPPLIER_ID
 			if(this._SUPPLIER_ID!=value)
 			{
 				this._SUPPLIER_ID=value;
-				_Modify_SUPPLIER_ID=true;
+				if (!_Deserializing) _Modify_SUPPLIER_ID=true;
 			}
 		}
 }
@@ -1266,7 +1267,7 @@ public short? RETAIL_DUTY
 			if(this._RETAIL_DUTY!=value)
 			{
 				this._RETAIL_DUTY=value;
-				_Modify_RETAIL_DUTY=true;
+				if (!_Deserializing) _Modify_RETAIL_DUTY=true;
 			}
 		}
 }
@@ -1544,7 +1545,7 @@ public DateTime? SELLDATA_DATE
 			if(this._SELLDATA_DATE!=value)
 			{
 				this._SELLDATA_DATE=value;
-				_Modify_SELLDATA_DATE=true;
+				if (!_Deserializing) _Modify_SELLDATA_DATE=true;
 			}
 		}
 }
@@ -1578,7 +1579,7 @@ public string SERVERPARTCODE
 			if(this._SERVERPARTCODE!=value)
 			{
 				this._SERVERPARTCODE=value;
-				_Modify_SERVERPARTCODE=true;
+				if (!_Deserializing) _Modify_SERVERPARTCODE=true;
 			}
 		}
 }
@@ -1612,7 +1613,7 @@ public string SHOPCODE
 			if(this._SHOPCODE!=value)
 			{
 				this._SHOPCODE=value;
-				_Modify_SHOPCODE=true;
+				if (!_Deserializing) _Modify_SHOPCODE=true;
 			}
 		}
 }
@@ -1646,7 +1647,7 @@ public string SHOPNAME
 			if(this._SHOPNAME!=value)
 			{
 				this._SHOPNAME=value;
-				_Modify_SHOPNAME=true;
+				if (!_Deserializing) _Modify_SHOPNAME=true;
 			}
 		}
 }
@@ -1714,7 +1715,7 @@ public string TICKETCODE
 			if(this._TICKETCODE!=value)
 			{
 				this._TICKETCODE=value;
-				_Modify_TICKETCODE=true;
+				if (!_Deserializing) _Modify_TICKETCODE=true;
 			}
 		}
 }
@@ -1748,7 +1749,7 @@ public string WORKER_NAME
 			if(this._WORKER_NAME!=value)
 			{
 				this._WORKER_NAME=value;
-				_Modify_WORKER_NAME=true;
+				if (!_Deserializing) _Modify_WORKER_NAME=true;
 			}
 		}
 }
@@ -1782,7 +1783,7 @@ public string WORKERCODE
 			if(this._WORKERCODE!=value)
 			{
 				this._WORKERCODE=value;
-				_Modify_WORKERCODE=true;
+				if (!_Deserializing) _Modify_WORKERCODE=true;
 			}
 		}
 }
@@ -1819,7 +1820,7 @@ public double? SELLCOUNT
 			if(this._SELLCOUNT!=value)
 			{
 				this._SELLCOUNT=value;
-				_Modify_SELLCOUNT=true;
+				if (!_Deserializing) _Modify_SELLCOUNT=true;
 			}
 		}
 }
@@ -1853,7 +1854,7 @@ public double? SELLPRICE
 			if(this._SELLPRICE!=value)
 			{
 				this._SELLPRICE=value;
-				_Modify_SELLPRICE=true;
+				if (!_Deserializing) _Modify_SELLPRICE=true;
 			}
 		}
 }
@@ -1887,7 +1888,7 @@ public double? OFFPRICE
 			if(this._OFFPRICE!=value)
 			{
 				this._OFFPRICE=value;
-				_Modify_OFFPRICE=true;
+				if (!_Deserializing) _Modify_OFFPRICE=true;
 			}
 		}
 }
@@ -1993,7 +1994,7 @@ public DateTime? OPERATE_DATE
 			if(this._OPERATE_DATE!=value)
 			{
 				this._OPERATE_DATE=value;
-				_Modify_OPERATE_DATE=true;
+				if (!_Deserializing) _Modify_OPERATE_DATE=true;
 			}
 		}
 }
@@ -2027,7 +2028,7 @@ public short? VALID
 			if(this._VALID!=value)
 			{
 				this._VALID=value;
-				_Modify_VALID=true;
+				if (!_Deserializing) _Modify_VALID=true;
 			}
 		}
 }
@@ -2061,7 +2062,7 @@ public string SELLDESC
 			if(this._SELLDESC!=value)
 			{
 				this._SELLDESC=value;
-				_Modify_SELLDESC=true;
+				if (!_Deserializing) _Modify_SELLDESC=true;
 			}
 		}
 }
@@ -2097,7 +2098,7 @@ public decimal? OPERATE_TYPE
 			if(this._OPERATE_TYPE!=value)
 			{
 				this._OPERATE_TYPE=value;
-				_Modify_OPERATE_TYPE=true;
+				if (!_Deserializing) _Modify_OPERATE_TYPE=true;
 			}
 		}
 }
@@ -2117,6 +2118,16 @@ public bool Modify_OPERATE_TYPE
 		{
 			_Modify_OPERATE_TYPE=value;
 		}
+}
+[OnDeserializing]
+private void OnDeserializingMethod(StreamingContext context)
+{
+    _Deserializing = true;
+}
+[OnDeserialized]
+private void OnDeserializedMethod(StreamingContext context)
+{
+    _Deserializing = false;
 }
 }
 }

@@ -23,6 +23,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         /// 数量变更标识
         /// </summary>
         private Boolean _Modify_SELLCOUNT;
+        private bool _Deserializing;
         /// <summary>
         /// 商品的销售数量
         /// </summary>
@@ -43,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SELLCOUNT!=value)
                 {
                     _SELLCOUNT =value;
-                    _Modify_SELLCOUNT = true;
+                    if (!_Deserializing) _Modify_SELLCOUNT = true;
                 }
             }
             get
@@ -90,7 +91,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SELLPRICE!=value)
                 {
                     _SELLPRICE =value;
-                    _Modify_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_SELLPRICE = true;
                 }
             }
             get
@@ -133,7 +134,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_OFFPRICE!=value)
                 {
                     _OFFPRICE =value;
-                    _Modify_OFFPRICE = true;
+                    if (!_Deserializing) _Modify_OFFPRICE = true;
                 }
             }
             get
@@ -265,7 +266,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_OPERATE_DATE!=value)
                 {
                     _OPERATE_DATE =value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
             get
@@ -309,7 +310,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_VALID!=value)
                 {
                     _VALID =value;
-                    _Modify_VALID = true;
+                    if (!_Deserializing) _Modify_VALID = true;
                 }
             }
             get
@@ -353,7 +354,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SELLDESC!=value)
                 {
                     _SELLDESC =value;
-                    _Modify_SELLDESC = true;
+                    if (!_Deserializing) _Modify_SELLDESC = true;
                 }
             }
             get
@@ -397,7 +398,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_OPERATE_TYPE!=value)
                 {
                     _OPERATE_TYPE =value;
-                    _Modify_OPERATE_TYPE = true;
+                    if (!_Deserializing) _Modify_OPERATE_TYPE = true;
                 }
             }
             get
@@ -483,7 +484,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SELLDATA_ID!=value)
                 {
                     _SELLDATA_ID =value;
-                    _Modify_SELLDATA_ID = true;
+                    if (!_Deserializing) _Modify_SELLDATA_ID = true;
                 }
 				// The cache is cleared outside the comparison on purpose. A value set through
 				// SELLDATA_ID_Encrypt and then reassigned here still gets a freshly encrypted
@@ -575,7 +576,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SERVERPART_ID!=value)
                 {
                     _SERVERPART_ID =value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
             get
@@ -615,7 +616,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
 				if(_SERVERPART_NAME!=value)
 				{
 				_SERVERPART_NAME =value;
-				_Modify_SERVERPART_NAME = true;
+				if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 			get
@@ -659,7 +660,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_PROVINCE_CODE!=value)
                 {
                     _PROVINCE_CODE =value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
             get
@@ -1672,7 +1673,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SUPPLIER_ID!=value)
                 {
                     _SUPPLIER_ID =value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
             get
@@ -1800,7 +1801,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_RETAIL_DUTY!=value)
                 {
                     _RETAIL_DUTY =value;
-                    _Modify_RETAIL_DUTY = true;
+                    if (!_Deserializing) _Modify_RETAIL_DUTY = true;
                 }
             }
             get
@@ -2141,7 +2142,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SELLDATA_DATE!=value)
                 {
                     _SELLDATA_DATE =value;
-                    _Modify_SELLDATA_DATE = true;
+                    if (!_Deserializing) _Modify_SELLDATA_DATE = true;
                 }
             }
             get
@@ -2184,7 +2185,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SERVERPARTCODE!=value)
                 {
                     _SERVERPARTCODE =value;
-                    _Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) _Modify_SERVERPARTCODE = true;
                 }
             }
             get
@@ -2226,7 +2227,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SHOPCODE!=value)
                 {
                     _SHOPCODE =value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
             get
@@ -2268,7 +2269,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_SHOPNAME!=value)
                 {
                     _SHOPNAME =value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
             get
@@ -2355,7 +2356,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_TICKETCODE!=value)
                 {
                     _TICKETCODE =value;
-                    _Modify_TICKETCODE = true;
+                    if (!_Deserializing) _Modify_TICKETCODE = true;
                 }
             }
             get
@@ -2399,7 +2400,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_WORKER_NAME!=value)
                 {
                     _WORKER_NAME =value;
-                    _Modify_WORKER_NAME = true;
+                    if (!_Deserializing) _Modify_WORKER_NAME = true;
                 }
             }
             get
@@ -2441,7 +2442,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if(_WORKERCODE!=value)
                 {
                     _WORKERCODE =value;
-                    _Modify_WORKERCODE = true;
+                    if (!_Deserializing) _Modify_WORKERCODE = true;
                 }
             }
             get
@@ -2463,6 +2464,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             {
                 return _Modify_WORKERCODE;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -20,6 +20,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         /// 销售明细信息唯一编码
         ///</summary>
         private System.Nullable<int> _YSSELLDETAILS_ID;
+        private bool _Deserializing;
         ///<summary>
         /// 销售明细信息唯一编码
         ///</summary>
@@ -82,7 +83,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._YSSELLDETAILS_ID != value)
                 {
                     this._YSSELLDETAILS_ID = value;
-                    this._Modify_YSSELLDETAILS_ID = true;
+                    if (!_Deserializing) this._Modify_YSSELLDETAILS_ID = true;
                 }
                 // This has to run after the value update and outside the change check. Otherwise
                 // an encrypted string set earlier could outlive a later ID assignment.
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLMASTER_CODE != value)
                 {
                     this._SELLMASTER_CODE = value;
-                    this._Modify_SELLMASTER_CODE = true;
+                    if (!_Deserializing) this._Modify_SELLMASTER_CODE = true;
                 }
             }
         }
@@ -400,7 +401,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLDETAILS_COUNT != value)
                 {
                     this._SELLDETAILS_COUNT = value;
-                    this._Modify_SELLDETAILS_COUNT = true;
+                    if (!_Deserializing) this._Modify_SELLDETAILS_COUNT = true;
                 }
             }
         }
@@ -444,7 +445,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLDETAILS_PRICE != value)
                 {
                     this._SELLDETAILS_PRICE = value;
-                    this._Modify_SELLDETAILS_PRICE = true;
+                    if (!_Deserializing) this._Modify_SELLDETAILS_PRICE = true;
                 }
             }
         }
@@ -491,7 +492,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLDETAILS_OFFPRICE != value)
                 {
                     this._SELLDETAILS_OFFPRICE = value;
-                    this._Modify_SELLDETAILS_OFFPRICE = true;
+                    if (!_Deserializing) this._Modify_SELLDETAILS_OFFPRICE = true;
                 }
             }
         }
@@ -535,7 +536,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLDETAILS_AMOUNT != value)
                 {
                     this._SELLDETAILS_AMOUNT = value;
-                    this._Modify_SELLDETAILS_AMOUNT = true;
+                    if (!_Deserializing) this._Modify_SELLDETAILS_AMOUNT = true;
                 }
             }
         }
@@ -627,7 +628,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._PAYMENT_TYPE != value)
                 {
                     this._PAYMENT_TYPE = value;
-                    this._Modify_PAYMENT_TYPE = true;
+                    if (!_Deserializing) this._Modify_PAYMENT_TYPE = true;
                 }
             }
         }
@@ -717,7 +718,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLDETAILS_DESC != value)
                 {
                     this._SELLDETAILS_DESC = value;
-                    this._Modify_SELLDETAILS_DESC = true;
+                    if (!_Deserializing) this._Modify_SELLDETAILS_DESC = true;
                 }
             }
         }
@@ -763,7 +764,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._TRANSFER_STATE != value)
                 {
                     this._TRANSFER_STATE = value;
-                    this._Modify_TRANSFER_STATE = true;
+                    if (!_Deserializing) this._Modify_TRANSFER_STATE = true;
                 }
             }
         }
@@ -786,6 +787,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
             {
                 this._Modify_TRANSFER_STATE = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 
     }

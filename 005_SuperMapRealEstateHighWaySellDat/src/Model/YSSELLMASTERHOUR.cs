@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         /// 加密的内码（商品销售小时）
         /// </summary>  
         private string _YSSELLMASTERHOURIDEncrypt;
+        private bool _Deserializing;
 
         /// <summary>
         /// Read side of the encrypted key: built lazily from the plain ID and cached, so it stays
@@ -81,7 +82,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                     this._YSSELLMASTERHOUR_ID = value;
                     // The flag is only ever raised here, never cleared; the caller resets it
                     // through Modify_YSSELLMASTERHOUR_ID after the change has been written.
-                    _Modify_YSSELLMASTERHOUR_ID = true;
+                    if (!_Deserializing) _Modify_YSSELLMASTERHOUR_ID = true;
                 }
                 // Clearing the cache forces YSSELLMASTERHOUR_ID_Encrypt to be rebuilt from the new
                 // ID on its next read, so a stale encrypted key is never handed out.
@@ -154,7 +155,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -185,7 +186,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -216,7 +217,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -247,7 +248,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -278,7 +279,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._TICKET_COUNT != value)
                 {
                     this._TICKET_COUNT = value;
-                    _Modify_TICKET_COUNT = true;
+                    if (!_Deserializing) _Modify_TICKET_COUNT = true;
                 }
             }
         }
@@ -313,7 +314,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLMASTER_COUNT != value)
                 {
                     this._SELLMASTER_COUNT = value;
-                    _Modify_SELLMASTER_COUNT = true;
+                    if (!_Deserializing) _Modify_SELLMASTER_COUNT = true;
                 }
             }
         }
@@ -347,7 +348,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLMASTER_AMOUNT != value)
                 {
                     this._SELLMASTER_AMOUNT = value;
-                    _Modify_SELLMASTER_AMOUNT = true;
+                    if (!_Deserializing) _Modify_SELLMASTER_AMOUNT = true;
                 }
             }
         }
@@ -382,7 +383,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._STATISTICS_DATE != value)
                 {
                     this._STATISTICS_DATE = value;
-                    _Modify_STATISTICS_DATE = true;
+                    if (!_Deserializing) _Modify_STATISTICS_DATE = true;
                 }
             }
         }
@@ -416,7 +417,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._STATISTICS_HOUR != value)
                 {
                     this._STATISTICS_HOUR = value;
-                    _Modify_STATISTICS_HOUR = true;
+                    if (!_Deserializing) _Modify_STATISTICS_HOUR = true;
                 }
             }
         }
@@ -450,7 +451,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -465,6 +466,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_OPERATE_DATE; }
             set { _Modify_OPERATE_DATE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 		
     }

@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         /// 加密的内码（商品销售月）
         /// </summary>  
         private string _YSSELLMASTERMONTHIDEncrypt;
+        private bool _Deserializing;
 
         /// <summary>
         /// Read side of the encrypted key: built lazily from the plain ID and cached, so it stays
@@ -72,7 +73,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._YSSELLMASTERMONTH_ID != value)
                 {
                     this._YSSELLMASTERMONTH_ID = value;
-                    _Modify_YSSELLMASTERMONTH_ID = true;
+                    if (!_Deserializing) _Modify_YSSELLMASTERMONTH_ID = true;
                 }
                 // Forces YSSELLMASTERMONTH_ID_Encrypt to be rebuilt from the current ID on its
                 // next read.
@@ -145,7 +146,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -176,7 +177,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -207,7 +208,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -238,7 +239,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -269,7 +270,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._TICKET_COUNT != value)
                 {
                     this._TICKET_COUNT = value;
-                    _Modify_TICKET_COUNT = true;
+                    if (!_Deserializing) _Modify_TICKET_COUNT = true;
                 }
             }
         }
@@ -303,7 +304,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLMASTER_COUNT != value)
                 {
                     this._SELLMASTER_COUNT = value;
-                    _Modify_SELLMASTER_COUNT = true;
+                    if (!_Deserializing) _Modify_SELLMASTER_COUNT = true;
                 }
             }
         }
@@ -337,7 +338,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._SELLMASTER_AMOUNT != value)
                 {
                     this._SELLMASTER_AMOUNT = value;
-                    _Modify_SELLMASTER_AMOUNT = true;
+                    if (!_Deserializing) _Modify_SELLMASTER_AMOUNT = true;
                 }
             }
         }
@@ -372,7 +373,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._STATISTICS_MONTH != value)
                 {
                     this._STATISTICS_MONTH = value;
-                    _Modify_STATISTICS_MONTH = true;
+                    if (!_Deserializing) _Modify_STATISTICS_MONTH = true;
                 }
             }
         }
@@ -406,7 +407,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._STATISTICS_HOUR != value)
                 {
                     this._STATISTICS_HOUR = value;
-                    _Modify_STATISTICS_HOUR = true;
+                    if (!_Deserializing) _Modify_STATISTICS_HOUR = true;
                 }
             }
         }
@@ -441,7 +442,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._STATISTICS_DAYS != value)
                 {
                     this._STATISTICS_DAYS = value;
-                    _Modify_STATISTICS_DAYS = true;
+                    if (!_Deserializing) _Modify_STATISTICS_DAYS = true;
                 }
             }
         }
@@ -475,7 +476,7 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -490,6 +491,16 @@ namespace SuperMap.RealEstate.HighWay.SellData.Model
         {
             get { return _Modify_OPERATE_DATE; }
             set { _Modify_OPERATE_DATE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 		
     }

@@ -18,6 +18,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		/// id on the next read.
 		/// </summary>
 		private String _ACTINSTOPINION_ID_Encrypt = null;
+		private bool _Deserializing;
 		[DataMember]
 		public String ACTINSTOPINION_ID_Encrypt
 		{ 
@@ -272,7 +273,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 			    if(_STAFF_ID!= value)
                 { 
 			        _STAFF_ID = value;
-			        _Modify_STAFF_ID = true; 
+			        if (!_Deserializing) _Modify_STAFF_ID = true; 
 			    } 
             }
 		}
@@ -305,7 +306,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 			    if(_STAFF_NAME!= value)
                 { 
 			        _STAFF_NAME = value;
-			        _Modify_STAFF_NAME = true; 
+			        if (!_Deserializing) _Modify_STAFF_NAME = true; 
 			    } 
             }
 		}
@@ -491,6 +492,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
             {
                 _Modify_APPROVED_DESC = value;
 			}
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 
 	}

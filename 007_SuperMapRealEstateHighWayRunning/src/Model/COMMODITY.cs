@@ -21,7 +21,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
             set {
                 if (_USERDEFINEDTYPE_ID != value) {
                     _USERDEFINEDTYPE_ID = value;
-                    _Modify_USERDEFINEDTYPE_ID = true;
+                    if (!_Deserializing) _Modify_USERDEFINEDTYPE_ID = true;
                 }
             }
         }
@@ -495,7 +495,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
             set {
                 if (_SUPPLIER_ID != value) {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -547,7 +547,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
             set {
                 if (_RETAIL_DUTY != value) {
                     _RETAIL_DUTY = value;
-                    _Modify_RETAIL_DUTY = true;
+                    if (!_Deserializing) _Modify_RETAIL_DUTY = true;
                 }
             }
         }
@@ -635,7 +635,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
             set {
                 if (_SERVERPART_ID != value) {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -651,7 +651,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
             set {
                 if (_PROVINCE_CODE != value) {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -719,7 +719,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
             set {
                 if (_OPERATE_DATE != value) {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -883,6 +883,17 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
 
         private string _COMMODITY_SYMBOL = null;
         private bool _Modify_COMMODITY_SYMBOL = false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
+        private bool _Deserializing;
 
     }
 }

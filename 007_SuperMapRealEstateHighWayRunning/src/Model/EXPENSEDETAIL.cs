@@ -31,11 +31,12 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_SUBSIDY_STANDARD != value)
 				{
 					_SUBSIDY_STANDARD = value;
-					_Modify_SUBSIDY_STANDARD = true;
+					if (!_Deserializing) _Modify_SUBSIDY_STANDARD = true;
 				}
 			}
 		}
 		private double? _SUBSIDY_STANDARD = null; 
+		private bool _Deserializing;
 		
 		/// <summary>
 		/// Can be set directly, so callers can clear it after a save or force a column to be
@@ -214,7 +215,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_START_DATE != value)
 				{
 					_START_DATE = value;
-					_Modify_START_DATE = true;
+					if (!_Deserializing) _Modify_START_DATE = true;
 				}
 			}
 		}
@@ -246,7 +247,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_START_PLACE != value)
 				{
 					_START_PLACE = value;
-					_Modify_START_PLACE = true;
+					if (!_Deserializing) _Modify_START_PLACE = true;
 				}
 			}
 		}
@@ -342,7 +343,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_VEHICLE_TYPE != value)
 				{
 					_VEHICLE_TYPE = value;
-					_Modify_VEHICLE_TYPE = true;
+					if (!_Deserializing) _Modify_VEHICLE_TYPE = true;
 				}
 			}
 		}
@@ -442,7 +443,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_SUBSIDY_POPULATION != value)
 				{
 					_SUBSIDY_POPULATION = value;
-					_Modify_SUBSIDY_POPULATION = true;
+					if (!_Deserializing) _Modify_SUBSIDY_POPULATION = true;
 				}
 			}
 		}
@@ -474,7 +475,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_SUBSIDY_DAY != value)
 				{
 					_SUBSIDY_DAY = value;
-					_Modify_SUBSIDY_DAY = true;
+					if (!_Deserializing) _Modify_SUBSIDY_DAY = true;
 				}
 			}
 		}
@@ -506,7 +507,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_SUBSIDY_AMOUNT != value)
 				{
 					_SUBSIDY_AMOUNT = value;
-					_Modify_SUBSIDY_AMOUNT = true;
+					if (!_Deserializing) _Modify_SUBSIDY_AMOUNT = true;
 				}
 			}
 		}
@@ -542,7 +543,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_OTHER_COST != value)
 				{
 					_OTHER_COST = value;
-					_Modify_OTHER_COST = true;
+					if (!_Deserializing) _Modify_OTHER_COST = true;
 				}
 			}
 		}
@@ -574,7 +575,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_OTHERBILL_COUNT != value)
 				{
 					_OTHERBILL_COUNT = value;
-					_Modify_OTHERBILL_COUNT = true;
+					if (!_Deserializing) _Modify_OTHERBILL_COUNT = true;
 				}
 			}
 		}
@@ -606,7 +607,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if (_OTHERBILL_AMOUNT != value)
 				{
 					_OTHERBILL_AMOUNT = value;
-					_Modify_OTHERBILL_AMOUNT = true;
+					if (!_Deserializing) _Modify_OTHERBILL_AMOUNT = true;
 				}
 			}
 		}
@@ -785,6 +786,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 			}
 		}
 		private bool _Modify_EXPENSEDETAIL_DESC = false; 
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 		
 	}
 }

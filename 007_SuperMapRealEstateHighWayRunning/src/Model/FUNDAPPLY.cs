@@ -21,6 +21,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		/// other's state through the shared fields.
 		/// </summary>
 		private string _FUNDAPPLY_ID_Encrypt = null;
+		private bool _Deserializing;
 		[DataMember]
 		public string FUNDAPPLY_ID_Encrypt
 		{
@@ -133,7 +134,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RECIPIENT_BANK!=value)
 				{
 					_RECIPIENT_BANK = value;
-					_Modify_RECIPIENT_BANK = true;
+					if (!_Deserializing) _Modify_RECIPIENT_BANK = true;
 				}
 			}
 		}
@@ -154,7 +155,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RECIPIENT_ACCOUNT!=value)
 				{
 					_RECIPIENT_ACCOUNT = value;
-					_Modify_RECIPIENT_ACCOUNT = true;
+					if (!_Deserializing) _Modify_RECIPIENT_ACCOUNT = true;
 				}
 			}
 		}
@@ -175,7 +176,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAY_BANK!=value)
 				{
 					_PAY_BANK = value;
-					_Modify_PAY_BANK = true;
+					if (!_Deserializing) _Modify_PAY_BANK = true;
 				}
 			}
 		}
@@ -196,7 +197,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAY_ACCOUNT!=value)
 				{
 					_PAY_ACCOUNT = value;
-					_Modify_PAY_ACCOUNT = true;
+					if (!_Deserializing) _Modify_PAY_ACCOUNT = true;
 				}
 			}
 		}
@@ -259,7 +260,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAYEE_DEPARTMENT!=value)
 				{
 					_PAYEE_DEPARTMENT = value;
-					_Modify_PAYEE_DEPARTMENT = true;
+					if (!_Deserializing) _Modify_PAYEE_DEPARTMENT = true;
 				}
 			}
 		}
@@ -280,7 +281,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAYEE_PERSONCARD!=value)
 				{
 					_PAYEE_PERSONCARD = value;
-					_Modify_PAYEE_PERSONCARD = true;
+					if (!_Deserializing) _Modify_PAYEE_PERSONCARD = true;
 				}
 			}
 		}
@@ -301,7 +302,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAYEE_PERSON!=value)
 				{
 					_PAYEE_PERSON = value;
-					_Modify_PAYEE_PERSON = true;
+					if (!_Deserializing) _Modify_PAYEE_PERSON = true;
 				}
 			}
 		}
@@ -324,7 +325,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAYEE_DATE!=value)
 				{
 					_PAYEE_DATE = value;
-					_Modify_PAYEE_DATE = true;
+					if (!_Deserializing) _Modify_PAYEE_DATE = true;
 				}
 			}
 		}
@@ -345,7 +346,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAYEE_USE!=value)
 				{
 					_PAYEE_USE = value;
-					_Modify_PAYEE_USE = true;
+					if (!_Deserializing) _Modify_PAYEE_USE = true;
 				}
 			}
 		}
@@ -368,7 +369,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAYMENT_CAP!=value)
 				{
 					_PAYMENT_CAP = value;
-					_Modify_PAYMENT_CAP = true;
+					if (!_Deserializing) _Modify_PAYMENT_CAP = true;
 				}
 			}
 		}
@@ -392,7 +393,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PAYMENT_LOWER!=value)
 				{
 					_PAYMENT_LOWER = value;
-					_Modify_PAYMENT_LOWER = true;
+					if (!_Deserializing) _Modify_PAYMENT_LOWER = true;
 				}
 			}
 		}
@@ -438,7 +439,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_STAFF_ID!=value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -459,7 +460,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_STAFF_NAME!=value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -480,7 +481,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -543,7 +544,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PHONE!=value)
 				{
 					_PHONE = value;
-					_Modify_PHONE = true;
+					if (!_Deserializing) _Modify_PHONE = true;
 				}
 			}
 		}
@@ -564,7 +565,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RECIPIENT_NUM!=value)
 				{
 					_RECIPIENT_NUM = value;
-					_Modify_RECIPIENT_NUM = true;
+					if (!_Deserializing) _Modify_RECIPIENT_NUM = true;
 				}
 			}
 		}
@@ -585,7 +586,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RECIPIENT_NETWORK!=value)
 				{
 					_RECIPIENT_NETWORK = value;
-					_Modify_RECIPIENT_NETWORK = true;
+					if (!_Deserializing) _Modify_RECIPIENT_NETWORK = true;
 				}
 			}
 		}
@@ -677,7 +678,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PRINT_COUNT!=value)
 				{
 					_PRINT_COUNT = value;
-					_Modify_PRINT_COUNT = true;
+					if (!_Deserializing) _Modify_PRINT_COUNT = true;
 				}
 			}
 		}
@@ -698,7 +699,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -729,6 +730,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		{
             get { return _Modify_EXPENSEBILL_STATE; }
 			set { _Modify_EXPENSEBILL_STATE = value; }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion
 	}

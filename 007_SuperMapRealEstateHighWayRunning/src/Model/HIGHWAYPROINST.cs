@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		/// _HIGHWAYPROINST_ID on the next read.
 		/// </summary>
 		private string _HIGHWAYPROINST_ID_Encrypt = null;
+		private bool _Deserializing;
 		[DataMember]
         public string HIGHWAYPROINST_ID_Encrypt
         {
@@ -87,7 +88,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                     if( _Proinst_ID != value)
 					{
                         _Proinst_ID = value;
-						_Modify_Proinst_ID =true;						
+						if (!_Deserializing) _Modify_Proinst_ID =true;						
 					}
                 }
         }
@@ -157,7 +158,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                     if( _Staff_Id != value)
 					{
                         _Staff_Id = value;
-						_Modify_Staff_Id =true;						
+						if (!_Deserializing) _Modify_Staff_Id =true;						
 					}
                 }
         }
@@ -179,7 +180,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                     if( _Staff_Name != value)
 					{
                         _Staff_Name = value;
-						_Modify_Staff_Name =true;						
+						if (!_Deserializing) _Modify_Staff_Name =true;						
 					}
                 }
         }
@@ -298,6 +299,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         {
             get { return _Modify_HIGHWAYPROINST_DESC;}
             set {_Modify_HIGHWAYPROINST_DESC = value;}
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 				
 	}

@@ -19,6 +19,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         private string _HYDROPOWERTREATY_ID_Encrypt = null;
         private int? _HYDROPOWERTREATY_ID = null;
         private bool _Modify_HYDROPOWERTREATY_ID = false;
+        private bool _Deserializing;
 
         /// <summary>
         /// 水电费协议Id加密
@@ -119,7 +120,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_PROINSTCOMPACT_ID != value)
                 {
                     _PROINSTCOMPACT_ID = value;
-                    _Modify_PROINSTCOMPACT_ID = true;
+                    if (!_Deserializing) _Modify_PROINSTCOMPACT_ID = true;
                 }
             }
         }
@@ -235,7 +236,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_WATER_RATE != value)
                 {
                     _WATER_RATE = value;
-                    _Modify_WATER_RATE = true;
+                    if (!_Deserializing) _Modify_WATER_RATE = true;
                 }
             }
         }
@@ -431,7 +432,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_OTHER_PRICE != value)
                 {
                     _OTHER_PRICE = value;
-                    _Modify_OTHER_PRICE = true;
+                    if (!_Deserializing) _Modify_OTHER_PRICE = true;
                 }
             }
         }
@@ -471,7 +472,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_OTHER_REASON != value)
                 {
                     _OTHER_REASON = value;
-                    _Modify_OTHER_REASON = true;
+                    if (!_Deserializing) _Modify_OTHER_REASON = true;
                 }
             }
         }
@@ -585,7 +586,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_UNDERTAKE_PERSON != value)
                 {
                     _UNDERTAKE_PERSON = value;
-                    _Modify_UNDERTAKE_PERSON = true;
+                    if (!_Deserializing) _Modify_UNDERTAKE_PERSON = true;
                 }
             }
         }
@@ -623,7 +624,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_UNDERTAKE_DEPARTMENT != value)
                 {
                     _UNDERTAKE_DEPARTMENT = value;
-                    _Modify_UNDERTAKE_DEPARTMENT = true;
+                    if (!_Deserializing) _Modify_UNDERTAKE_DEPARTMENT = true;
                 }
             }
         }
@@ -665,7 +666,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -703,7 +704,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -741,7 +742,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -760,6 +761,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
             {
                 _Modify_OPERATE_DATE = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -14,6 +14,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		/// Cached encrypted form of the key, rebuilt from _IMAGE_ID when null or empty.
 		/// </summary>
 		private string _IMAGE_ID_Encrypt = null;
+		private bool _Deserializing;
 		[DataMember]
         public string IMAGE_ID_Encrypt
         {
@@ -148,7 +149,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                     if( _TABLE_ID != value)
 					{
                         _TABLE_ID = value;
-						_Modify_TABLE_ID =true;						
+						if (!_Deserializing) _Modify_TABLE_ID =true;						
 					}
                 }
         }
@@ -170,7 +171,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                     if( _TABLE_NAME != value)
 					{
                         _TABLE_NAME = value;
-						_Modify_TABLE_NAME =true;						
+						if (!_Deserializing) _Modify_TABLE_NAME =true;						
 					}
                 }
         }
@@ -313,6 +314,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         {
             get { return _Modify_ISVALID;}
             set {_Modify_ISVALID = value;}
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 				
 	}

@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         /// Nullable on purpose: null means "not set", which is distinct from a state of zero.
         /// </summary>
         private short? _I_DOCUMENT_STATE = null;
+        private bool _Deserializing;
         [DataMember]
         public short? I_DOCUMENT_STATE
         {
@@ -199,7 +200,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (t != value)
                 {
                     _PROINST_ID = value;
-                    this.Modify_PROINST_ID = true;
+                    if (!_Deserializing) this.Modify_PROINST_ID = true;
                 }
             }
         }
@@ -511,7 +512,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_UNIT_NAME != value)
                 {
                     _STAFF_UNIT_NAME = value;
-                    this.Modify_STAFF_UNIT_NAME = true;
+                    if (!_Deserializing) this.Modify_STAFF_UNIT_NAME = true;
                 }
             }
         }
@@ -534,7 +535,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    this.Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this.Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -558,7 +559,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (t != value)
                 {
                     _STAFF_ID = value;
-                    this.Modify_STAFF_ID = true;
+                    if (!_Deserializing) this.Modify_STAFF_ID = true;
                 }
             }
         }
@@ -586,7 +587,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (t != value)
                 {
                     _OPERATE_DATE = value;
-                    this.Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this.Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -597,6 +598,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         {
             get { return _Modify_OPERATE_DATE; }
             set { _Modify_OPERATE_DATE = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -16,6 +16,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         /// on the next read.
         /// </summary>
         private string _JOINTLYSIGN_ID_Encrypt = null;
+        private bool _Deserializing;
         [DataMember]
         public string JOINTLYSIGN_ID_Encrypt
         {
@@ -103,7 +104,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (t != value)
                 {
                     _TENDER_ID = value;
-                    this.Modify_TENDER_ID = true;
+                    if (!_Deserializing) this.Modify_TENDER_ID = true;
                 }
             }
         }
@@ -202,7 +203,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_USER_IDS != value)
                 {
                     _USER_IDS = value;
-                    this.Modify_USER_IDS = true;
+                    if (!_Deserializing) this.Modify_USER_IDS = true;
                 }
             }
         }
@@ -225,7 +226,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_USER_NAMES != value)
                 {
                     _USER_NAMES = value;
-                    this.Modify_USER_NAMES = true;
+                    if (!_Deserializing) this.Modify_USER_NAMES = true;
                 }
             }
         }
@@ -259,6 +260,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         {
             get { return _Modify_JOINTLYSIGN_DESC; }
             set { _Modify_JOINTLYSIGN_DESC = value; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

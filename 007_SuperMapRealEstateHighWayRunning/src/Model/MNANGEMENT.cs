@@ -108,6 +108,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 
         private String _MNANGEMENT_DESC = null;
         private bool _Modify_MNANGEMENT_DESC = false;
+        private bool _Deserializing;
         #endregion
 
         #region 实现接口
@@ -562,7 +563,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_PROJECT_NAME != value)
                 {
                     _PROJECT_NAME = value;
-                    _Modify_PROJECT_NAME = true;
+                    if (!_Deserializing) _Modify_PROJECT_NAME = true;
                 }
             }
             get { return _PROJECT_NAME; }
@@ -592,7 +593,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_PROJEC_SYNOPSIS != value)
                 {
                     _PROJEC_SYNOPSIS = value;
-                    _Modify_PROJEC_SYNOPSIS = true;
+                    if (!_Deserializing) _Modify_PROJEC_SYNOPSIS = true;
                 }
             }
             get { return _PROJEC_SYNOPSIS; }
@@ -622,7 +623,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SHOP_LOCATION != value)
                 {
                     _SHOP_LOCATION = value;
-                    _Modify_SHOP_LOCATION = true;
+                    if (!_Deserializing) _Modify_SHOP_LOCATION = true;
                 }
             }
             get { return _SHOP_LOCATION; }
@@ -744,7 +745,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_RENT_LOW != value)
                 {
                     _RENT_LOW = value;
-                    _Modify_RENT_LOW = true;
+                    if (!_Deserializing) _Modify_RENT_LOW = true;
                 }
             }
             get { return _RENT_LOW; }
@@ -776,7 +777,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_RENT_CAP != value)
                 {
                     _RENT_CAP = value;
-                    _Modify_RENT_CAP = true;
+                    if (!_Deserializing) _Modify_RENT_CAP = true;
                 }
             }
             get { return _RENT_CAP; }
@@ -898,7 +899,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
             get { return _STAFF_ID; }
@@ -928,7 +929,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
             get { return _STAFF_NAME; }
@@ -960,7 +961,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
             get { return _OPERATE_DATE; }
@@ -1009,6 +1010,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 _Modify_MNANGEMENT_DESC = value;
             }
             get { return _Modify_MNANGEMENT_DESC; }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
         #endregion
         #endregion

@@ -41,6 +41,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 
         private String _Field_Value = null;
         private bool _Modify_Field_Value = false;
+        private bool _Deserializing;
 
 		#endregion		
 
@@ -178,7 +179,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_Table_Name != value)
                 {
                     _Table_Name = value;
-                    _Modify_Table_Name = true;
+                    if (!_Deserializing) _Modify_Table_Name = true;
                 }
             }
             get { return _Table_Name; }
@@ -258,6 +259,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
             }
             get { return _Modify_Field_Value; }
         }        
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         #endregion 
     }
 }

@@ -43,6 +43,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         }
         
         private string _MULTIBARCODE_ID_Encrypt = null;
+        private bool _Deserializing;
 
         /// <summary>
         /// 业务条码(系统中需要通过条码做某些操作的业务，如：MULTIBARCODE,可扩展INVCHANGE，INVALLOT，CPOMODULE，SALETRACINGDISPLAY等系统业务)
@@ -271,7 +272,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -321,7 +322,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -369,7 +370,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -393,7 +394,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -428,6 +429,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         public bool Modify_MULTIBARCODE_DESC { get { return _Modify_MULTIBARCODE_DESC; } set { _Modify_MULTIBARCODE_DESC = value; } }
 
         private bool _Modify_MULTIBARCODE_DESC = false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
 
     }
 }

@@ -135,6 +135,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                  private bool _Modify_SERVERPART_NAME = false;
                  private string _SERVERPART_CODE = null;
                  private bool _Modify_SERVERPART_CODE = false;
+                 private bool _Deserializing;
             #endregion
             #region 构造函数
             
@@ -159,7 +160,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                         // time.
                         if ((this._REPAIR_TIME.GetValueOrDefault() == value.GetValueOrDefault() && this._REPAIR_TIME.HasValue == value.HasValue) == false) {
                             this._REPAIR_TIME = value;
-                            this._Modify_REPAIR_TIME = true;
+                            if (!_Deserializing) this._Modify_REPAIR_TIME = true;
                         }
                     }
                 }
@@ -271,7 +272,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                         // and equal values leave the flag alone.
                         if ((this._PROINSTCOMPACT_ID.GetValueOrDefault() == value.GetValueOrDefault() && this._PROINSTCOMPACT_ID.HasValue == value.HasValue) == false) {
                             this._PROINSTCOMPACT_ID = value;
-                            this._Modify_PROINSTCOMPACT_ID = true;
+                            if (!_Deserializing) this._Modify_PROINSTCOMPACT_ID = true;
                         }
                         // Runs even when the value is unchanged, so every assignment forces the
                         // next read of PROINSTCOMPACT_ID_Encrypt to encrypt afresh.
@@ -570,7 +571,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._ORGANIZER == value) == false) {
                             this._ORGANIZER = value;
-                            this._Modify_ORGANIZER = true;
+                            if (!_Deserializing) this._Modify_ORGANIZER = true;
                         }
                     }
                 }
@@ -593,7 +594,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._ORGANIZER_TEL == value) == false) {
                             this._ORGANIZER_TEL = value;
-                            this._Modify_ORGANIZER_TEL = true;
+                            if (!_Deserializing) this._Modify_ORGANIZER_TEL = true;
                         }
                     }
                 }
@@ -616,7 +617,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._ORGANIZER_LINKMAN == value) == false) {
                             this._ORGANIZER_LINKMAN = value;
-                            this._Modify_ORGANIZER_LINKMAN = true;
+                            if (!_Deserializing) this._Modify_ORGANIZER_LINKMAN = true;
                         }
                     }
                 }
@@ -639,7 +640,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._ORGANIZER_MOBILE == value) == false) {
                             this._ORGANIZER_MOBILE = value;
-                            this._Modify_ORGANIZER_MOBILE = true;
+                            if (!_Deserializing) this._Modify_ORGANIZER_MOBILE = true;
                         }
                     }
                 }
@@ -666,7 +667,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECONDPART_NAME == value) == false) {
                             this._SECONDPART_NAME = value;
-                            this._Modify_SECONDPART_NAME = true;
+                            if (!_Deserializing) this._Modify_SECONDPART_NAME = true;
                         }
                     }
                 }
@@ -689,7 +690,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECONDPART_TEL == value) == false) {
                             this._SECONDPART_TEL = value;
-                            this._Modify_SECONDPART_TEL = true;
+                            if (!_Deserializing) this._Modify_SECONDPART_TEL = true;
                         }
                     }
                 }
@@ -712,7 +713,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECONDPART_MOBILE == value) == false) {
                             this._SECONDPART_MOBILE = value;
-                            this._Modify_SECONDPART_MOBILE = true;
+                            if (!_Deserializing) this._Modify_SECONDPART_MOBILE = true;
                         }
                     }
                 }
@@ -735,7 +736,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECONDPART_AGENT == value) == false) {
                             this._SECONDPART_AGENT = value;
-                            this._Modify_SECONDPART_AGENT = true;
+                            if (!_Deserializing) this._Modify_SECONDPART_AGENT = true;
                         }
                     }
                 }
@@ -758,7 +759,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECONDPART_OBLIGOR == value) == false) {
                             this._SECONDPART_OBLIGOR = value;
-                            this._Modify_SECONDPART_OBLIGOR = true;
+                            if (!_Deserializing) this._Modify_SECONDPART_OBLIGOR = true;
                         }
                     }
                 }
@@ -785,7 +786,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECONDPART_OBLIGOR_TEXT == value) == false) {
                             this._SECONDPART_OBLIGOR_TEXT = value;
-                            this._Modify_SECONDPART_OBLIGOR_TEXT = true;
+                            if (!_Deserializing) this._Modify_SECONDPART_OBLIGOR_TEXT = true;
                         }
                     }
                 }
@@ -808,7 +809,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECONDPART_LINKMAN == value) == false) {
                             this._SECONDPART_LINKMAN = value;
-                            this._Modify_SECONDPART_LINKMAN = true;
+                            if (!_Deserializing) this._Modify_SECONDPART_LINKMAN = true;
                         }
                     }
                 }
@@ -831,7 +832,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECONDPART_ADDRESS == value) == false) {
                             this._SECONDPART_ADDRESS = value;
-                            this._Modify_SECONDPART_ADDRESS = true;
+                            if (!_Deserializing) this._Modify_SECONDPART_ADDRESS = true;
                         }
                     }
                 }
@@ -911,7 +912,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._UPLOADDATE.HasValue == value.HasValue && (this._UPLOADDATE.HasValue == false || this._UPLOADDATE.GetValueOrDefault() == value.GetValueOrDefault())) == false) {
                             this._UPLOADDATE = value;
-                            this._Modify_UPLOADDATE = true;
+                            if (!_Deserializing) this._Modify_UPLOADDATE = true;
                         }
                     }
                 }
@@ -1091,7 +1092,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SECURITYDEPOSIT.GetValueOrDefault() == value.GetValueOrDefault() && this._SECURITYDEPOSIT.HasValue == value.HasValue) == false) {
                             this._SECURITYDEPOSIT = value;
-                            this._Modify_SECURITYDEPOSIT = true;
+                            if (!_Deserializing) this._Modify_SECURITYDEPOSIT = true;
                         }
                     }
                 }
@@ -1114,7 +1115,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SAFETYRISKMORTGAGE.GetValueOrDefault() == value.GetValueOrDefault() && this._SAFETYRISKMORTGAGE.HasValue == value.HasValue) == false) {
                             this._SAFETYRISKMORTGAGE = value;
-                            this._Modify_SAFETYRISKMORTGAGE = true;
+                            if (!_Deserializing) this._Modify_SAFETYRISKMORTGAGE = true;
                         }
                     }
                 }
@@ -1164,7 +1165,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._THREEPART_NAME == value) == false) {
                             this._THREEPART_NAME = value;
-                            this._Modify_THREEPART_NAME = true;
+                            if (!_Deserializing) this._Modify_THREEPART_NAME = true;
                         }
                     }
                 }
@@ -1187,7 +1188,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._THREEPART_TEL == value) == false) {
                             this._THREEPART_TEL = value;
-                            this._Modify_THREEPART_TEL = true;
+                            if (!_Deserializing) this._Modify_THREEPART_TEL = true;
                         }
                     }
                 }
@@ -1210,7 +1211,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._THREEPART_MOBILE == value) == false) {
                             this._THREEPART_MOBILE = value;
-                            this._Modify_THREEPART_MOBILE = true;
+                            if (!_Deserializing) this._Modify_THREEPART_MOBILE = true;
                         }
                     }
                 }
@@ -1233,7 +1234,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._THREEPART_ADDRESS == value) == false) {
                             this._THREEPART_ADDRESS = value;
-                            this._Modify_THREEPART_ADDRESS = true;
+                            if (!_Deserializing) this._Modify_THREEPART_ADDRESS = true;
                         }
                     }
                 }
@@ -1256,7 +1257,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._THREEPART_LINKMAN == value) == false) {
                             this._THREEPART_LINKMAN = value;
-                            this._Modify_THREEPART_LINKMAN = true;
+                            if (!_Deserializing) this._Modify_THREEPART_LINKMAN = true;
                         }
                     }
                 }
@@ -1352,7 +1353,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SERVERPARTREGION == value) == false) {
                             this._SERVERPARTREGION = value;
-                            this._Modify_SERVERPARTREGION = true;
+                            if (!_Deserializing) this._Modify_SERVERPARTREGION = true;
                         }
                     }
                 }
@@ -1452,7 +1453,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SMERCHANTS_ID.GetValueOrDefault() == value.GetValueOrDefault() && this._SMERCHANTS_ID.HasValue == value.HasValue) == false) {
                             this._SMERCHANTS_ID = value;
-                            this._Modify_SMERCHANTS_ID = true;
+                            if (!_Deserializing) this._Modify_SMERCHANTS_ID = true;
                         }
                     }
                 }
@@ -1475,7 +1476,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SRTMERCHANTS_ID.GetValueOrDefault() == value.GetValueOrDefault() && this._SRTMERCHANTS_ID.HasValue == value.HasValue) == false) {
                             this._SRTMERCHANTS_ID = value;
-                            this._Modify_SRTMERCHANTS_ID = true;
+                            if (!_Deserializing) this._Modify_SRTMERCHANTS_ID = true;
                         }
                     }
                 }
@@ -1502,7 +1503,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SERVERPART_ID.GetValueOrDefault() == value.GetValueOrDefault() && this._SERVERPART_ID.HasValue == value.HasValue) == false) {
                             this._SERVERPART_ID = value;
-                            this._Modify_SERVERPART_ID = true;
+                            if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                         }
                     }
                 }
@@ -1525,7 +1526,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SERVERPART_NAME == value) == false) {
                             this._SERVERPART_NAME = value;
-                            this._Modify_SERVERPART_NAME = true;
+                            if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                         }
                     }
                 }
@@ -1548,7 +1549,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         if ((this._SERVERPART_CODE == value) == false) {
                             this._SERVERPART_CODE = value;
-                            this._Modify_SERVERPART_CODE = true;
+                            if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                         }
                     }
                 }
@@ -1561,6 +1562,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model {
                     set {
                         this._Modify_SERVERPART_CODE = value;
                     }
+                }
+                [OnDeserializing]
+                private void OnDeserializingMethod(StreamingContext context)
+                {
+                    _Deserializing = true;
+                }
+                [OnDeserialized]
+                private void OnDeserializedMethod(StreamingContext context)
+                {
+                    _Deserializing = false;
                 }
         #endregion
     }

@@ -50,6 +50,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		/// Cache for RECEIPTDOCUMENT_ID_Encrypt. Null means it must be recomputed.
 		/// </summary>
 		private string  _RECEIPTDOCUMENT_ID_Encrypt  = null;
+		private bool _Deserializing;
 	
 		/// <summary>
 		/// With no Order given, DataContract reads members in ordinal name order, so this setter
@@ -70,7 +71,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RECEIPTDOCUMENT_ID != value)
 				{
 					_RECEIPTDOCUMENT_ID = value;
-					_Modify_RECEIPTDOCUMENT_ID = true;
+					if (!_Deserializing) _Modify_RECEIPTDOCUMENT_ID = true;
 				}
 				// Runs even when the value did not change. This keeps the cached encrypted text
 				// from ever describing an old identifier.
@@ -115,7 +116,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_PROINST_ID != value)
 				{
 					_PROINST_ID = value;
-					_Modify_PROINST_ID = true;
+					if (!_Deserializing) _Modify_PROINST_ID = true;
 				}
 			}
 		}
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_READDATE != value)
 				{
 					_READDATE = value;
-					_Modify_READDATE = true;
+					if (!_Deserializing) _Modify_READDATE = true;
 				}
 			}
 		}
@@ -258,7 +259,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_UINT_NAME != value)
 				{
 					_UINT_NAME = value;
-					_Modify_UINT_NAME = true;
+					if (!_Deserializing) _Modify_UINT_NAME = true;
 				}
 			}
 		}
@@ -440,7 +441,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_STAFF_UINT != value)
 				{
 					_STAFF_UINT = value;
-					_Modify_STAFF_UINT = true;
+					if (!_Deserializing) _Modify_STAFF_UINT = true;
 				}
 			}
 		}
@@ -477,7 +478,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -514,7 +515,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -535,6 +536,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		}
 	
 		private bool  _Modify_STAFF_ID  = false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	
 		#endregion
 	}

@@ -42,6 +42,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 	
 	
 		private string  _RTCOMMODITY_ID_Encrypt  = null;
+		private bool _Deserializing;
 	
 		[DataMember]
 		public Nullable<int> RTCOMMODITY_ID
@@ -56,7 +57,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RTCOMMODITY_ID != value)
 				{
 					_RTCOMMODITY_ID = value;
-					_Modify_RTCOMMODITY_ID = true;
+					if (!_Deserializing) _Modify_RTCOMMODITY_ID = true;
 				}
 				// Cleared unconditionally, so the next read of RTCOMMODITY_ID_Encrypt re-encrypts
 				// the current id.
@@ -164,7 +165,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RTCOMMODITY_DESC != value)
 				{
 					_RTCOMMODITY_DESC = value;
-					_Modify_RTCOMMODITY_DESC = true;
+					if (!_Deserializing) _Modify_RTCOMMODITY_DESC = true;
 				}
 			}
 		}
@@ -188,6 +189,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		
 	
 		private bool  _Modify_RTCOMMODITY_DESC  = false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	
 		#endregion
 	}

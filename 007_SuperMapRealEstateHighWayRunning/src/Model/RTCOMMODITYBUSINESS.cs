@@ -15,6 +15,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         private string _RTCOMMODITYBUSINESS_ID_Encrypt = null;
         private int? _RTCOMMODITYBUSINESS_ID = null;
         private bool _Modify_RTCOMMODITYBUSINESS_ID = false;
+        private bool _Deserializing;
 
         /// <summary>
         /// 商铺与商户关系Id加密
@@ -61,7 +62,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_RTCOMMODITYBUSINESS_ID != value)
                 {
                     _RTCOMMODITYBUSINESS_ID = value;
-                    _Modify_RTCOMMODITYBUSINESS_ID = true;
+                    if (!_Deserializing) _Modify_RTCOMMODITYBUSINESS_ID = true;
                 }
                 _RTCOMMODITYBUSINESS_ID_Encrypt = null;
             }
@@ -300,7 +301,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -319,6 +320,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
             {
                 _Modify_OPERATE_DATE = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

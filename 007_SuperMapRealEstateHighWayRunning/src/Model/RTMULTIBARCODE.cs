@@ -43,6 +43,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 	
 	
 		private string  _RTMULTIBARCODE_ID_Encrypt  = null;
+		private bool _Deserializing;
 	
 		[DataMember]
 		public Nullable<int> RTMULTIBARCODE_ID
@@ -56,7 +57,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RTMULTIBARCODE_ID != value)
 				{
 					_RTMULTIBARCODE_ID = value;
-					_Modify_RTMULTIBARCODE_ID = true;
+					if (!_Deserializing) _Modify_RTMULTIBARCODE_ID = true;
 				}
 				// Reset even when the id is unchanged, so a stale encrypted value can never be
 				// returned for a new id.
@@ -203,7 +204,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RTMULTIBARCODE_DESC != value)
 				{
 					_RTMULTIBARCODE_DESC = value;
-					_Modify_RTMULTIBARCODE_DESC = true;
+					if (!_Deserializing) _Modify_RTMULTIBARCODE_DESC = true;
 				}
 			}
 		}
@@ -227,6 +228,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		
 	
 		private bool  _Modify_RTMULTIBARCODE_DESC  = false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	
 		#endregion
 	}

@@ -41,6 +41,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 	
 	
 		private string  _RTSUPPLIER_ID_Encrypt  = null;
+		private bool _Deserializing;
 	
 		[DataMember]
 		public Nullable<int> RTSUPPLIER_ID
@@ -56,7 +57,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RTSUPPLIER_ID != value)
 				{
 					_RTSUPPLIER_ID = value;
-					_Modify_RTSUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_RTSUPPLIER_ID = true;
 				}
 				// Always cleared, so the encrypted text is rebuilt from the id on the next read.
 				_RTSUPPLIER_ID_Encrypt = null;
@@ -96,7 +97,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_SUPPLIER_ID != value)
 				{
 					_SUPPLIER_ID = value;
-					_Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 				}
 			}
 		}
@@ -164,7 +165,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 				if(_RTSUPPLIER_DESC != value)
 				{
 					_RTSUPPLIER_DESC = value;
-					_Modify_RTSUPPLIER_DESC = true;
+					if (!_Deserializing) _Modify_RTSUPPLIER_DESC = true;
 				}
 			}
 		}
@@ -188,6 +189,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
 		
 	
 		private bool  _Modify_RTSUPPLIER_DESC  = false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	
 		#endregion
 	}

@@ -31,6 +31,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
             }
         }
         private Int16? _BUSINESS_ORISTATE = null;
+        private bool _Deserializing;
         [DataMember]
         public bool Modify_BUSINESS_ORISTATE 
         {
@@ -82,7 +83,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
                 // The cached encrypted text is dropped on every assignment, even when the value is
                 // unchanged, so the next read of SERVERPARTSHOP_ID_Encrypt re-encrypts the current
@@ -116,7 +117,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_PERMISSIONAPPLY_ID != value)
                 {
                     _PERMISSIONAPPLY_ID = value;
-                    _Modify_PERMISSIONAPPLY_ID = true;
+                    if (!_Deserializing) _Modify_PERMISSIONAPPLY_ID = true;
                 }
             }
         }
@@ -142,7 +143,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -168,7 +169,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -368,6 +369,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
             set { _Modify_BRAND_NAME = value; }
         }
         private bool _Modify_BRAND_NAME = false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
         
         
     } // end class SERVERPARTSHOP

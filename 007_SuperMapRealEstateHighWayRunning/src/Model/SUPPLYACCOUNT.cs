@@ -58,7 +58,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._SUPPLYACCOUNT_ID != value)
                 {
                     this._SUPPLYACCOUNT_ID = value;
-                    this._Modify_SUPPLYACCOUNT_ID = true;
+                    if (!_Deserializing) this._Modify_SUPPLYACCOUNT_ID = true;
                 }
                 this._SUPPLYACCOUNT_ID_Encrypt = null;
             }
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._SERVERPARTCODE != value)
                 {
                     this._SERVERPARTCODE = value;
-                    this._Modify_SERVERPARTCODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTCODE = true;
                 }
             }
         }
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -303,7 +303,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._SHOPCODE != value)
                 {
                     this._SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._TICKETCOUNT != value)
                 {
                     this._TICKETCOUNT = value;
-                    this._Modify_TICKETCOUNT = true;
+                    if (!_Deserializing) this._Modify_TICKETCOUNT = true;
                 }
             }
         }
@@ -496,7 +496,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._TOTALCOUNT != value)
                 {
                     this._TOTALCOUNT = value;
-                    this._Modify_TOTALCOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALCOUNT = true;
                 }
             }
         }
@@ -524,7 +524,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._TOTALSELLAMOUNT != value)
                 {
                     this._TOTALSELLAMOUNT = value;
-                    this._Modify_TOTALSELLAMOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALSELLAMOUNT = true;
                 }
             }
         }
@@ -552,7 +552,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._TOTALOFFAMOUNT != value)
                 {
                     this._TOTALOFFAMOUNT = value;
-                    this._Modify_TOTALOFFAMOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALOFFAMOUNT = true;
                 }
             }
         }
@@ -633,7 +633,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -661,7 +661,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -689,7 +689,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -717,7 +717,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (this._SUPPLYACCOUNT_DESC != value)
                 {
                     this._SUPPLYACCOUNT_DESC = value;
-                    this._Modify_SUPPLYACCOUNT_DESC = true;
+                    if (!_Deserializing) this._Modify_SUPPLYACCOUNT_DESC = true;
                 }
             }
         }
@@ -790,6 +790,17 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         private bool _Modify_OPERATE_DATE = false;
         private string _SUPPLYACCOUNT_DESC = null;
         private bool _Modify_SUPPLYACCOUNT_DESC = false;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
+        private bool _Deserializing;
 
         #endregion
     }

@@ -21,6 +21,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
         /// </summary>
         private string _PROJECT_NAME = null;
         private bool _Modify_PROJECT_NAME = false;
+        private bool _Deserializing;
         /// <summary>
         /// Strings are compared with the string != operator, which compares by value. Assigning an
         /// equal but separate string instance does not mark the field modified.
@@ -39,7 +40,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_PROJECT_NAME != value)
                 {
                     _PROJECT_NAME = value;
-                    this._Modify_PROJECT_NAME = true;
+                    if (!_Deserializing) this._Modify_PROJECT_NAME = true;
                 }
             }
         }
@@ -76,7 +77,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_UNIT_NAME != value)
                 {
                     _UNIT_NAME = value;
-                    this._Modify_UNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_UNIT_NAME = true;
                 }
             }
         }
@@ -138,7 +139,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_QUALIFICATION_RQSTD != value)
                 {
                     _QUALIFICATION_RQSTD = value;
-                    this._Modify_QUALIFICATION_RQSTD = true;
+                    if (!_Deserializing) this._Modify_QUALIFICATION_RQSTD = true;
                 }
             }
         }
@@ -237,7 +238,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_TENDER_ID != value)
                 {
                     _TENDER_ID = value;
-                    this._Modify_TENDER_ID = true;
+                    if (!_Deserializing) this._Modify_TENDER_ID = true;
                 }
                 // The cached encrypted string is cleared even when the id is unchanged, so the
                 // next read of TENDER_ID_Encrypt re-encrypts the current id.
@@ -306,7 +307,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_Operation_Type != value)
                 {
                     _Operation_Type = value;
-                    this._Modify_Operation_Type = true;
+                    if (!_Deserializing) this._Modify_Operation_Type = true;
                 }
             }
         }
@@ -337,7 +338,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_URGENT_STATE != value)
                 {
                     _URGENT_STATE = value;
-                    this._Modify_URGENT_STATE = true;
+                    if (!_Deserializing) this._Modify_URGENT_STATE = true;
                 }
             }
         }
@@ -368,7 +369,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_TENDER_NAME != value)
                 {
                     _TENDER_NAME = value;
-                    this._Modify_TENDER_NAME = true;
+                    if (!_Deserializing) this._Modify_TENDER_NAME = true;
                 }
             }
         }
@@ -399,7 +400,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_TENDER_INDEX != value)
                 {
                     _TENDER_INDEX = value;
-                    this._Modify_TENDER_INDEX = true;
+                    if (!_Deserializing) this._Modify_TENDER_INDEX = true;
                 }
             }
         }
@@ -430,7 +431,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_TENDEREE_NAME != value)
                 {
                     _TENDEREE_NAME = value;
-                    this._Modify_TENDEREE_NAME = true;
+                    if (!_Deserializing) this._Modify_TENDEREE_NAME = true;
                 }
             }
         }
@@ -461,7 +462,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_TENDER_TYPE != value)
                 {
                     _TENDER_TYPE = value;
-                    this._Modify_TENDER_TYPE = true;
+                    if (!_Deserializing) this._Modify_TENDER_TYPE = true;
                 }
             }
         }
@@ -562,7 +563,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SEGMENTED_PRICE != value)
                 {
                     _SEGMENTED_PRICE = value;
-                    this._Modify_SEGMENTED_PRICE = true;
+                    if (!_Deserializing) this._Modify_SEGMENTED_PRICE = true;
                 }
             }
         }
@@ -593,7 +594,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_ORGANIZING_COMMITTEE != value)
                 {
                     _ORGANIZING_COMMITTEE = value;
-                    this._Modify_ORGANIZING_COMMITTEE = true;
+                    if (!_Deserializing) this._Modify_ORGANIZING_COMMITTEE = true;
                 }
             }
         }
@@ -717,7 +718,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SUBMITTAL_DEPARTMENT != value)
                 {
                     _SUBMITTAL_DEPARTMENT = value;
-                    this._Modify_SUBMITTAL_DEPARTMENT = true;
+                    if (!_Deserializing) this._Modify_SUBMITTAL_DEPARTMENT = true;
                 }
             }
         }
@@ -748,7 +749,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SUBMITTAL_DATE != value)
                 {
                     _SUBMITTAL_DATE = value;
-                    this._Modify_SUBMITTAL_DATE = true;
+                    if (!_Deserializing) this._Modify_SUBMITTAL_DATE = true;
                 }
             }
         }
@@ -876,7 +877,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_PROJECT_DESCRIPTION != value)
                 {
                     _PROJECT_DESCRIPTION = value;
-                    this._Modify_PROJECT_DESCRIPTION = true;
+                    if (!_Deserializing) this._Modify_PROJECT_DESCRIPTION = true;
                 }
             }
         }
@@ -907,7 +908,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_PROJECT_BELONG != value)
                 {
                     _PROJECT_BELONG = value;
-                    this._Modify_PROJECT_BELONG = true;
+                    if (!_Deserializing) this._Modify_PROJECT_BELONG = true;
                 }
             }
         }
@@ -969,7 +970,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SUPERVISOR_NAME != value)
                 {
                     _SUPERVISOR_NAME = value;
-                    this._Modify_SUPERVISOR_NAME = true;
+                    if (!_Deserializing) this._Modify_SUPERVISOR_NAME = true;
                 }
             }
         }
@@ -1000,7 +1001,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_TENDERS_DIVISION != value)
                 {
                     _TENDERS_DIVISION = value;
-                    this._Modify_TENDERS_DIVISION = true;
+                    if (!_Deserializing) this._Modify_TENDERS_DIVISION = true;
                 }
             }
         }
@@ -1031,7 +1032,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_RECOMMEND_APPROVEINFO != value)
                 {
                     _RECOMMEND_APPROVEINFO = value;
-                    this._Modify_RECOMMEND_APPROVEINFO = true;
+                    if (!_Deserializing) this._Modify_RECOMMEND_APPROVEINFO = true;
                 }
             }
         }
@@ -1062,7 +1063,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -1093,7 +1094,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -1124,7 +1125,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -1155,7 +1156,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_TENDER_DESC != value)
                 {
                     _TENDER_DESC = value;
-                    this._Modify_TENDER_DESC = true;
+                    if (!_Deserializing) this._Modify_TENDER_DESC = true;
                 }
             }
         }
@@ -1186,7 +1187,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_SUPERVISOR_APPROVEINFO != value)
                 {
                     _SUPERVISOR_APPROVEINFO = value;
-                    this._Modify_SUPERVISOR_APPROVEINFO = true;
+                    if (!_Deserializing) this._Modify_SUPERVISOR_APPROVEINFO = true;
                 }
             }
         }
@@ -1221,7 +1222,7 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
                 if (_RTTENDER_ID != value)
                 {
                     _RTTENDER_ID = value;
-                    this._Modify_RTTENDER_ID = true;
+                    if (!_Deserializing) this._Modify_RTTENDER_ID = true;
                 }
             }
         }
@@ -1237,6 +1238,16 @@ namespace SuperMap.RealEstate.HighWay.Running.Model
             {
                 _Modify_RTTENDER_ID = value;
             }
+        }
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -54,6 +54,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _CASHWORKER_ID_Encrypt; 
 		private int? _CASHWORKER_ID; 
 		private bool _Modify_CASHWORKER_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// OPERATE_DATE        
 		/// </summary>
@@ -66,7 +67,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE=value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}           
 			}
 		}
@@ -92,7 +93,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_ID!=value)
 				{
 					_OPERATE_ID=value;
-					_Modify_OPERATE_ID=true;
+					if (!_Deserializing) _Modify_OPERATE_ID=true;
 				}           
 			}
 		}
@@ -118,7 +119,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_NAME!=value)
 				{
 					_OPERATE_NAME=value;
-					_Modify_OPERATE_NAME=true;
+					if (!_Deserializing) _Modify_OPERATE_NAME=true;
 				}           
 			}
 		}
@@ -144,7 +145,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -248,7 +249,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_WORK_OLD!=value)
 				{
 					_WORK_OLD=value;
-					_Modify_WORK_OLD=true;
+					if (!_Deserializing) _Modify_WORK_OLD=true;
 				}           
 			}
 		}
@@ -300,7 +301,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_WORKER_ADDRESS!=value)
 				{
 					_WORKER_ADDRESS=value;
-					_Modify_WORKER_ADDRESS=true;
+					if (!_Deserializing) _Modify_WORKER_ADDRESS=true;
 				}           
 			}
 		}
@@ -326,7 +327,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_WORKER_OTHER!=value)
 				{
 					_WORKER_OTHER=value;
-					_Modify_WORKER_OTHER=true;
+					if (!_Deserializing) _Modify_WORKER_OTHER=true;
 				}           
 			}
 		}
@@ -352,7 +353,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_WORKER_CODE!=value)
 				{
 					_WORKER_CODE=value;
-					_Modify_WORKER_CODE=true;
+					if (!_Deserializing) _Modify_WORKER_CODE=true;
 				}           
 			}
 		}
@@ -378,7 +379,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_WORKER_VALID!=value)
 				{
 					_WORKER_VALID=value;
-					_Modify_WORKER_VALID=true;
+					if (!_Deserializing) _Modify_WORKER_VALID=true;
 				}           
 			}
 		}
@@ -456,7 +457,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_POST!=value)
 				{
 					_POST=value;
-					_Modify_POST=true;
+					if (!_Deserializing) _Modify_POST=true;
 				}           
 			}
 		}
@@ -482,7 +483,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PERSONCERT!=value)
 				{
 					_PERSONCERT=value;
-					_Modify_PERSONCERT=true;
+					if (!_Deserializing) _Modify_PERSONCERT=true;
 				}           
 			}
 		}
@@ -627,6 +628,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_CASHWORKER_ID; }
 			set { _Modify_CASHWORKER_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

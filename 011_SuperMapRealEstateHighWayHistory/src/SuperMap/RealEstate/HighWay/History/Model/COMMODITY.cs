@@ -94,6 +94,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _COMMODITY_ID_Encrypt; 
 		private int? _COMMODITY_ID; 
 		private bool _Modify_COMMODITY_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 自定义类别内码        
 		/// </summary>
@@ -106,7 +107,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USERDEFINEDTYPE_ID!=value)
 				{
 					_USERDEFINEDTYPE_ID=value;
-					_Modify_USERDEFINEDTYPE_ID=true;
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_ID=true;
 				}           
 			}
 		}
@@ -184,7 +185,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RETAIL_DUTY!=value)
 				{
 					_RETAIL_DUTY=value;
-					_Modify_RETAIL_DUTY=true;
+					if (!_Deserializing) _Modify_RETAIL_DUTY=true;
 				}           
 			}
 		}
@@ -314,7 +315,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -340,7 +341,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PROVINCE_CODE!=value)
 				{
 					_PROVINCE_CODE=value;
-					_Modify_PROVINCE_CODE=true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE=true;
 				}           
 			}
 		}
@@ -444,7 +445,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE=value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}           
 			}
 		}
@@ -1094,7 +1095,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SUPPLIER_ID!=value)
 				{
 					_SUPPLIER_ID=value;
-					_Modify_SUPPLIER_ID=true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID=true;
 				}           
 			}
 		}
@@ -1187,6 +1188,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_COMMODITY_ID; }
 			set { _Modify_COMMODITY_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

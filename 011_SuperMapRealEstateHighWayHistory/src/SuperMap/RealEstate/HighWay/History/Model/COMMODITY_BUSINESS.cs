@@ -62,6 +62,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _COMMODITY_BUSINESS_ID_Encrypt; 
 		private int? _COMMODITY_BUSINESS_ID; 
 		private bool _Modify_COMMODITY_BUSINESS_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 商品类型        
 		/// </summary>
@@ -386,7 +387,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RETAIL_DUTY!=value)
 				{
 					_RETAIL_DUTY=value;
-					_Modify_RETAIL_DUTY=true;
+					if (!_Deserializing) _Modify_RETAIL_DUTY=true;
 				}           
 			}
 		}
@@ -438,7 +439,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_ID!=value)
 				{
 					_STAFF_ID=value;
-					_Modify_STAFF_ID=true;
+					if (!_Deserializing) _Modify_STAFF_ID=true;
 				}           
 			}
 		}
@@ -464,7 +465,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_NAME!=value)
 				{
 					_STAFF_NAME=value;
-					_Modify_STAFF_NAME=true;
+					if (!_Deserializing) _Modify_STAFF_NAME=true;
 				}           
 			}
 		}
@@ -490,7 +491,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE=value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}           
 			}
 		}
@@ -568,7 +569,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_NAME!=value)
 				{
 					_SERVERPART_NAME=value;
-					_Modify_SERVERPART_NAME=true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME=true;
 				}           
 			}
 		}
@@ -594,7 +595,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SUPPLIER_ID!=value)
 				{
 					_SUPPLIER_ID=value;
-					_Modify_SUPPLIER_ID=true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID=true;
 				}           
 			}
 		}
@@ -620,7 +621,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_QUALIFICATION_ID!=value)
 				{
 					_QUALIFICATION_ID=value;
-					_Modify_QUALIFICATION_ID=true;
+					if (!_Deserializing) _Modify_QUALIFICATION_ID=true;
 				}           
 			}
 		}
@@ -646,7 +647,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_QUALIFICATION_ENDDATE!=value)
 				{
 					_QUALIFICATION_ENDDATE=value;
-					_Modify_QUALIFICATION_ENDDATE=true;
+					if (!_Deserializing) _Modify_QUALIFICATION_ENDDATE=true;
 				}           
 			}
 		}
@@ -739,6 +740,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_COMMODITY_BUSINESS_ID; }
 			set { _Modify_COMMODITY_BUSINESS_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

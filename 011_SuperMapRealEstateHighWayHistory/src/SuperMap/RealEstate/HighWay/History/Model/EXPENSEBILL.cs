@@ -66,6 +66,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _EXPENSEBILL_ID_Encrypt; 
 		private int? _EXPENSEBILL_ID; 
 		private bool _Modify_EXPENSEBILL_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 流程内码        
 		/// </summary>
@@ -130,7 +131,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -260,7 +261,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PAYEE_UNIT!=value)
 				{
 					_PAYEE_UNIT=value;
-					_Modify_PAYEE_UNIT=true;
+					if (!_Deserializing) _Modify_PAYEE_UNIT=true;
 				}           
 			}
 		}
@@ -338,7 +339,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PAYMENT_LOWER!=value)
 				{
 					_PAYMENT_LOWER=value;
-					_Modify_PAYMENT_LOWER=true;
+					if (!_Deserializing) _Modify_PAYMENT_LOWER=true;
 				}           
 			}
 		}
@@ -364,7 +365,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PAYMENT_CAP!=value)
 				{
 					_PAYMENT_CAP=value;
-					_Modify_PAYMENT_CAP=true;
+					if (!_Deserializing) _Modify_PAYMENT_CAP=true;
 				}           
 			}
 		}
@@ -390,7 +391,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PAY_TYPE!=value)
 				{
 					_PAY_TYPE=value;
-					_Modify_PAY_TYPE=true;
+					if (!_Deserializing) _Modify_PAY_TYPE=true;
 				}           
 			}
 		}
@@ -416,7 +417,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PAYMENT_DETAIL!=value)
 				{
 					_PAYMENT_DETAIL=value;
-					_Modify_PAYMENT_DETAIL=true;
+					if (!_Deserializing) _Modify_PAYMENT_DETAIL=true;
 				}           
 			}
 		}
@@ -442,7 +443,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PREPAY_EXPENSE!=value)
 				{
 					_PREPAY_EXPENSE=value;
-					_Modify_PREPAY_EXPENSE=true;
+					if (!_Deserializing) _Modify_PREPAY_EXPENSE=true;
 				}           
 			}
 		}
@@ -468,7 +469,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PREPAY_DATE!=value)
 				{
 					_PREPAY_DATE=value;
-					_Modify_PREPAY_DATE=true;
+					if (!_Deserializing) _Modify_PREPAY_DATE=true;
 				}           
 			}
 		}
@@ -494,7 +495,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PAYMENT_RETURN!=value)
 				{
 					_PAYMENT_RETURN=value;
-					_Modify_PAYMENT_RETURN=true;
+					if (!_Deserializing) _Modify_PAYMENT_RETURN=true;
 				}           
 			}
 		}
@@ -520,7 +521,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PAYMENT_COMPLEMENT!=value)
 				{
 					_PAYMENT_COMPLEMENT=value;
-					_Modify_PAYMENT_COMPLEMENT=true;
+					if (!_Deserializing) _Modify_PAYMENT_COMPLEMENT=true;
 				}           
 			}
 		}
@@ -546,7 +547,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_MANAGER!=value)
 				{
 					_SERVERPART_MANAGER=value;
-					_Modify_SERVERPART_MANAGER=true;
+					if (!_Deserializing) _Modify_SERVERPART_MANAGER=true;
 				}           
 			}
 		}
@@ -572,7 +573,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAGNATE_MANAGER!=value)
 				{
 					_STAGNATE_MANAGER=value;
-					_Modify_STAGNATE_MANAGER=true;
+					if (!_Deserializing) _Modify_STAGNATE_MANAGER=true;
 				}           
 			}
 		}
@@ -795,6 +796,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_EXPENSEBILL_ID; }
 			set { _Modify_EXPENSEBILL_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

@@ -59,6 +59,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _EXPENSEDETAIL_ID_Encrypt; 
 		private int? _EXPENSEDETAIL_ID; 
 		private bool _Modify_EXPENSEDETAIL_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 到达日期        
 		/// </summary>
@@ -130,7 +131,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_VEHICLE_TYPE!=value)
 				{
 					_VEHICLE_TYPE=value;
-					_Modify_VEHICLE_TYPE=true;
+					if (!_Deserializing) _Modify_VEHICLE_TYPE=true;
 				}           
 			}
 		}
@@ -212,7 +213,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SUBSIDY_POPULATION!=value)
 				{
 					_SUBSIDY_POPULATION=value;
-					_Modify_SUBSIDY_POPULATION=true;
+					if (!_Deserializing) _Modify_SUBSIDY_POPULATION=true;
 				}           
 			}
 		}
@@ -238,7 +239,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SUBSIDY_DAY!=value)
 				{
 					_SUBSIDY_DAY=value;
-					_Modify_SUBSIDY_DAY=true;
+					if (!_Deserializing) _Modify_SUBSIDY_DAY=true;
 				}           
 			}
 		}
@@ -264,7 +265,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SUBSIDY_AMOUNT!=value)
 				{
 					_SUBSIDY_AMOUNT=value;
-					_Modify_SUBSIDY_AMOUNT=true;
+					if (!_Deserializing) _Modify_SUBSIDY_AMOUNT=true;
 				}           
 			}
 		}
@@ -290,7 +291,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OTHER_COST!=value)
 				{
 					_OTHER_COST=value;
-					_Modify_OTHER_COST=true;
+					if (!_Deserializing) _Modify_OTHER_COST=true;
 				}           
 			}
 		}
@@ -316,7 +317,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OTHERBILL_COUNT!=value)
 				{
 					_OTHERBILL_COUNT=value;
-					_Modify_OTHERBILL_COUNT=true;
+					if (!_Deserializing) _Modify_OTHERBILL_COUNT=true;
 				}           
 			}
 		}
@@ -342,7 +343,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OTHERBILL_AMOUNT!=value)
 				{
 					_OTHERBILL_AMOUNT=value;
-					_Modify_OTHERBILL_AMOUNT=true;
+					if (!_Deserializing) _Modify_OTHERBILL_AMOUNT=true;
 				}           
 			}
 		}
@@ -498,7 +499,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_START_PLACE!=value)
 				{
 					_START_PLACE=value;
-					_Modify_START_PLACE=true;
+					if (!_Deserializing) _Modify_START_PLACE=true;
 				}           
 			}
 		}
@@ -552,7 +553,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_START_DATE!=value)
 				{
 					_START_DATE=value;
-					_Modify_START_DATE=true;
+					if (!_Deserializing) _Modify_START_DATE=true;
 				}           
 			}
 		}
@@ -635,6 +636,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_EXPENSEDETAIL_ID; }
 			set { _Modify_EXPENSEDETAIL_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

@@ -25,6 +25,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _HOTKEYSET_ID_Encrypt; 
 		private int? _HOTKEYSET_ID; 
 		private bool _Modify_HOTKEYSET_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 服务区内码        
 		/// </summary>
@@ -37,7 +38,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -234,6 +235,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_HOTKEYSET_ID; }
 			set { _Modify_HOTKEYSET_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

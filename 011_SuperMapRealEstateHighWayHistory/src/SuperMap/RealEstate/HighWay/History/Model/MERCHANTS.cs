@@ -53,6 +53,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _MERCHANTS_ID_Encrypt; 
 		private int? _MERCHANTS_ID; 
 		private bool _Modify_MERCHANTS_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 商户类型        
 		/// </summary>
@@ -195,7 +196,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TAXPAYER_IDENTIFYCODE!=value)
 				{
 					_TAXPAYER_IDENTIFYCODE=value;
-					_Modify_TAXPAYER_IDENTIFYCODE=true;
+					if (!_Deserializing) _Modify_TAXPAYER_IDENTIFYCODE=true;
 				}           
 			}
 		}
@@ -481,7 +482,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_ID!=value)
 				{
 					_STAFF_ID=value;
-					_Modify_STAFF_ID=true;
+					if (!_Deserializing) _Modify_STAFF_ID=true;
 				}           
 			}
 		}
@@ -507,7 +508,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_NAME!=value)
 				{
 					_STAFF_NAME=value;
-					_Modify_STAFF_NAME=true;
+					if (!_Deserializing) _Modify_STAFF_NAME=true;
 				}           
 			}
 		}
@@ -533,7 +534,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE=value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}           
 			}
 		}
@@ -626,6 +627,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_MERCHANTS_ID; }
 			set { _Modify_MERCHANTS_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

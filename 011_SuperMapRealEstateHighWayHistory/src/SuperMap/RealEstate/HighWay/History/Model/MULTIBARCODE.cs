@@ -41,6 +41,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _MULTIBARCODE_ID_Encrypt; 
 		private int? _MULTIBARCODE_ID; 
 		private bool _Modify_MULTIBARCODE_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 商品类型        
 		/// </summary>
@@ -235,7 +236,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -287,7 +288,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE=value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}           
 			}
 		}
@@ -339,7 +340,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_ID!=value)
 				{
 					_STAFF_ID=value;
-					_Modify_STAFF_ID=true;
+					if (!_Deserializing) _Modify_STAFF_ID=true;
 				}           
 			}
 		}
@@ -365,7 +366,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_NAME!=value)
 				{
 					_STAFF_NAME=value;
-					_Modify_STAFF_NAME=true;
+					if (!_Deserializing) _Modify_STAFF_NAME=true;
 				}           
 			}
 		}
@@ -458,6 +459,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_MULTIBARCODE_ID; }
 			set { _Modify_MULTIBARCODE_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

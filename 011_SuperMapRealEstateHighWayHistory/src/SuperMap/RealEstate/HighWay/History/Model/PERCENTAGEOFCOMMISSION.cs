@@ -31,6 +31,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _PERCENTAGEOFCOMMISSION_ID_Encrypt; 
 		private int? _PERCENTAGEOFCOMMISSION_ID; 
 		private bool _Modify_PERCENTAGEOFCOMMISSION_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 合同表ID        
 		/// </summary>
@@ -43,7 +44,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REGISTERCOMPACT_ID!=value)
 				{
 					_REGISTERCOMPACT_ID=value;
-					_Modify_REGISTERCOMPACT_ID=true;
+					if (!_Deserializing) _Modify_REGISTERCOMPACT_ID=true;
 				}           
 			}
 		}
@@ -95,7 +96,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STARTDATE!=value)
 				{
 					_STARTDATE=value;
-					_Modify_STARTDATE=true;
+					if (!_Deserializing) _Modify_STARTDATE=true;
 				}           
 			}
 		}
@@ -199,7 +200,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_NATUREDAY!=value)
 				{
 					_NATUREDAY=value;
-					_Modify_NATUREDAY=true;
+					if (!_Deserializing) _Modify_NATUREDAY=true;
 				}           
 			}
 		}
@@ -225,7 +226,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SMOKERATIO!=value)
 				{
 					_SMOKERATIO=value;
-					_Modify_SMOKERATIO=true;
+					if (!_Deserializing) _Modify_SMOKERATIO=true;
 				}           
 			}
 		}
@@ -304,7 +305,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PERCENTAGEOFCOMMISSION_ID!=value)
 				{
 					_PERCENTAGEOFCOMMISSION_ID=value;
-					_Modify_PERCENTAGEOFCOMMISSION_ID=true;
+					if (!_Deserializing) _Modify_PERCENTAGEOFCOMMISSION_ID=true;
 				}   
                 _PERCENTAGEOFCOMMISSION_ID_Encrypt = null;
 			}
@@ -318,6 +319,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_PERCENTAGEOFCOMMISSION_ID; }
 			set { _Modify_PERCENTAGEOFCOMMISSION_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

@@ -165,6 +165,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _REGISTERCOMPACT_ID_Encrypt; 
 		private int? _REGISTERCOMPACT_ID; 
 		private bool _Modify_REGISTERCOMPACT_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 服务区类型        
 		/// </summary>
@@ -177,7 +178,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_TYPE!=value)
 				{
 					_SERVERPART_TYPE=value;
-					_Modify_SERVERPART_TYPE=true;
+					if (!_Deserializing) _Modify_SERVERPART_TYPE=true;
 				}           
 			}
 		}
@@ -203,7 +204,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PROPERTY_FEE!=value)
 				{
 					_PROPERTY_FEE=value;
-					_Modify_PROPERTY_FEE=true;
+					if (!_Deserializing) _Modify_PROPERTY_FEE=true;
 				}           
 			}
 		}
@@ -281,7 +282,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SETTLEMENT_CYCLE!=value)
 				{
 					_SETTLEMENT_CYCLE=value;
-					_Modify_SETTLEMENT_CYCLE=true;
+					if (!_Deserializing) _Modify_SETTLEMENT_CYCLE=true;
 				}           
 			}
 		}
@@ -385,7 +386,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REPAIR_TIME!=value)
 				{
 					_REPAIR_TIME=value;
-					_Modify_REPAIR_TIME=true;
+					if (!_Deserializing) _Modify_REPAIR_TIME=true;
 				}           
 			}
 		}
@@ -463,7 +464,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECURITYDEPOSIT!=value)
 				{
 					_SECURITYDEPOSIT=value;
-					_Modify_SECURITYDEPOSIT=true;
+					if (!_Deserializing) _Modify_SECURITYDEPOSIT=true;
 				}           
 			}
 		}
@@ -489,7 +490,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECURITYDEPOSIT_STARTDATE!=value)
 				{
 					_SECURITYDEPOSIT_STARTDATE=value;
-					_Modify_SECURITYDEPOSIT_STARTDATE=true;
+					if (!_Deserializing) _Modify_SECURITYDEPOSIT_STARTDATE=true;
 				}           
 			}
 		}
@@ -515,7 +516,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECURITYDEPOSIT_ENDDATE!=value)
 				{
 					_SECURITYDEPOSIT_ENDDATE=value;
-					_Modify_SECURITYDEPOSIT_ENDDATE=true;
+					if (!_Deserializing) _Modify_SECURITYDEPOSIT_ENDDATE=true;
 				}           
 			}
 		}
@@ -541,7 +542,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SAFETYRISKMORTGAGE!=value)
 				{
 					_SAFETYRISKMORTGAGE=value;
-					_Modify_SAFETYRISKMORTGAGE=true;
+					if (!_Deserializing) _Modify_SAFETYRISKMORTGAGE=true;
 				}           
 			}
 		}
@@ -567,7 +568,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SAFETYRISKMORTGAGE_STARTDATE!=value)
 				{
 					_SAFETYRISKMORTGAGE_STARTDATE=value;
-					_Modify_SAFETYRISKMORTGAGE_STARTDATE=true;
+					if (!_Deserializing) _Modify_SAFETYRISKMORTGAGE_STARTDATE=true;
 				}           
 			}
 		}
@@ -593,7 +594,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SAFETYRISKMORTGAGE_ENDDATE!=value)
 				{
 					_SAFETYRISKMORTGAGE_ENDDATE=value;
-					_Modify_SAFETYRISKMORTGAGE_ENDDATE=true;
+					if (!_Deserializing) _Modify_SAFETYRISKMORTGAGE_ENDDATE=true;
 				}           
 			}
 		}
@@ -645,7 +646,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_THREEPART_NAME!=value)
 				{
 					_THREEPART_NAME=value;
-					_Modify_THREEPART_NAME=true;
+					if (!_Deserializing) _Modify_THREEPART_NAME=true;
 				}           
 			}
 		}
@@ -671,7 +672,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_THREEPART_TEL!=value)
 				{
 					_THREEPART_TEL=value;
-					_Modify_THREEPART_TEL=true;
+					if (!_Deserializing) _Modify_THREEPART_TEL=true;
 				}           
 			}
 		}
@@ -697,7 +698,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_THREEPART_MOBILE!=value)
 				{
 					_THREEPART_MOBILE=value;
-					_Modify_THREEPART_MOBILE=true;
+					if (!_Deserializing) _Modify_THREEPART_MOBILE=true;
 				}           
 			}
 		}
@@ -723,7 +724,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_THREEPART_ADDRESS!=value)
 				{
 					_THREEPART_ADDRESS=value;
-					_Modify_THREEPART_ADDRESS=true;
+					if (!_Deserializing) _Modify_THREEPART_ADDRESS=true;
 				}           
 			}
 		}
@@ -749,7 +750,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_THREEPART_LINKMAN!=value)
 				{
 					_THREEPART_LINKMAN=value;
-					_Modify_THREEPART_LINKMAN=true;
+					if (!_Deserializing) _Modify_THREEPART_LINKMAN=true;
 				}           
 			}
 		}
@@ -775,7 +776,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USER_ID!=value)
 				{
 					_USER_ID=value;
-					_Modify_USER_ID=true;
+					if (!_Deserializing) _Modify_USER_ID=true;
 				}           
 			}
 		}
@@ -801,7 +802,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -905,7 +906,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PASSPORT_NAME!=value)
 				{
 					_PASSPORT_NAME=value;
-					_Modify_PASSPORT_NAME=true;
+					if (!_Deserializing) _Modify_PASSPORT_NAME=true;
 				}           
 			}
 		}
@@ -931,7 +932,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_NAME!=value)
 				{
 					_SERVERPART_NAME=value;
-					_Modify_SERVERPART_NAME=true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME=true;
 				}           
 			}
 		}
@@ -957,7 +958,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REGION_PART!=value)
 				{
 					_REGION_PART=value;
-					_Modify_REGION_PART=true;
+					if (!_Deserializing) _Modify_REGION_PART=true;
 				}           
 			}
 		}
@@ -983,7 +984,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATING_AREA!=value)
 				{
 					_OPERATING_AREA=value;
-					_Modify_OPERATING_AREA=true;
+					if (!_Deserializing) _Modify_OPERATING_AREA=true;
 				}           
 			}
 		}
@@ -1009,7 +1010,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATING_SITE!=value)
 				{
 					_OPERATING_SITE=value;
-					_Modify_OPERATING_SITE=true;
+					if (!_Deserializing) _Modify_OPERATING_SITE=true;
 				}           
 			}
 		}
@@ -1035,7 +1036,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATING_SCOPE!=value)
 				{
 					_OPERATING_SCOPE=value;
-					_Modify_OPERATING_SCOPE=true;
+					if (!_Deserializing) _Modify_OPERATING_SCOPE=true;
 				}           
 			}
 		}
@@ -1061,7 +1062,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_WATER_CHARGE!=value)
 				{
 					_WATER_CHARGE=value;
-					_Modify_WATER_CHARGE=true;
+					if (!_Deserializing) _Modify_WATER_CHARGE=true;
 				}           
 			}
 		}
@@ -1113,7 +1114,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OTHER_SCHARGE!=value)
 				{
 					_OTHER_SCHARGE=value;
-					_Modify_OTHER_SCHARGE=true;
+					if (!_Deserializing) _Modify_OTHER_SCHARGE=true;
 				}           
 			}
 		}
@@ -1139,7 +1140,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PROINSTCOMPACT_ID!=value)
 				{
 					_PROINSTCOMPACT_ID=value;
-					_Modify_PROINSTCOMPACT_ID=true;
+					if (!_Deserializing) _Modify_PROINSTCOMPACT_ID=true;
 				}           
 			}
 		}
@@ -1191,7 +1192,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPARTREGION!=value)
 				{
 					_SERVERPARTREGION=value;
-					_Modify_SERVERPARTREGION=true;
+					if (!_Deserializing) _Modify_SERVERPARTREGION=true;
 				}           
 			}
 		}
@@ -1269,7 +1270,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SETTLEMENT_MODES!=value)
 				{
 					_SETTLEMENT_MODES=value;
-					_Modify_SETTLEMENT_MODES=true;
+					if (!_Deserializing) _Modify_SETTLEMENT_MODES=true;
 				}           
 			}
 		}
@@ -1295,7 +1296,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RECKONER_NAME!=value)
 				{
 					_RECKONER_NAME=value;
-					_Modify_RECKONER_NAME=true;
+					if (!_Deserializing) _Modify_RECKONER_NAME=true;
 				}           
 			}
 		}
@@ -1321,7 +1322,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REGISTERCOMPACT_HOSTID!=value)
 				{
 					_REGISTERCOMPACT_HOSTID=value;
-					_Modify_REGISTERCOMPACT_HOSTID=true;
+					if (!_Deserializing) _Modify_REGISTERCOMPACT_HOSTID=true;
 				}           
 			}
 		}
@@ -1659,7 +1660,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_ORGANIZER!=value)
 				{
 					_ORGANIZER=value;
-					_Modify_ORGANIZER=true;
+					if (!_Deserializing) _Modify_ORGANIZER=true;
 				}           
 			}
 		}
@@ -1685,7 +1686,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_ORGANIZER_TEL!=value)
 				{
 					_ORGANIZER_TEL=value;
-					_Modify_ORGANIZER_TEL=true;
+					if (!_Deserializing) _Modify_ORGANIZER_TEL=true;
 				}           
 			}
 		}
@@ -1711,7 +1712,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_ORGANIZER_LINKMAN!=value)
 				{
 					_ORGANIZER_LINKMAN=value;
-					_Modify_ORGANIZER_LINKMAN=true;
+					if (!_Deserializing) _Modify_ORGANIZER_LINKMAN=true;
 				}           
 			}
 		}
@@ -1737,7 +1738,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_ORGANIZER_MOBILE!=value)
 				{
 					_ORGANIZER_MOBILE=value;
-					_Modify_ORGANIZER_MOBILE=true;
+					if (!_Deserializing) _Modify_ORGANIZER_MOBILE=true;
 				}           
 			}
 		}
@@ -1763,7 +1764,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECONDPART_NAME!=value)
 				{
 					_SECONDPART_NAME=value;
-					_Modify_SECONDPART_NAME=true;
+					if (!_Deserializing) _Modify_SECONDPART_NAME=true;
 				}           
 			}
 		}
@@ -1789,7 +1790,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECONDPART_TEL!=value)
 				{
 					_SECONDPART_TEL=value;
-					_Modify_SECONDPART_TEL=true;
+					if (!_Deserializing) _Modify_SECONDPART_TEL=true;
 				}           
 			}
 		}
@@ -1815,7 +1816,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECONDPART_MOBILE!=value)
 				{
 					_SECONDPART_MOBILE=value;
-					_Modify_SECONDPART_MOBILE=true;
+					if (!_Deserializing) _Modify_SECONDPART_MOBILE=true;
 				}           
 			}
 		}
@@ -1841,7 +1842,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECONDPART_AGENT!=value)
 				{
 					_SECONDPART_AGENT=value;
-					_Modify_SECONDPART_AGENT=true;
+					if (!_Deserializing) _Modify_SECONDPART_AGENT=true;
 				}           
 			}
 		}
@@ -1867,7 +1868,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECONDPART_OBLIGOR!=value)
 				{
 					_SECONDPART_OBLIGOR=value;
-					_Modify_SECONDPART_OBLIGOR=true;
+					if (!_Deserializing) _Modify_SECONDPART_OBLIGOR=true;
 				}           
 			}
 		}
@@ -1893,7 +1894,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECONDPART_LINKMAN!=value)
 				{
 					_SECONDPART_LINKMAN=value;
-					_Modify_SECONDPART_LINKMAN=true;
+					if (!_Deserializing) _Modify_SECONDPART_LINKMAN=true;
 				}           
 			}
 		}
@@ -1919,7 +1920,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SECONDPART_ADDRESS!=value)
 				{
 					_SECONDPART_ADDRESS=value;
-					_Modify_SECONDPART_ADDRESS=true;
+					if (!_Deserializing) _Modify_SECONDPART_ADDRESS=true;
 				}           
 			}
 		}
@@ -1997,7 +1998,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_UPLOADDATE!=value)
 				{
 					_UPLOADDATE=value;
-					_Modify_UPLOADDATE=true;
+					if (!_Deserializing) _Modify_UPLOADDATE=true;
 				}           
 			}
 		}
@@ -2180,7 +2181,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REGISTERCOMPACT_ID!=value)
 				{
 					_REGISTERCOMPACT_ID=value;
-					_Modify_REGISTERCOMPACT_ID=true;
+					if (!_Deserializing) _Modify_REGISTERCOMPACT_ID=true;
 				}   
                 _REGISTERCOMPACT_ID_Encrypt = null;
 			}
@@ -2194,6 +2195,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_REGISTERCOMPACT_ID; }
 			set { _Modify_REGISTERCOMPACT_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

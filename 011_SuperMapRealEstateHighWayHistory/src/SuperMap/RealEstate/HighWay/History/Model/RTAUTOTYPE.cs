@@ -23,6 +23,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _RTAUTOTYPE_ID_Encrypt; 
 		private int? _RTAUTOTYPE_ID; 
 		private bool _Modify_RTAUTOTYPE_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 自定义类别内码        
 		/// </summary>
@@ -87,7 +88,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -113,7 +114,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPARTSHOP_ID!=value)
 				{
 					_SERVERPARTSHOP_ID=value;
-					_Modify_SERVERPARTSHOP_ID=true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID=true;
 				}           
 			}
 		}
@@ -139,7 +140,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RTAUTOTYPE_DESC!=value)
 				{
 					_RTAUTOTYPE_DESC=value;
-					_Modify_RTAUTOTYPE_DESC=true;
+					if (!_Deserializing) _Modify_RTAUTOTYPE_DESC=true;
 				}           
 			}
 		}
@@ -192,7 +193,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RTAUTOTYPE_ID!=value)
 				{
 					_RTAUTOTYPE_ID=value;
-					_Modify_RTAUTOTYPE_ID=true;
+					if (!_Deserializing) _Modify_RTAUTOTYPE_ID=true;
 				}   
                 _RTAUTOTYPE_ID_Encrypt = null;
 			}
@@ -206,6 +207,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_RTAUTOTYPE_ID; }
 			set { _Modify_RTAUTOTYPE_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

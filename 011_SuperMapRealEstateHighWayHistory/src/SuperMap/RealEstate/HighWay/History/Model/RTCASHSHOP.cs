@@ -17,6 +17,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _RTCASHSHOP_ID_Encrypt; 
 		private int? _RTCASHSHOP_ID; 
 		private bool _Modify_RTCASHSHOP_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 收银员内码        
 		/// </summary>
@@ -55,7 +56,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPARTSHOP_ID!=value)
 				{
 					_SERVERPARTSHOP_ID=value;
-					_Modify_SERVERPARTSHOP_ID=true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID=true;
 				}           
 			}
 		}
@@ -108,7 +109,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RTCASHSHOP_ID!=value)
 				{
 					_RTCASHSHOP_ID=value;
-					_Modify_RTCASHSHOP_ID=true;
+					if (!_Deserializing) _Modify_RTCASHSHOP_ID=true;
 				}   
                 _RTCASHSHOP_ID_Encrypt = null;
 			}
@@ -122,6 +123,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_RTCASHSHOP_ID; }
 			set { _Modify_RTCASHSHOP_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

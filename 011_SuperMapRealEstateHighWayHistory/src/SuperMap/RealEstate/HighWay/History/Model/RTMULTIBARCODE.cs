@@ -21,6 +21,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _RTMULTIBARCODE_ID_Encrypt; 
 		private int? _RTMULTIBARCODE_ID; 
 		private bool _Modify_RTMULTIBARCODE_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 商品内码        
 		/// </summary>
@@ -111,7 +112,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RTMULTIBARCODE_DESC!=value)
 				{
 					_RTMULTIBARCODE_DESC=value;
-					_Modify_RTMULTIBARCODE_DESC=true;
+					if (!_Deserializing) _Modify_RTMULTIBARCODE_DESC=true;
 				}           
 			}
 		}
@@ -164,7 +165,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RTMULTIBARCODE_ID!=value)
 				{
 					_RTMULTIBARCODE_ID=value;
-					_Modify_RTMULTIBARCODE_ID=true;
+					if (!_Deserializing) _Modify_RTMULTIBARCODE_ID=true;
 				}   
                 _RTMULTIBARCODE_ID_Encrypt = null;
 			}
@@ -178,6 +179,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_RTMULTIBARCODE_ID; }
 			set { _Modify_RTMULTIBARCODE_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

@@ -115,6 +115,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _SERVERPARTSHOP_ID_Encrypt; 
 		private int? _SERVERPARTSHOP_ID; 
 		private bool _Modify_SERVERPARTSHOP_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 是否记录优惠折扣(0：不记异常稽核；1：记录异常稽核)        
 		/// </summary>
@@ -127,7 +128,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RECORD_DISCOUNT!=value)
 				{
 					_RECORD_DISCOUNT=value;
-					_Modify_RECORD_DISCOUNT=true;
+					if (!_Deserializing) _Modify_RECORD_DISCOUNT=true;
 				}           
 			}
 		}
@@ -153,7 +154,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SALEAMOUNT_LIMIT!=value)
 				{
 					_SALEAMOUNT_LIMIT=value;
-					_Modify_SALEAMOUNT_LIMIT=true;
+					if (!_Deserializing) _Modify_SALEAMOUNT_LIMIT=true;
 				}           
 			}
 		}
@@ -179,7 +180,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OWNERUNIT_ID!=value)
 				{
 					_OWNERUNIT_ID=value;
-					_Modify_OWNERUNIT_ID=true;
+					if (!_Deserializing) _Modify_OWNERUNIT_ID=true;
 				}           
 			}
 		}
@@ -205,7 +206,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OWNERUNIT_NAME!=value)
 				{
 					_OWNERUNIT_NAME=value;
-					_Modify_OWNERUNIT_NAME=true;
+					if (!_Deserializing) _Modify_OWNERUNIT_NAME=true;
 				}           
 			}
 		}
@@ -231,7 +232,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SHOPTRADE!=value)
 				{
 					_SHOPTRADE=value;
-					_Modify_SHOPTRADE=true;
+					if (!_Deserializing) _Modify_SHOPTRADE=true;
 				}           
 			}
 		}
@@ -257,7 +258,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SHOPNAME!=value)
 				{
 					_SHOPNAME=value;
-					_Modify_SHOPNAME=true;
+					if (!_Deserializing) _Modify_SHOPNAME=true;
 				}           
 			}
 		}
@@ -283,7 +284,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SHOPSHORTNAME!=value)
 				{
 					_SHOPSHORTNAME=value;
-					_Modify_SHOPSHORTNAME=true;
+					if (!_Deserializing) _Modify_SHOPSHORTNAME=true;
 				}           
 			}
 		}
@@ -335,7 +336,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPARTSHOP_INDEX!=value)
 				{
 					_SERVERPARTSHOP_INDEX=value;
-					_Modify_SERVERPARTSHOP_INDEX=true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_INDEX=true;
 				}           
 			}
 		}
@@ -361,7 +362,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TOPPERSON!=value)
 				{
 					_TOPPERSON=value;
-					_Modify_TOPPERSON=true;
+					if (!_Deserializing) _Modify_TOPPERSON=true;
 				}           
 			}
 		}
@@ -387,7 +388,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TOPPERSON_MOBILE!=value)
 				{
 					_TOPPERSON_MOBILE=value;
-					_Modify_TOPPERSON_MOBILE=true;
+					if (!_Deserializing) _Modify_TOPPERSON_MOBILE=true;
 				}           
 			}
 		}
@@ -465,7 +466,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -491,7 +492,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SHOPREGION!=value)
 				{
 					_SHOPREGION=value;
-					_Modify_SHOPREGION=true;
+					if (!_Deserializing) _Modify_SHOPREGION=true;
 				}           
 			}
 		}
@@ -517,7 +518,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SHOPCODE!=value)
 				{
 					_SHOPCODE=value;
-					_Modify_SHOPCODE=true;
+					if (!_Deserializing) _Modify_SHOPCODE=true;
 				}           
 			}
 		}
@@ -543,7 +544,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_ROYALTYRATE!=value)
 				{
 					_ROYALTYRATE=value;
-					_Modify_ROYALTYRATE=true;
+					if (!_Deserializing) _Modify_ROYALTYRATE=true;
 				}           
 			}
 		}
@@ -673,7 +674,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SETTLINGACCOUNTS!=value)
 				{
 					_SETTLINGACCOUNTS=value;
-					_Modify_SETTLINGACCOUNTS=true;
+					if (!_Deserializing) _Modify_SETTLINGACCOUNTS=true;
 				}           
 			}
 		}
@@ -699,7 +700,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SELLER_ID!=value)
 				{
 					_SELLER_ID=value;
-					_Modify_SELLER_ID=true;
+					if (!_Deserializing) _Modify_SELLER_ID=true;
 				}           
 			}
 		}
@@ -829,7 +830,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STATISTIC_TYPE!=value)
 				{
 					_STATISTIC_TYPE=value;
-					_Modify_STATISTIC_TYPE=true;
+					if (!_Deserializing) _Modify_STATISTIC_TYPE=true;
 				}           
 			}
 		}
@@ -855,7 +856,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SALECOUNT_LIMIT!=value)
 				{
 					_SALECOUNT_LIMIT=value;
-					_Modify_SALECOUNT_LIMIT=true;
+					if (!_Deserializing) _Modify_SALECOUNT_LIMIT=true;
 				}           
 			}
 		}
@@ -907,7 +908,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REGISTERCOMPACT_ID!=value)
 				{
 					_REGISTERCOMPACT_ID=value;
-					_Modify_REGISTERCOMPACT_ID=true;
+					if (!_Deserializing) _Modify_REGISTERCOMPACT_ID=true;
 				}           
 			}
 		}
@@ -933,7 +934,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_NAME!=value)
 				{
 					_SERVERPART_NAME=value;
-					_Modify_SERVERPART_NAME=true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME=true;
 				}           
 			}
 		}
@@ -1011,7 +1012,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STATISTICS_TYPE!=value)
 				{
 					_STATISTICS_TYPE=value;
-					_Modify_STATISTICS_TYPE=true;
+					if (!_Deserializing) _Modify_STATISTICS_TYPE=true;
 				}           
 			}
 		}
@@ -1037,7 +1038,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_ID!=value)
 				{
 					_STAFF_ID=value;
-					_Modify_STAFF_ID=true;
+					if (!_Deserializing) _Modify_STAFF_ID=true;
 				}           
 			}
 		}
@@ -1063,7 +1064,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_NAME!=value)
 				{
 					_STAFF_NAME=value;
-					_Modify_STAFF_NAME=true;
+					if (!_Deserializing) _Modify_STAFF_NAME=true;
 				}           
 			}
 		}
@@ -1089,7 +1090,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE=value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}           
 			}
 		}
@@ -1115,7 +1116,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPARTSHOP_DESC!=value)
 				{
 					_SERVERPARTSHOP_DESC=value;
-					_Modify_SERVERPARTSHOP_DESC=true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_DESC=true;
 				}           
 			}
 		}
@@ -1141,7 +1142,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SELLER_NAME!=value)
 				{
 					_SELLER_NAME=value;
-					_Modify_SELLER_NAME=true;
+					if (!_Deserializing) _Modify_SELLER_NAME=true;
 				}           
 			}
 		}
@@ -1167,7 +1168,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REGISTERCOMPACT_NAME!=value)
 				{
 					_REGISTERCOMPACT_NAME=value;
-					_Modify_REGISTERCOMPACT_NAME=true;
+					if (!_Deserializing) _Modify_REGISTERCOMPACT_NAME=true;
 				}           
 			}
 		}
@@ -1245,7 +1246,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REVENUE_INCLUDE!=value)
 				{
 					_REVENUE_INCLUDE=value;
-					_Modify_REVENUE_INCLUDE=true;
+					if (!_Deserializing) _Modify_REVENUE_INCLUDE=true;
 				}           
 			}
 		}
@@ -1271,7 +1272,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TRANSFER_TYPE!=value)
 				{
 					_TRANSFER_TYPE=value;
-					_Modify_TRANSFER_TYPE=true;
+					if (!_Deserializing) _Modify_TRANSFER_TYPE=true;
 				}           
 			}
 		}
@@ -1349,7 +1350,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STOREHOUSE_TYPE!=value)
 				{
 					_STOREHOUSE_TYPE=value;
-					_Modify_STOREHOUSE_TYPE=true;
+					if (!_Deserializing) _Modify_STOREHOUSE_TYPE=true;
 				}           
 			}
 		}
@@ -1375,7 +1376,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_UNIFORMMANAGE_TYPE!=value)
 				{
 					_UNIFORMMANAGE_TYPE=value;
-					_Modify_UNIFORMMANAGE_TYPE=true;
+					if (!_Deserializing) _Modify_UNIFORMMANAGE_TYPE=true;
 				}           
 			}
 		}
@@ -1427,7 +1428,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_REVENUE_UPLOADSTATE!=value)
 				{
 					_REVENUE_UPLOADSTATE=value;
-					_Modify_REVENUE_UPLOADSTATE=true;
+					if (!_Deserializing) _Modify_REVENUE_UPLOADSTATE=true;
 				}           
 			}
 		}
@@ -1480,7 +1481,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPARTSHOP_ID!=value)
 				{
 					_SERVERPARTSHOP_ID=value;
-					_Modify_SERVERPARTSHOP_ID=true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID=true;
 				}   
                 _SERVERPARTSHOP_ID_Encrypt = null;
 			}
@@ -1494,6 +1495,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_SERVERPARTSHOP_ID; }
 			set { _Modify_SERVERPARTSHOP_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

@@ -71,6 +71,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _TENDER_ID_Encrypt; 
 		private int? _TENDER_ID; 
 		private bool _Modify_TENDER_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 操作员内码        
 		/// </summary>
@@ -83,7 +84,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_ID!=value)
 				{
 					_STAFF_ID=value;
-					_Modify_STAFF_ID=true;
+					if (!_Deserializing) _Modify_STAFF_ID=true;
 				}           
 			}
 		}
@@ -109,7 +110,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_NAME!=value)
 				{
 					_STAFF_NAME=value;
-					_Modify_STAFF_NAME=true;
+					if (!_Deserializing) _Modify_STAFF_NAME=true;
 				}           
 			}
 		}
@@ -135,7 +136,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE=value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}           
 			}
 		}
@@ -161,7 +162,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TENDER_DESC!=value)
 				{
 					_TENDER_DESC=value;
-					_Modify_TENDER_DESC=true;
+					if (!_Deserializing) _Modify_TENDER_DESC=true;
 				}           
 			}
 		}
@@ -187,7 +188,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TENDER_NAME!=value)
 				{
 					_TENDER_NAME=value;
-					_Modify_TENDER_NAME=true;
+					if (!_Deserializing) _Modify_TENDER_NAME=true;
 				}           
 			}
 		}
@@ -213,7 +214,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TENDER_INDEX!=value)
 				{
 					_TENDER_INDEX=value;
-					_Modify_TENDER_INDEX=true;
+					if (!_Deserializing) _Modify_TENDER_INDEX=true;
 				}           
 			}
 		}
@@ -239,7 +240,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TENDEREE_NAME!=value)
 				{
 					_TENDEREE_NAME=value;
-					_Modify_TENDEREE_NAME=true;
+					if (!_Deserializing) _Modify_TENDEREE_NAME=true;
 				}           
 			}
 		}
@@ -265,7 +266,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TENDER_TYPE!=value)
 				{
 					_TENDER_TYPE=value;
-					_Modify_TENDER_TYPE=true;
+					if (!_Deserializing) _Modify_TENDER_TYPE=true;
 				}           
 			}
 		}
@@ -343,7 +344,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SEGMENTED_PRICE!=value)
 				{
 					_SEGMENTED_PRICE=value;
-					_Modify_SEGMENTED_PRICE=true;
+					if (!_Deserializing) _Modify_SEGMENTED_PRICE=true;
 				}           
 			}
 		}
@@ -369,7 +370,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_ORGANIZING_COMMITTEE!=value)
 				{
 					_ORGANIZING_COMMITTEE=value;
-					_Modify_ORGANIZING_COMMITTEE=true;
+					if (!_Deserializing) _Modify_ORGANIZING_COMMITTEE=true;
 				}           
 			}
 		}
@@ -473,7 +474,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SUBMITTAL_DEPARTMENT!=value)
 				{
 					_SUBMITTAL_DEPARTMENT=value;
-					_Modify_SUBMITTAL_DEPARTMENT=true;
+					if (!_Deserializing) _Modify_SUBMITTAL_DEPARTMENT=true;
 				}           
 			}
 		}
@@ -499,7 +500,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SUBMITTAL_DATE!=value)
 				{
 					_SUBMITTAL_DATE=value;
-					_Modify_SUBMITTAL_DATE=true;
+					if (!_Deserializing) _Modify_SUBMITTAL_DATE=true;
 				}           
 			}
 		}
@@ -603,7 +604,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PROJECT_DESCRIPTION!=value)
 				{
 					_PROJECT_DESCRIPTION=value;
-					_Modify_PROJECT_DESCRIPTION=true;
+					if (!_Deserializing) _Modify_PROJECT_DESCRIPTION=true;
 				}           
 			}
 		}
@@ -629,7 +630,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_PROJECT_BELONG!=value)
 				{
 					_PROJECT_BELONG=value;
-					_Modify_PROJECT_BELONG=true;
+					if (!_Deserializing) _Modify_PROJECT_BELONG=true;
 				}           
 			}
 		}
@@ -681,7 +682,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SUPERVISOR_NAME!=value)
 				{
 					_SUPERVISOR_NAME=value;
-					_Modify_SUPERVISOR_NAME=true;
+					if (!_Deserializing) _Modify_SUPERVISOR_NAME=true;
 				}           
 			}
 		}
@@ -707,7 +708,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TENDERS_DIVISION!=value)
 				{
 					_TENDERS_DIVISION=value;
-					_Modify_TENDERS_DIVISION=true;
+					if (!_Deserializing) _Modify_TENDERS_DIVISION=true;
 				}           
 			}
 		}
@@ -733,7 +734,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_RECOMMEND_APPROVEINFO!=value)
 				{
 					_RECOMMEND_APPROVEINFO=value;
-					_Modify_RECOMMEND_APPROVEINFO=true;
+					if (!_Deserializing) _Modify_RECOMMEND_APPROVEINFO=true;
 				}           
 			}
 		}
@@ -785,7 +786,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_Operation_Type!=value)
 				{
 					_Operation_Type=value;
-					_Modify_Operation_Type=true;
+					if (!_Deserializing) _Modify_Operation_Type=true;
 				}           
 			}
 		}
@@ -811,7 +812,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_URGENT_STATE!=value)
 				{
 					_URGENT_STATE=value;
-					_Modify_URGENT_STATE=true;
+					if (!_Deserializing) _Modify_URGENT_STATE=true;
 				}           
 			}
 		}
@@ -864,7 +865,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_TENDER_ID!=value)
 				{
 					_TENDER_ID=value;
-					_Modify_TENDER_ID=true;
+					if (!_Deserializing) _Modify_TENDER_ID=true;
 				}   
                 _TENDER_ID_Encrypt = null;
 			}
@@ -878,6 +879,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_TENDER_ID; }
 			set { _Modify_TENDER_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 

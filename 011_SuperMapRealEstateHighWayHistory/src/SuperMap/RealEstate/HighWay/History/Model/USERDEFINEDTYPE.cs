@@ -41,6 +41,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		private string _USERDEFINEDTYPE_ID_Encrypt; 
 		private int? _USERDEFINEDTYPE_ID; 
 		private bool _Modify_USERDEFINEDTYPE_ID=false;
+		private bool _Deserializing;
 		/// <summary>
 		/// 上级内码        
 		/// </summary>
@@ -53,7 +54,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USERDEFINEDTYPE_PID!=value)
 				{
 					_USERDEFINEDTYPE_PID=value;
-					_Modify_USERDEFINEDTYPE_PID=true;
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_PID=true;
 				}           
 			}
 		}
@@ -79,7 +80,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USERDEFINEDTYPE_NAME!=value)
 				{
 					_USERDEFINEDTYPE_NAME=value;
-					_Modify_USERDEFINEDTYPE_NAME=true;
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_NAME=true;
 				}           
 			}
 		}
@@ -105,7 +106,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPART_ID!=value)
 				{
 					_SERVERPART_ID=value;
-					_Modify_SERVERPART_ID=true;
+					if (!_Deserializing) _Modify_SERVERPART_ID=true;
 				}           
 			}
 		}
@@ -131,7 +132,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPARTCODE!=value)
 				{
 					_SERVERPARTCODE=value;
-					_Modify_SERVERPARTCODE=true;
+					if (!_Deserializing) _Modify_SERVERPARTCODE=true;
 				}           
 			}
 		}
@@ -157,7 +158,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SERVERPARTSHOP_ID!=value)
 				{
 					_SERVERPARTSHOP_ID=value;
-					_Modify_SERVERPARTSHOP_ID=true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID=true;
 				}           
 			}
 		}
@@ -209,7 +210,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_SCANCODE_ORDER!=value)
 				{
 					_SCANCODE_ORDER=value;
-					_Modify_SCANCODE_ORDER=true;
+					if (!_Deserializing) _Modify_SCANCODE_ORDER=true;
 				}           
 			}
 		}
@@ -235,7 +236,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USERDEFINEDTYPE_DATE!=value)
 				{
 					_USERDEFINEDTYPE_DATE=value;
-					_Modify_USERDEFINEDTYPE_DATE=true;
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_DATE=true;
 				}           
 			}
 		}
@@ -261,7 +262,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USERDEFINEDTYPE_INDEX!=value)
 				{
 					_USERDEFINEDTYPE_INDEX=value;
-					_Modify_USERDEFINEDTYPE_INDEX=true;
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_INDEX=true;
 				}           
 			}
 		}
@@ -287,7 +288,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USERDEFINEDTYPE_STATE!=value)
 				{
 					_USERDEFINEDTYPE_STATE=value;
-					_Modify_USERDEFINEDTYPE_STATE=true;
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_STATE=true;
 				}           
 			}
 		}
@@ -313,7 +314,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_ID!=value)
 				{
 					_STAFF_ID=value;
-					_Modify_STAFF_ID=true;
+					if (!_Deserializing) _Modify_STAFF_ID=true;
 				}           
 			}
 		}
@@ -339,7 +340,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_STAFF_NAME!=value)
 				{
 					_STAFF_NAME=value;
-					_Modify_STAFF_NAME=true;
+					if (!_Deserializing) _Modify_STAFF_NAME=true;
 				}           
 			}
 		}
@@ -365,7 +366,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE=value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}           
 			}
 		}
@@ -391,7 +392,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USERDEFINEDTYPE_DESC!=value)
 				{
 					_USERDEFINEDTYPE_DESC=value;
-					_Modify_USERDEFINEDTYPE_DESC=true;
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_DESC=true;
 				}           
 			}
 		}
@@ -444,7 +445,7 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 				if(_USERDEFINEDTYPE_ID!=value)
 				{
 					_USERDEFINEDTYPE_ID=value;
-					_Modify_USERDEFINEDTYPE_ID=true;
+					if (!_Deserializing) _Modify_USERDEFINEDTYPE_ID=true;
 				}   
                 _USERDEFINEDTYPE_ID_Encrypt = null;
 			}
@@ -458,6 +459,16 @@ namespace SuperMap.RealEstate.HighWay.History.Model
 		{
 			get { return _Modify_USERDEFINEDTYPE_ID; }
 			set { _Modify_USERDEFINEDTYPE_ID=value;  }
+		}
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 		#endregion Model
 
