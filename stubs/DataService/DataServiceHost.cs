@@ -28,7 +28,7 @@ namespace SuperMap.RealEstate.DataService
                         string address = attribute == null ? null : addressOf(attribute.ConfigurationName ?? contract.FullName);
                         if (string.IsNullOrEmpty(address)) continue;
                         var host = new ServiceHost(type);
-                        host.AddServiceEndpoint(contract, Binding(), address).Behaviors.Add(new ModifyFlags());
+                        host.AddServiceEndpoint(contract, Binding(), address);
                         var debug = host.Description.Behaviors.Find<ServiceDebugBehavior>();
                         if (debug == null) host.Description.Behaviors.Add(debug = new ServiceDebugBehavior());
                         debug.IncludeExceptionDetailInFaults = true;

@@ -45,7 +45,6 @@ namespace SuperMap.RealEstate.DataService
             {
                 TableInfo table = TableInfo.Of(typeof(T));
                 var columns = table.Columns.Where(c => c != table.Key && Modified(model, c.Name)).ToList();
-                SentModifyFlags = null;
                 object key = table.Key.GetValue(model, null);
                 if (columns.Count == 0 || key == null) return false;
                 string name = table.Name + Suffix(loggingInfo);
@@ -117,14 +116,9 @@ namespace SuperMap.RealEstate.DataService
             }
         }
 
-        /// <summary>The Modify_ flags of the X_Update request being served, as the caller sent them (ModifyFlags).</summary>
-        internal Dictionary<string, bool> SentModifyFlags { get; set; }
-
-        /// <summary>The column's Modify_ flag as the caller sent it (else as the model holds it).</summary>
+        /// <summary>The column's Modify_ flag as the caller sent it.</summary>
         bool Modified(object model, string column)
         {
-            bool sent;
-            if (SentModifyFlags != null) return SentModifyFlags.TryGetValue("Modify_" + column, out sent) && sent;
             PropertyInfo flag = model.GetType().GetProperty("Modify_" + column);
             return flag != null && flag.PropertyType == typeof(bool) && (bool)flag.GetValue(model, null);
         }

@@ -356,7 +356,7 @@ namespace SuperMap.RealEstate.ServiceModel
             if (flag != null && flag.CanWrite) flag.SetValue(model, modified, null);
         }
 
-        /// <summary>A model as the service returned it: reading it off the wire ran setters that raise Modify_ flags.</summary>
+        /// <summary>A model as the service returned it, stored as it is: no column counts as changed.</summary>
         static TModel Received(TModel model)
         {
             if (model != null) ClearModified(model);
