@@ -1,4 +1,4 @@
--- Change log of the stand-in data services (issue 8). A log transaction groups what one session changed through the
+-- Change log of the stand-in data services. A log transaction groups what one session changed through the
 -- generic table handler; each Insert, Update or Delete of a row is an action with one row detail that keeps the row
 -- before (OLD_VALUES) and after (NEW_VALUES) as JSON. States: 0 in force, 1 rolled back. Action kinds: 1 insert,
 -- 2 update, 3 delete.

@@ -10,7 +10,7 @@ using static HighWay.Tests.ServiceFixture;
 
 namespace HighWay.Tests
 {
-    /// <summary>Issue 8: the change log of the data service, read and rolled back through the ServiceClient.</summary>
+    /// <summary>The change log of the data service, read and rolled back through the ServiceClient.</summary>
     [Collection(ServiceFixture.Name)]
     public class ChangeLogTests
     {

@@ -65,7 +65,7 @@ namespace HighWay.Tests
         }
 
         [Fact]
-        public void Job1_CategoryDeletesAreRefusedWhileChildrenOrLinksExist()
+        public void CategoryDeletesAreRefusedWhileChildrenOrLinksExist()
         {
             using (var tx = new Transaction())
             {
@@ -98,7 +98,7 @@ namespace HighWay.Tests
         }
 
         [Fact]
-        public void Job2_GoodsChangesWriteTheOperateLogAndVisitsAreRecorded()
+        public void GoodsChangesWriteTheOperateLogAndVisitsAreRecorded()
         {
             using (var tx = new Transaction())
             {
@@ -146,7 +146,7 @@ namespace HighWay.Tests
         }
 
         [Fact]
-        public void Job3_GoodsMasterDataCodesDuplicatesAndProvinceTables()
+        public void GoodsMasterDataCodesDuplicatesAndProvinceTables()
         {
             using (var tx = new Transaction())
             {
@@ -220,7 +220,7 @@ namespace HighWay.Tests
         }
 
         [Fact]
-        public void Job4_MergedGoodsIdsAreWrittenIntoSalesAndStockData()
+        public void MergedGoodsIdsAreWrittenIntoSalesAndStockData()
         {
             using (var tx = new Transaction())
             {
@@ -252,7 +252,7 @@ namespace HighWay.Tests
         }
 
         [Fact]
-        public void Job5_ChangedGoodsArePostedToTheWebApiAndVersionsBumped()
+        public void ChangedGoodsArePostedToTheWebApiAndVersionsBumped()
         {
             int province = MakeDictionary("DIVISION_CODE", "520000=province")["520000"];
             var posts = new List<string>();
@@ -304,7 +304,7 @@ namespace HighWay.Tests
         }
 
         [Fact]
-        public void Job6_DropDownListsGiveTheCategoryTreesWithLevels()
+        public void DropDownListsGiveTheCategoryTreesWithLevels()
         {
             using (var tx = new Transaction())
             {
@@ -369,7 +369,7 @@ namespace HighWay.Tests
         }
 
         [Fact]
-        public void Job7_TreeViewsFillRealTreeNodeCollections()
+        public void TreeViewsFillRealTreeNodeCollections()
         {
             using (var tx = new Transaction())
             {
@@ -414,7 +414,7 @@ namespace HighWay.Tests
         }
 
         [Fact]
-        public void Job8_SubCategoryIdsAndLevelShifts()
+        public void SubCategoryIdsAndLevelShifts()
         {
             using (var tx = new Transaction())
             {

@@ -7,7 +7,7 @@ using static HighWay.Tests.ServiceFixture;
 
 namespace HighWay.Tests
 {
-    /// <summary>Issue 3, jobs 1 and 2: Storage records kept through the data service.</summary>
+    /// <summary>Storage records kept through the data service.</summary>
     [Collection(ServiceFixture.Name)]
     public class StorageServiceTests
     {
