@@ -60,12 +60,12 @@ namespace SuperMap.RealEstate.DataService
         /// </summary>
         static void MendAcceptRaces(object listener)
         {
-            const BindingFlags Instance = BindingFlags.Instance | BindingFlags.NonPublic;
-            FieldInfo inner = listener.GetType().GetField("inner_listener", Instance);
+            const BindingFlags NonPublicInstance = BindingFlags.Instance | BindingFlags.NonPublic;
+            FieldInfo inner = listener.GetType().GetField("inner_listener", NonPublicInstance);
             if (inner != null) listener = inner.GetValue(listener);
-            FieldInfo accepted = listener.GetType().GetField("accepted_channels", Instance);
-            FieldInfo clients = listener.GetType().GetField("accepted_clients", Instance);
-            FieldInfo waits = listener.GetType().GetField("accept_handles", Instance);
+            FieldInfo accepted = listener.GetType().GetField("accepted_channels", NonPublicInstance);
+            FieldInfo clients = listener.GetType().GetField("accepted_clients", NonPublicInstance);
+            FieldInfo waits = listener.GetType().GetField("accept_handles", NonPublicInstance);
             if (accepted == null || clients == null || waits == null) return;
             accepted.SetValue(listener, Activator.CreateInstance(typeof(NoItems<>).MakeGenericType(accepted.FieldType.GetGenericArguments())));
             var woken = new WokenWhileQueued((ICollection)clients.GetValue(listener));

@@ -14,7 +14,7 @@ namespace SuperMap.RealEstate.DataService
         static readonly Regex Sequence = new Regex(@"^\s*(CREATE|ALTER)\s+SEQUENCE\b", RegexOptions.IgnoreCase);
         static readonly Regex SequenceOption = new Regex(@"\bNO(MINVALUE|MAXVALUE|CYCLE)\b|\b(NOORDER|NOCACHE|CACHE\s+\d+)\b", RegexOptions.IgnoreCase);
         static readonly Regex Subquery = new Regex(@"\bFROM\s*\(\s*(SELECT|WITH)\b", RegexOptions.IgnoreCase);
-        static readonly Regex AliasOrNot = new Regex(@"\G\s*(?:[)(,;]|$|(WHERE|GROUP|ORDER|UNION|MINUS|INTERSECT|CONNECT|START|HAVING|LEFT|RIGHT|INNER|JOIN|FULL|CROSS|ON|LIMIT|FETCH|OFFSET|FOR)\b)", RegexOptions.IgnoreCase);
+        static readonly Regex NoAliasFollows = new Regex(@"\G\s*(?:[)(,;]|$|(WHERE|GROUP|ORDER|UNION|MINUS|INTERSECT|CONNECT|START|HAVING|LEFT|RIGHT|INNER|JOIN|FULL|CROSS|ON|LIMIT|FETCH|OFFSET|FOR)\b)", RegexOptions.IgnoreCase);
         static readonly Regex OuterCondition = new Regex(@"(\w+)\.\w+\s*\(\+\)\s*=\s*\w+\.\w+|\w+\.\w+\s*=\s*(\w+)\.\w+\s*\(\+\)");
 
         /// <summary>seq.NEXTVAL -> nextval('seq'); bare SYSDATE -> sysdate() (orafce); in CREATE/ALTER SEQUENCE:
@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.DataService
             for (Match m = Subquery.Match(Masked(sql)); m.Success; m = Subquery.Match(Masked(sql), m.Index + 1))
             {
                 int close = Close(Masked(sql), Masked(sql).IndexOf('(', m.Index));
-                if (AliasOrNot.IsMatch(Masked(sql), close + 1))
+                if (NoAliasFollows.IsMatch(Masked(sql), close + 1))
                     sql = sql.Insert(close + 1, " subquery" + ++count);
             }
             return sql;
