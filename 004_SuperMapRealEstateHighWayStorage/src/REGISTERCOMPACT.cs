@@ -113,12 +113,12 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             #region 判断是否已经有欠费信息
             // Receivables are checked against the host contract as well as this contract. Any
             // receivable on either one blocks the delete.
-            if (this.REGISTERCOMPACT_HOSTID.HasValue && ((BusinessModelLogging<Storage.Model.BUSINESSPROJECT, ServiceClient, TableSchema_BUSINESSPROJECT>)new BUSINESSPROJECT(this.Transaction)).GetCount("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_HOSTID.ToString()) > 0)
+            if (this.REGISTERCOMPACT_HOSTID.HasValue && new BUSINESSPROJECT(this.Transaction).GetCount("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_HOSTID.ToString()) > 0)
             {
                 throw new Exception("已关联应收账款信息，无法删除！");
             }
 
-            if (((BusinessModelLogging<Storage.Model.BUSINESSPROJECT, ServiceClient, TableSchema_BUSINESSPROJECT>)new BUSINESSPROJECT(this.Transaction)).GetCount("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_ID.ToString()) > 0)
+            if (new BUSINESSPROJECT(this.Transaction).GetCount("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_ID.ToString()) > 0)
             {
                 throw new Exception("已关联应收账款信息，无法删除！");
             }
@@ -129,11 +129,11 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             if (this.PROINSTCOMPACT_ID.HasValue)
             {
                 COMPACTMERCHANT compactMerchant = new COMPACTMERCHANT(this.Transaction);
-                ((BusinessModelLogging<Storage.Model.COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).AddSearchParameter("PROINSTCOMPACT_ID", this.PROINSTCOMPACT_ID);
-                if (((BusinessModelLogging<Storage.Model.COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).Search())
+                compactMerchant.AddSearchParameter("PROINSTCOMPACT_ID", this.PROINSTCOMPACT_ID);
+                if (compactMerchant.Search())
                 {
                     compactMerchant.SWITCH_DATE = null;
-                    ((BusinessModelLogging<Storage.Model.COMPACTMERCHANT, ServiceClient, TableSchema_COMPACTMERCHANT>)compactMerchant).Update();
+                    compactMerchant.Update();
                 }
             }
 
@@ -141,8 +141,8 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             // The history copy has to be written before any delete, because CopyFrom reads this
             // entity's current values.
             SuperMap.RealEstate.HighWay.History.Business.REGISTERCOMPACT entity = new History.Business.REGISTERCOMPACT(this.Transaction);
-            ((BusinessModelLogging<HighWay.History.Model.REGISTERCOMPACT, HighWay.History.References.ServiceClient, HighWay.History.Interface.TableSchema_REGISTERCOMPACT>)entity).CopyFrom(this, true);
-            ((BusinessModelLogging<HighWay.History.Model.REGISTERCOMPACT, HighWay.History.References.ServiceClient, HighWay.History.Interface.TableSchema_REGISTERCOMPACT>)entity).Insert();
+            entity.CopyFrom(this, true);
+            entity.Insert();
 
             //删除文件表
             string strSql = "DELETE FROM HIGHWAY_STORAGE.T_COMPACTFILE WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_ID.ToString();
@@ -155,7 +155,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             PERCENTAGEOFCOMMISSION percent = new PERCENTAGEOFCOMMISSION(this.Transaction);
             foreach (PERCENTAGEOFCOMMISSION val in percent.FillCollection("WHERE REGISTERCOMPACT_ID = " + this.REGISTERCOMPACT_ID.ToString()))
             {
-                ((BusinessModelLogging<Storage.Model.PERCENTAGEOFCOMMISSION, ServiceClient, TableSchema_PERCENTAGEOFCOMMISSION>)val).Delete();
+                val.Delete();
             }
             
             // The contract row itself is removed last, after its dependents are gone.
