@@ -330,7 +330,7 @@ namespace HighWay.Tests
                 Assert.False(REGISTERCOMPACT.JudgeSwitchDate(tx, new DateTime(2031, 2, 1), compact.REGISTERCOMPACT_ID.Value, 1));
                 Assert.True(REGISTERCOMPACT.JudgeSwitchDate(tx, new DateTime(2031, 1, 26), compact.REGISTERCOMPACT_ID.Value, 1));
 
-                compact.SwitchSettlementModes(new DateTime(2031, 1, 26), project.BUSINESSPROJECT_ID.Value, 2, new PassportInfo { ID = 1, Name = "n" });
+                compact.SwitchSettlementModes(new DateTime(2031, 1, 26), project.BUSINESSPROJECT_ID.Value, (int)SuperMap.RealEstate.HighWay.Storage.Enums.SettlementModes.Assure, new PassportInfo { ID = 1, Name = "n" });
                 Assert.Equal(1, Count(tx, "T_FUNDREFUNDSPLIT WHERE BUSINESSPROJECT_ID = " + project.BUSINESSPROJECT_ID));
                 Assert.Equal(1, Count(tx, "T_REVENUESPLIT WHERE BUSINESSPROJECT_ID = " + project.BUSINESSPROJECT_ID));
                 Assert.Equal(1, Count(tx, "T_FUNDREFUNDSPLIT WHERE FUNDREFUNDSPLIT_ID = (SELECT last_value FROM SEQ_FUNDREFUNDSPLIT)"));

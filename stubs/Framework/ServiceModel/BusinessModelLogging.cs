@@ -199,7 +199,7 @@ namespace SuperMap.RealEstate.ServiceModel
         #region SQL through the generic operations
         public virtual DataTable FillDataTable(string whereSQLString)
         {
-            return FillDataTable(whereSQLString, (Dictionary<string, object>)null, 0, 0);
+            return FillDataTable(whereSQLString, null, 0, 0);
         }
 
         public virtual DataTable FillDataTable(string whereSQLString, Dictionary<string, object> Parameters)
