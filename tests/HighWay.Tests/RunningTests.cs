@@ -72,9 +72,9 @@ namespace HighWay.Tests
             int caseId = Id();
             using (var tx = new Transaction())
             {
-                var m = new MNANGEMENT(tx) { HIGHWAYPROINST_ID = caseId, PROJECT_NAME = "p" };
-                m.Insert();
-                var tender = new TENDER(tx) { HIGHWAYPROINST_ID = caseId, Operation_Type = (SuperMap.RealEstate.Enums.Operation_Type)2 };
+                var management = new MNANGEMENT(tx) { HIGHWAYPROINST_ID = caseId, PROJECT_NAME = "p" };
+                management.Insert();
+                var tender = new TENDER(tx) { HIGHWAYPROINST_ID = caseId, Operation_Type = SuperMap.RealEstate.Enums.Operation_Type.拍卖 };
                 tender.Insert();
                 var read = new TENDER(tx) { TENDER_ID = tender.TENDER_ID };
                 Assert.True(read.Select());
@@ -82,10 +82,10 @@ namespace HighWay.Tests
                 read.Operation_Type_BaseValue = 3;
                 Assert.True(read.Update());
                 Assert.Equal(3, (int)new TENDER(tx).FillCollection("WHERE HIGHWAYPROINST_ID = " + caseId).Single().Operation_Type);
-                m.PROJECT_NAME = "q";
-                Assert.True(m.Update());
+                management.PROJECT_NAME = "q";
+                Assert.True(management.Update());
                 Assert.Equal("q", new MNANGEMENT(tx).FillCollection("WHERE HIGHWAYPROINST_ID = :id", new Dictionary<string, object> { { "id", caseId } }).Single().PROJECT_NAME);
-                m.Delete();
+                management.Delete();
                 Assert.Empty(new MNANGEMENT(tx).FillCollection("WHERE HIGHWAYPROINST_ID = " + caseId));
                 tx.Commit();
             }
@@ -156,7 +156,7 @@ namespace HighWay.Tests
         }
 
         /// <summary>A workflow case at an approval step (ActInst_Type 2), handled by user 501.</summary>
-        static long Workflow(int operationType, int actInstType = 2)
+        static long Workflow(int operationType, int actInstType = (int)SuperMap.RealEstate.Enums.ActInstType.审批)
         {
             long proInst = Id(), actInst = Id();
             Sql("INSERT INTO PLATFORM_WORKFLOW.T_PROINST (PROINST_ID, PROINST_NAME, PROINST_CODE, PRODEF_NAME, PROINST_STARTDATE, OPERATION_TYPE, DIVISION_CODE) VALUES (:p0, '调价', '100201', '商品审批', now(), :p1, :p2)",

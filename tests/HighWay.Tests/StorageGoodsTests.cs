@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.HighWay.Storage.Business;
+using SuperMap.RealEstate.HighWay.Storage.Enums;
 using SuperMap.RealEstate.Identity;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Web.UI.WebControls;
@@ -104,10 +105,10 @@ namespace HighWay.Tests
             {
                 COMMODITY goods = NewCommodity(tx, 8201, 1000, "6900000000201");
                 goods.Insert();
-                Assert.Equal(1, LogCount(tx, "T_COMMODITY", goods.COMMODITY_ID, 5001));
+                Assert.Equal(1, LogCount(tx, "T_COMMODITY", goods.COMMODITY_ID, (int)OPERATELOG_TYPE.INSERT_COMMODITY_INFO));
                 goods.COMMODITY_NAME = "renamed";
                 Assert.True(goods.Update());
-                Assert.Equal(1, LogCount(tx, "T_COMMODITY", goods.COMMODITY_ID, 5002));
+                Assert.Equal(1, LogCount(tx, "T_COMMODITY", goods.COMMODITY_ID, (int)OPERATELOG_TYPE.UPDATE_COMMODITY_INFO));
 
                 var hotkey = new HOTKEYSET(tx) { COMMODITY_ID = goods.COMMODITY_ID, SERVERPART_ID = 8201, BUSINESSTYPE = 1000, HOTKEYSET_VALUE = "F1" };
                 hotkey.Insert();
@@ -126,7 +127,7 @@ namespace HighWay.Tests
                 Assert.Equal(1, LogCount(tx, "T_USERDEFINEDTYPE", userType.USERDEFINEDTYPE_ID, 5092));
 
                 goods.Delete();
-                Assert.Equal(1, LogCount(tx, "T_COMMODITY", goods.COMMODITY_ID, 5003));
+                Assert.Equal(1, LogCount(tx, "T_COMMODITY", goods.COMMODITY_ID, (int)OPERATELOG_TYPE.DELETE_COMMODITY_INFO));
                 Assert.Equal(0, new COMMODITY(tx).GetCount("WHERE COMMODITY_ID = " + goods.COMMODITY_ID));
                 // A province without a goods table of its own (_360000): the base table, one log row a change, archived once.
                 COMMODITY plain = NewCommodity(tx, 8202, 1000, "6900000000202");
@@ -134,7 +135,7 @@ namespace HighWay.Tests
                 plain.COMMODITY_NAME = "renamed";
                 Assert.True(plain.Update("_360000"));
                 plain.Delete("_360000");
-                Assert.Equal(new[] { 1, 1, 1 }, new[] { 5001, 5002, 5003 }.Select(type => LogCount(tx, "T_COMMODITY", plain.COMMODITY_ID, type)));
+                Assert.Equal(new[] { 1, 1, 1 }, new[] { OPERATELOG_TYPE.INSERT_COMMODITY_INFO, OPERATELOG_TYPE.UPDATE_COMMODITY_INFO, OPERATELOG_TYPE.DELETE_COMMODITY_INFO }.Select(type => LogCount(tx, "T_COMMODITY", plain.COMMODITY_ID, (int)type)));
                 Assert.Equal(0, new COMMODITY(tx).GetCount("WHERE COMMODITY_ID = " + plain.COMMODITY_ID));
                 Assert.Equal(1, new SuperMap.RealEstate.HighWay.History.Business.COMMODITY(tx).GetCount("WHERE COMMODITY_ID = " + plain.COMMODITY_ID));
 

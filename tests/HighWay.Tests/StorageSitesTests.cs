@@ -166,7 +166,8 @@ namespace HighWay.Tests
                 new SERVERPARTSTATICTYPE(tx).BindingDropDownList(items, "");
                 Assert.Contains(items, i => i.Text == "统计" && i.Level == 0);
 
-                SERVERPART a = Area(tx, "P01"), b = Area(tx, "P02");
+                Area(tx, "P01");
+                SERVERPART b = Area(tx, "P02");
                 items.Clear();
                 new SERVERPART(tx).BindingDropDownList(items, "", "P02", false);
                 Assert.Equal(new[] { b.SERVERPART_ID.ToString() }, items.ConvertAll(i => i.Value).ToArray());
@@ -221,8 +222,7 @@ namespace HighWay.Tests
                     + " VALUES (9001, '李四', 'T1', 901, 1, 1), (9002, '本人', 'T1', 901, 1, 2)");
                 Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USERMODULE (USER_ID, MODULE_GUID) VALUES (9001, 'M1'), (9002, 'M1')");
                 var people = new TreeNode();
-                int added = new DOCUMENT(tx).BindingPeoPleTreeView(people, new PassportInfo { ID = 9002 }, tx, "'M1'", false);
-                Assert.Equal(1, added);
+                Assert.Equal(1, new DOCUMENT(tx).BindingPeoPleTreeView(people, new PassportInfo { ID = 9002 }, tx, "'M1'", false));
                 Assert.Equal("李四", people.ChildNodes[0].ChildNodes[0].Text);
 
                 Sql(tx, "INSERT INTO UNIFORMSEND_STORAGE.T_AUTOTYPE (AUTOTYPE_ID, AUTOTYPE_PID, AUTOTYPE_NAME, AUTOTYPE_INDEX, AUTOTYPE_TYPEID, SERVERPART_ID)"
