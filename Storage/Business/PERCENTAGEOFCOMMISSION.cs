@@ -153,7 +153,9 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                     }
                     else
                     {
-
+                        // With no contract end, the period ends on the 25th, or on the project end
+                        // date when that comes first.
+                        if (_dDay > _PROJECT_ENDDATE) _dDay = _PROJECT_ENDDATE;
                         if (dtDecoratePeriod.Rows.Count == 0 || dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + _dDay.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + _dDay.ToShortDateString() + "'").Length == 0)
                         {
                             if (_startDatelistFlag)
@@ -253,7 +255,17 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                     }
                     else
                     {
-                        endDatelist.Add(_PROJECT_ENDDATE);
+                        // The final period is cut by a renovation as the others are.
+                        if (dtDecoratePeriod.Rows.Count == 0 || dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + _PROJECT_ENDDATE.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + _PROJECT_ENDDATE.ToShortDateString() + "'").Length == 0)
+                        {
+                            if (_startDatelistFlag)
+                                startDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + d.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + d.ToShortDateString() + "'")[0]["DECORATE_ENDDATE"].TryParseToDateTime().Value.AddDays(1));
+                            endDatelist.Add(_PROJECT_ENDDATE);
+                        }
+                        else if (!_startDatelistFlag)
+                        {
+                            endDatelist.Add(dtDecoratePeriod.Select("DECORATE_STARTDATE <= '" + _PROJECT_ENDDATE.ToShortDateString() + "' AND DECORATE_ENDDATE >= '" + _PROJECT_ENDDATE.ToShortDateString() + "'")[0]["DECORATE_STARTDATE"].TryParseToDateTime().Value.AddDays(-1));
+                        }
                         d = _PROJECT_ENDDATE.AddDays(1);
                     }
                 }

@@ -392,6 +392,17 @@ namespace HighWay.Tests
             PERCENTAGEOFCOMMISSION.GetMonthStartEndDate(ref starts, ref ends, new DateTime(2031, 1, 1), new DateTime(2031, 3, 31), commission, decorate);
             Assert.Equal(new[] { 1, 26, 26, 26 }, starts.ConvertAll(d => d.Day).ToArray());
             Assert.Equal(new[] { new DateTime(2031, 1, 25), new DateTime(2031, 2, 25), new DateTime(2031, 3, 25), new DateTime(2031, 3, 31) }, ends.ToArray());
+            // A project ending before the 25th: its one period ends on the project end.
+            starts.Clear();
+            ends.Clear();
+            PERCENTAGEOFCOMMISSION.GetMonthStartEndDate(ref starts, ref ends, new DateTime(2031, 1, 1), new DateTime(2031, 1, 10), commission, decorate);
+            Assert.Equal(new[] { new DateTime(2031, 1, 10) }, ends.ToArray());
+            // A renovation (20..28 Mar) holding the final period's start: that period starts the day after it.
+            decorate.Rows.Add(new DateTime(2031, 3, 20), new DateTime(2031, 3, 28));
+            starts.Clear();
+            ends.Clear();
+            PERCENTAGEOFCOMMISSION.GetMonthStartEndDate(ref starts, ref ends, new DateTime(2031, 1, 1), new DateTime(2031, 3, 31), commission, decorate);
+            Assert.Equal(new[] { "0101-0125", "0126-0225", "0226-0319", "0329-0331" }, starts.Select((start, i) => start.ToString("MMdd") + "-" + ends[i].ToString("MMdd")));
         }
 
         [Fact]
