@@ -680,7 +680,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
                 tn.PopulateOnDemand = true;
                 if (!string.IsNullOrEmpty(ObscureName) | WithChildNodes)
                 {
-                    BindingTreeView_Enum(Typeid, BMER["FieldEnum_ID"].ToString(), tn.ChildNodes, ObscureName, WithChildNodes, BindEncrypted, ID_Encrypt, OtherCondition, _DataAll, ServerPartTable, EditType, _NavigateUrl, RemoveNoChild, ServerPartWhereSQL, OtherRequest);
+                    BindingTreeView_EnumNew(Typeid, BMER["FieldEnum_ID"].ToString(), tn.ChildNodes, ObscureName, WithChildNodes, BindEncrypted, ID_Encrypt, OtherCondition, _DataAll, ServerPartTable, EditType, _NavigateUrl, RemoveNoChild, ServerPartWhereSQL, OtherRequest, ShowShopTree, ShopTable, ShopWhereSQL);
                     tn.PopulateOnDemand = false;
                 }
                 if (tn.ChildNodes.Count > 0 || !RemoveNoChild)

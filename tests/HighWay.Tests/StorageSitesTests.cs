@@ -216,6 +216,12 @@ namespace HighWay.Tests
                 Assert.Equal(sp.SERVERPART_ID.ToString(), areaNode.Value);
                 TreeNode shopNode = areaNode.ChildNodes.Cast<TreeNode>().Single(n => n.Text == "店S9");
                 Assert.Contains("&SERVERPARTSHOP_ID=" + shop.SERVERPARTSHOP_ID.ToEncrypt(), shopNode.NavigateUrl);
+                // The other variant, from the province down: the area's shops one level deeper, linked by shop id.
+                tree = new TreeView();
+                new SERVERPART(tx).BindingTreeView_EnumNew(explain, "-1", tree.Nodes, "", true, false, "", "", null, null, true, "Area.aspx", false,
+                    " AND SERVERPART_ID = " + sp.SERVERPART_ID, "", true, null, "WHERE SERVERPART_ID = " + sp.SERVERPART_ID);
+                shopNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Value == division[0].ToString()).ChildNodes[0].ChildNodes.Cast<TreeNode>().Single(n => n.Text == "店S9");
+                Assert.Contains("&SERVERPARTSHOP_ID=" + shop.SERVERPARTSHOP_ID.ToEncrypt(), shopNode.NavigateUrl);
 
                 Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE (USERTYPE_ID, USERTYPE_NAME, USERTYPE_PID, USERTYPE_INDEX) VALUES (901, '办公室', -1, 1)");
                 Sql(tx, "INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USER_NAME, USER_CITYAUTHORITY, USERTYPE_ID, USER_STATUS, USER_INDEX)"
