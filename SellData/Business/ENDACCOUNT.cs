@@ -278,8 +278,8 @@ namespace SuperMap.RealEstate.HighWay.SellData.Business
         private static readonly object locker = new object();
 
         /// <summary>
-        /// The first transaction passed in is kept for the life of the process; the argument of any
-        /// later call is ignored.
+        /// The instance is kept while callers pass the same transaction; a call with another one
+        /// gets a new instance on that transaction.
         /// </summary>
         public static ENDACCOUNT GetInstance(Transaction transaction)
         {
@@ -290,19 +290,23 @@ namespace SuperMap.RealEstate.HighWay.SellData.Business
             *lock(locker)的作用是,使得同一时刻只能有一个进程进入这个语句块，判断如果uniqueInstance==null 
             *成立那么创建Singleton的实例 
             */
-            if (uniqueInstanceWithTran == null)
+            // Read once, so a caller on another transaction that replaces the instance meanwhile
+            // does not change what this call returns.
+            ENDACCOUNT instance = uniqueInstanceWithTran;
+            if (instance == null || instance.Transaction != transaction)
             {
                 lock (locker)
                 {
-                    // The second check inside the lock stops two threads that both saw null from
-                    // each creating an instance.
-                    if (uniqueInstanceWithTran == null)
+                    // The second check inside the lock stops two threads that both saw no instance
+                    // for this transaction from each creating one.
+                    if (uniqueInstanceWithTran == null || uniqueInstanceWithTran.Transaction != transaction)
                     {
                         uniqueInstanceWithTran = new ENDACCOUNT(transaction);
                     }
+                    instance = uniqueInstanceWithTran;
                 }
             }
-            return uniqueInstanceWithTran;
+            return instance;
         }
         #endregion
     }

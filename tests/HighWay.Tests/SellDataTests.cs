@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate.HighWay.SellData.Business;
+using SuperMap.RealEstate.ServiceModel;
 using Xunit;
 
 namespace HighWay.Tests
@@ -48,6 +49,10 @@ namespace HighWay.Tests
             check.Insert();
             Assert.True(new CHECKACCOUNT { CHECKACCOUNT_ID = check.CHECKACCOUNT_ID }.Exists());
             Assert.Throws<InvalidOperationException>(() => new CHECKACCOUNT().Exists());
+
+            // The shared closing instance works on the transaction of the call, not on an earlier, finished one.
+            using (var first = new Transaction()) ENDACCOUNT.GetInstance(first);
+            using (var tx = new Transaction()) Assert.Same(tx, ENDACCOUNT.GetInstance(tx).Transaction);
         }
 
         [Fact]
