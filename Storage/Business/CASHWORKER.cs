@@ -41,6 +41,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         /// <param name="keyValue">主键</param>
         public override void Delete(System.ValueType keyValue)
         {
+            if (!keyValue.Equals(this.CASHWORKER_ID)) this.Select(keyValue);
             //添加历史表
             SuperMap.RealEstate.HighWay.History.Business.CASHWORKER _HISTORY_HighWay_CASHWORKER = new SuperMap.RealEstate.HighWay.History.Business.CASHWORKER(this.Transaction);
             _HISTORY_HighWay_CASHWORKER.CopyFrom(this);

@@ -250,6 +250,17 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 
 		public override void Delete(ValueType keyValue, string ProvinceCode)
 		{
+			if (!keyValue.Equals(this.COMMODITY_ID))
+			{
+				try
+				{
+					this.Select(keyValue, ProvinceCode);
+				}
+				catch
+				{
+					this.Select(keyValue);
+				}
+			}
 			OPERATELOG _OPERATELOG = new OPERATELOG(this.Transaction);
 
 			_OPERATELOG.CHANGE_TYPE = (int)OPERATELOG_TYPE.DELETE_COMMODITY_INFO;

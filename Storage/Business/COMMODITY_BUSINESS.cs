@@ -67,6 +67,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 
         public override void Delete(System.ValueType keyValue)
         {
+            if (!keyValue.Equals(this.COMMODITY_BUSINESS_ID)) this.Select(keyValue);
             // Before the row is deleted, a copy goes into the history table on the same
             // transaction, so the copy and the delete commit or roll back together.
             using (SuperMap.RealEstate.HighWay.History.Business.COMMODITY_BUSINESS tmp = new History.Business.COMMODITY_BUSINESS(this.Transaction))

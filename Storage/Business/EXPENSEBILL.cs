@@ -51,6 +51,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 		/// </summary>
 		public override void Delete(ValueType keyValue)
 		{
+			if (!keyValue.Equals(this.EXPENSEBILL_ID)) this.Select(keyValue);
 			//对该model的删除需要通过EXPENSEBILL的删除日志进行处理
 			SuperMap.RealEstate.HighWay.History.Business.EXPENSEBILL childBusiness = new SuperMap.RealEstate.HighWay.History.Business.EXPENSEBILL(this.Transaction);
 			// The history model shares this model's transaction, so the archive insert and the

@@ -63,8 +63,9 @@
         }
         public override void Delete(ValueType keyValue)
         {
-            // The log and the history copy use this object's loaded fields, not keyValue, so this
-            // object must already hold the row being deleted.
+            if (!keyValue.Equals(this.HOTKEYSET_ID)) this.Select(keyValue);
+            // The log and the history copy use this object's fields, loaded above when keyValue
+            // names another row.
             CommonHelper.WriteLog("T_HOTKEYSET", this.HOTKEYSET_ID.Value, "删除T_HOTKEYSET", 5043, this.Transaction);
             // Archive before deleting, while the data is still present.
             this.SaveDataFromStorageToHistory();

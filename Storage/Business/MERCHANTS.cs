@@ -54,6 +54,7 @@
         /// <param name="keyValue"></param>
         public override void Delete(ValueType keyValue)
         {
+            if (!keyValue.Equals(this.MERCHANTS_ID)) this.Select(keyValue);
             // A merchant with any linked goods cannot be deleted; the check runs before anything
             // is written.
             RTSUPPCOMM sUPPCOMM = new RTSUPPCOMM(Transaction);
@@ -64,8 +65,8 @@
 
             //先保存数据到历史库，再拷贝关联数据，再进行删除操作
             SuperMap.RealEstate.HighWay.History.Business.MERCHANTS myHIS_MERCHANTS = new SuperMap.RealEstate.HighWay.History.Business.MERCHANTS(this.Transaction);
-            // The merchant row is archived from this object's loaded fields, so this object must
-            // hold the row named by keyValue.
+            // The merchant row is archived from this object's fields, loaded above when keyValue
+            // names another row.
             myHIS_MERCHANTS.CopyFrom(this, true);
             myHIS_MERCHANTS.Insert();
             //拷贝车辆类型

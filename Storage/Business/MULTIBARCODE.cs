@@ -69,9 +69,9 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 
         public override void Delete(System.ValueType keyValue)
         {
-            // The history copy is taken from this loaded object, not from keyValue. The object
-            // must hold the record's values before Delete is called, and the copy is written
-            // before any row is removed.
+            if (!keyValue.Equals(this.MULTIBARCODE_ID)) this.Select(keyValue);
+            // The history copy is taken from this object, loaded above when keyValue names
+            // another row, and the copy is written before any row is removed.
             HighWay.History.Business.MULTIBARCODE theHistoryBusiness = new HighWay.History.Business.MULTIBARCODE(this.Transaction);
             theHistoryBusiness.CopyFrom(this, true);
             theHistoryBusiness.OPERATE_DATE = System.DateTime.Now;

@@ -69,8 +69,9 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 
         public override void Delete(System.ValueType keyValue)
         {
-            // The history row is copied from this loaded object and inserted before the base
-            // delete, on the same Transaction.
+            if (!keyValue.Equals(this.PERCENTAGEOFCOMMISSION_ID)) this.Select(keyValue);
+            // The history row is copied from this object, loaded above when keyValue names another
+            // row, and inserted before the base delete, on the same Transaction.
             HighWay.History.Business.PERCENTAGEOFCOMMISSION theHistoryBusiness = new HighWay.History.Business.PERCENTAGEOFCOMMISSION(this.Transaction);
             theHistoryBusiness.CopyFrom(this, true);
             theHistoryBusiness.Insert();

@@ -110,6 +110,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         /// </summary>
         public override void Delete(ValueType keyValue)
         {
+            if (!keyValue.Equals(this.REGISTERCOMPACT_ID)) this.Select(keyValue);
             #region 判断是否已经有欠费信息
             // Receivables are checked against the host contract as well as this contract. Any
             // receivable on either one blocks the delete.

@@ -94,11 +94,12 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         /// <param name="keyValue">唯一标识</param>
         public override void Delete(ValueType keyValue)
         {
+            if (!keyValue.Equals(this.RTAUTOTYPE_ID)) this.Select(keyValue);
             // The history copy shares this entity's transaction, so the copy and the delete commit
             // or roll back together.
             History.Business.RTAUTOTYPE oRTAUTOTYPE = new History.Business.RTAUTOTYPE(base.Transaction);
-            // The copy is taken from this instance's current field values, not from the row that
-            // keyValue names, so load the record before calling Delete.
+            // The copy is taken from this instance's field values, loaded above when keyValue
+            // names another row.
             oRTAUTOTYPE.CopyFrom(this);
             oRTAUTOTYPE.Insert();
             // The base delete runs last so the history row is written before the source row is

@@ -131,6 +131,7 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         /// <param name="keyValue">唯一标识</param>
         public override void Delete(ValueType keyValue)
         {
+            if (!keyValue.Equals(this.RTCASHSHOP_ID)) this.Select(keyValue);
             OPERATELOG oOperateLog = new OPERATELOG(Transaction);
             oOperateLog.CHANGE_TYPE = (int)Enums.Operate_Change_Type.收银台删除;
             // keyValue must format as a plain integer, for example 15 becomes "15" and then 15, or
@@ -140,8 +141,8 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             oOperateLog.OPERATE_DESC = "删除T_RTCASHSHOP操作";
             oOperateLog.OPERATEDATE = DateTime.Now;
             oOperateLog.Insert();
-            // The history copy is taken from this instance's current fields, so the record should
-            // already be loaded before Delete is called.
+            // The history copy is taken from this instance's fields, loaded above when keyValue
+            // names another row.
             History.Business.RTCASHSHOP oRTCASHSHOP = new History.Business.RTCASHSHOP(base.Transaction);
             oRTCASHSHOP.CopyFrom(this);
             oRTCASHSHOP.Insert();

@@ -96,10 +96,10 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         /// <param name="keyValue">唯一标识</param>
         public override void Delete(ValueType keyValue)
         {   
-            // The log is built from this instance's fields, not from keyValue, so the record must
-            // be loaded first, and RTUSERDEFINEDTYPE_ID.Value throws if the id is null. The
-            // description is COMMODITY_ID and SERVERPART_ID joined with no separator, for example
-            // 12 and 3 give "123".
+            if (!keyValue.Equals(this.RTUSERDEFINEDTYPE_ID)) this.Select(keyValue);
+            // The log is built from this instance's fields, loaded above when keyValue names
+            // another row. The description is COMMODITY_ID and SERVERPART_ID joined with no
+            // separator, for example 12 and 3 give "123".
             Business.CommonHelper.WriteLog("T_RTUSERDEFINEDTYPE", this.RTUSERDEFINEDTYPE_ID.Value, this.COMMODITY_ID.ToString() + this.SERVERPART_ID.ToString(), (int)Operate_Change_Type.小票机设置删除, this.Transaction);
             base.Delete(keyValue);
         }

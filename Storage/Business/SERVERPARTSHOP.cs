@@ -108,13 +108,14 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 
         public override void Delete(ValueType keyValue)
         {
+            if (!keyValue.Equals(this.SERVERPARTSHOP_ID)) this.Select(keyValue);
             // The log and the history copy are both written before base.Delete, and all in the
             // same transaction. If the delete fails, the transaction rollback can undo them
             // together.
             OPERATELOG operatelog = new OPERATELOG(this.Transaction);
             operatelog.CHANGE_TYPE = 5022;
-            // TABLE_ID comes from this object's SERVERPARTSHOP_ID, not from keyValue. The two must
-            // refer to the same shop for the log to point at the deleted row.
+            // TABLE_ID comes from this object's SERVERPARTSHOP_ID, which names the keyValue row
+            // once it is loaded above.
             operatelog.TABLE_ID = this.SERVERPARTSHOP_ID;
             operatelog.TABLE_NAME = "T_SERVERPARTSHOP";
             operatelog.OPERATE_DESC = "删除T_SERVERPARTSHOP操作";
@@ -123,8 +124,8 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
 
             //商铺历史
             SuperMap.RealEstate.HighWay.History.Business.SERVERPARTSHOP history_SERVERPARTSHOP = new History.Business.SERVERPARTSHOP(this.Transaction);
-            // The history copy is taken from this object's current field values, not re-read from
-            // the table. Load the object before calling Delete so the copy is complete.
+            // The history copy is taken from this object's field values, loaded above when
+            // keyValue names another row.
             history_SERVERPARTSHOP.CopyFrom(this, true);
             history_SERVERPARTSHOP.Insert();
 

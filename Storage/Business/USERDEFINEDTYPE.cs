@@ -399,9 +399,10 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
         /// <param name="keyValue"></param>
         public override void Delete(ValueType keyValue)
         {
+            if (!keyValue.Equals(this.USERDEFINEDTYPE_ID)) this.Select(keyValue);
             // Writes the log entry and a history copy of the current values before the row is
-            // removed, so both record the deleted data. This reads USERDEFINEDTYPE_ID from this
-            // instance rather than from keyValue, so a null id throws here.
+            // removed, so both record the deleted data. This object is loaded above when keyValue
+            // names another row.
             CommonHelper.WriteLog("T_USERDEFINEDTYPE", this.USERDEFINEDTYPE_ID.Value, "删除T_USERDEFINEDTYPE", 5099, this.Transaction);
             History.Business.USERDEFINEDTYPE _History = new History.Business.USERDEFINEDTYPE(this.Transaction);
             _History.CopyFrom(this, true);

@@ -118,6 +118,10 @@ namespace HighWay.Tests
                 goods.Update();
                 Assert.Equal("2000", Query(tx, "SELECT BUSINESSTYPE FROM T_HOTKEYSET WHERE HOTKEYSET_ID = " + hotkey.HOTKEYSET_ID).Rows[0][0].ToString());
                 Assert.NotEqual(0, LogCount(tx, "T_HOTKEYSET", hotkey.HOTKEYSET_ID, 5042));
+                // Deleted by its key from a fresh object: the row named is the one logged and archived.
+                new HOTKEYSET(tx).Delete(hotkey.HOTKEYSET_ID);
+                Assert.Equal(1, LogCount(tx, "T_HOTKEYSET", hotkey.HOTKEYSET_ID, 5043));
+                Assert.Equal("F1", Query(tx, "SELECT HOTKEYSET_VALUE FROM HIGHWAY_HISTORY.T_HOTKEYSET WHERE HOTKEYSET_ID = " + hotkey.HOTKEYSET_ID).Rows[0][0]);
 
                 var userType = new USERDEFINEDTYPE(tx) { USERDEFINEDTYPE_NAME = "u1", USERDEFINEDTYPE_PID = -1 };
                 userType.Insert();
